@@ -1,0 +1,15 @@
+namespace Ralronix.Domain.Common.Attributes
+{
+    using System;
+
+    /// <summary>
+    /// Marker attribute for methods only; it carries no data.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class SAPIntegrationAttribute : Attribute
+    {
+        public SAPIntegrationAttribute()
+        {
+        }
+    }
+}

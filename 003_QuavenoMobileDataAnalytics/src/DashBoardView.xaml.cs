@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Quaveno.Mobile.DataAnalytics
+{
+	[XamlCompilation(XamlCompilationOptions.Skip)]
+	public partial class DashBoardView : ContentPage
+	{
+		/// <summary>
+		/// Builds the page from its XAML.
+		/// </summary>
+		public DashBoardView()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using Quaveno.Mobile.Forms.Core;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Quaveno.Mobile.DataAnalytics
+{
+	[XamlCompilation(XamlCompilationOptions.Skip)]
+	public partial class MainView : ContentPage
+	{
+		/// <summary>
+		/// AutoWire follows InitializeComponent, so the named XAML elements already exist.
+		/// </summary>
+		public MainView()
+		{
+			InitializeComponent();
+
+			this.AutoWire();
+		}
+	}
+}

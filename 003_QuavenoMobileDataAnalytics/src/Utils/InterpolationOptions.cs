@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Quaveno.Service.Shared.Common;
+using Quaveno.Shared.Core.MVVM;
+
+namespace Quaveno.Mobile.DataAnalytics.Utils
+{
+    public class InterpolationOptions : ViewModel
+    {
+        private InterpolationOption interpolationOption;
+        private IEnumerable<InterpolationOption> options;
+
+        public InterpolationOptions()
+        {
+            // Offers every InterpolationOption value, in declaration order.
+            Options = Enum.GetValues(typeof(InterpolationOption)).Cast<InterpolationOption>().ToArray();
+            // Defaults to Half; if that value were absent from the enum, this would fall back to
+            // the enum's default value.
+            SelectedOption = Options.FirstOrDefault(o => o == InterpolationOption.Half);
+        }
+        
+        public InterpolationOption SelectedOption
+        {
+            get => interpolationOption;
+            set
+            {
+                // Skips the change notification when the value is unchanged, so bindings are not
+                // refreshed needlessly.
+                if (interpolationOption == value)
+                {
+                    return;
+                }
+
+                interpolationOption = value;
+                OnPropertyChanged();
+            }
+        }
+
+        public IEnumerable<InterpolationOption> Options
+        {
+            get => options;
+            private set
+            {
+                if (Equals(options, value))
+                {
+                    return;
+                }
+
+                options = value;
+                OnPropertyChanged();
+            }
+        }
+
+        /// <summary>
+        /// Maps an option to a resolution and its unit. Only Variable uses ticks, passing the given
+        /// value through unchanged; Quarter gives 180, Half 360, and any other option 1080, all as
+        /// counts.
+        /// </summary>
+        public static void SetResolution(InterpolationOption option, out long resolution, out InterpolationResolutionType type, long ticks)
+        {
+            switch (option)
+            {
+                case InterpolationOption.Variable:
+                    resolution = ticks;
+                    type = InterpolationResolutionType.Ticks;
+                    break;
+                case InterpolationOption.Quarter:
+                    resolution = 180;
+                    type = InterpolationResolutionType.Count;
+                    break;
+                case InterpolationOption.Half:
+                    resolution = 360;
+                    type = InterpolationResolutionType.Count;
+                    break;
+                // Every option not matched above, including values added to the enum later, gets a
+                // count of 1080.
+                default:
+                    resolution = 1080;
+                    type = InterpolationResolutionType.Count;
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using MvvmHelpers;
+using Quaveno.Mobile.Platform.Core;
+using Quaveno.Shared.Core;
+using Quaveno.Shared.Core.Twitter;
+using Quaveno.Shared.Service.Clients;
+using Quaveno.Shared.Service.Clients.Interfaces;
+using Quaveno.Shared.Service.Clients.Interfaces.Nodes;
+using Quaveno.Shared.Service.Models;
+using Xamarin.Forms;
+
+namespace Quaveno.Mobile.Logbook.Code.EvolutionModel
+{
+    /// <summary>
+    /// Just a wrapper to ease the jsonconvert
+    /// </summary>
+    public class Evolution
+    {
+        /// <summary>
+        /// Public get/set properties with no constructor, so a JSON deserializer can create the
+        /// object and fill each field by name.
+        /// </summary>
+        public DateTime TimeStamp { get; set; }
+        public string Message { get; set; }
+        public string Metadata { get; set; }
+    }
+}

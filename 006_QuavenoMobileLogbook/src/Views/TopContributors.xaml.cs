@@ -1,0 +1,21 @@
+using Xamarin.Forms;
+
+using Quaveno.Service.Shared.Facades;
+using Quaveno.Shared.ViewModels;
+using Quaveno.Mobile.Platform.Core.Helpers;
+using Quaveno.Mobile.Platform.Core.Providers.Facade;
+using Quaveno.Mobile.Platform.Core.ViewModels;
+using Quaveno.Mobile.Forms.Core.ViewModels;
+using Quaveno.Mobile.Logbook.ViewModels;
+
+namespace Quaveno.Mobile.Logbook.Views
+{
+    public partial class TopContributorsView : ContentPage
+    {
+        /// <summary>
+        /// InitializeComponent loads the XAML, so the toolbar refresh, pull-to-refresh list and
+        /// busy indicator all bind to RefreshCommand.IsRunning.
+        /// </summary>
+        public TopContributorsView() => InitializeComponent();
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quaveno.Mobile.Platform.Media
+{
+    public enum CameraDevice
+    {
+        /// <summary>
+        /// Front is 0; the option classes set Rear explicitly.
+        /// </summary>
+        Front,
+        Rear
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using Xamarin.Forms;
+
+namespace Quaveno.Mobile.ProcessDisplay.Extension
+{
+    class BindableContentView : AbsoluteLayout
+    {
+        /// <summary>
+        /// When a new collection is assigned, its Add and Remove events are mirrored into the
+        /// layout's children.
+        /// </summary>
+        public static readonly BindableProperty ItemsProperty =
+       BindableProperty.Create("Items", typeof(ObservableCollection<ContentView>), typeof(BindableContentView), null, BindingMode.OneWay, null, (b, o, n) =>
+           {
+               if(n is ObservableCollection<ContentView> items)
+               {
+                   // The handler is never unhooked, so a collection assigned and later replaced
+                   // still updates this layout.
+                   items.CollectionChanged += delegate (object coll, NotifyCollectionChangedEventArgs arg)
+                   {
+                       // Only Add and Remove are mirrored; Reset, Replace and Move leave the
+                       // children as they were, so a cleared collection leaves its views on
+                       // screen.
+                       switch (arg.Action)
+                       {
+                           case NotifyCollectionChangedAction.Add:
+                               foreach(var x in arg.NewItems)
+                               {
+                                   (b as BindableContentView).Children.Add(x as ContentView);
+                               }
+                               break;
+                           case NotifyCollectionChangedAction.Remove:
+                               foreach(var x in arg.OldItems)
+                               {
+                                   (b as BindableContentView).Children.Remove(x as ContentView);
+                               }
+                               break;
+                       }
+                   };
+               }   
+
+           }
+       );
+
+        /// <summary>
+        /// Items already in a collection when it is assigned are not added as children; only later
+        /// additions appear.
+        /// </summary>
+        public ObservableCollection<ContentView> Items
+        {
+            get => (ObservableCollection<ContentView>)GetValue(ItemsProperty);
+            set
+            {
+                if (Equals(Items, value))
+                    return;
+                SetValue(ItemsProperty, value);
+                this.OnPropertyChanged();
+            }
+        }
+    }
+}

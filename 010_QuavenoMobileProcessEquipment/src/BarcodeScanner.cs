@@ -1,0 +1,52 @@
+using System;
+using System.Reactive.Linq;
+using System.Threading.Tasks;
+using ZXing;
+using ZXing.Mobile;
+using GalraTec;
+
+namespace Quaveno.Mobile.ProcessEquipment
+{
+    public class BarcodeScanner : IBarcodeScanner
+    {
+        private IMobileBarcodeScanner scanner;
+
+        public BarcodeScanner()
+        {
+            scanner = new MobileBarcodeScanner() { CancelButtonText = Strings.Cancel };
+        }
+
+        Task<Result> IBarcodeScanner.Scan(MobileBarcodeScanningOptions options) => scanner.Scan(options);
+
+        IObservable<Result> IBarcodeScanner.ScanContinuously(MobileBarcodeScanningOptions options)
+        {
+            return Observable.Create<Result>(
+                                             observer =>
+                                             {
+                                                 var flag = true;
+
+                                                 Task.Factory.StartNew(
+                                                                       async () =>
+                                                                       {
+                                                                           while (flag)
+                                                                           {
+                                                                               var result = await scanner.Scan(options);
+
+                                                                               if (result == null)
+                                                                               {
+                                                                                   flag = false;
+                                                                               }
+                                                                               else
+                                                                               {
+                                                                                   observer.OnNext(result);
+                                                                               }
+                                                                           }
+
+                                                                           observer.OnCompleted();
+                                                                           scanner.Cancel();
+                                                                       });
+                                                 return () => { flag = false; };
+                                             });
+        }
+    }
+}

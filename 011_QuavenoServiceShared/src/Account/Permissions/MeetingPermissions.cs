@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using GalraTec;
+
+namespace Quaveno.Service.Shared.Account.Permissions
+{
+    /// <summary>
+    /// A single configuration right for meetings.
+    /// </summary>
+    [Flags]
+    public enum MeetingPermissions : int
+    {
+        [Display(Name = nameof(Strings.None), ResourceType = typeof(Strings))]
+        None = 0,
+        
+        [Display(Name = nameof(Strings.Configuration), ResourceType = typeof(Strings))]
+        Configuration = 1 << 0
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using GalraTec;
+
+namespace Quaveno.Service.Shared.Account.Permissions
+{
+
+    /// <summary>
+    /// Process display rights, one bit per access level from bit 0 to bit 6. The access levels are
+    /// independent bits, not an ordered scale.
+    /// </summary>
+    [Flags]
+    public enum ProcessDisplay : int
+    {
+        [Display(Name = nameof(Strings.None), ResourceType = typeof(Strings))]
+        None = 0,
+
+        [Display(Name = nameof(Strings.View), ResourceType = typeof(Strings))]
+        View = 1 << 0,
+
+        /// <summary>
+        /// Several labels here are literal text passed with a resource type.
+        /// </summary>
+        [Display(Name = "Guest access", ResourceType = typeof(Strings))]
+        Guest_Access = 1 << 1,
+
+        [Display(Name = "Operator access", ResourceType = typeof(Strings))]
+        Operator_access = 1 << 2,
+
+        [Display(Name = "Maintenance access", ResourceType = typeof(Strings))]
+        Maintenance_access = 1 << 3,
+
+        [Display(Name = "Administrator access", ResourceType = typeof(Strings))]
+        Administrator_access = 1 << 4,
+
+        [Display(Name = nameof(Strings.Edit), ResourceType = typeof(Strings))]
+        Edit = 1 << 5,
+
+        [Display(Name = "Developer access", ResourceType = typeof(Strings))]
+        Developer_access = 1 << 6,
+        
+        [Display(Name = "Remove alarms", ResourceType = typeof(Strings))]
+        Remove_Alarms = 100
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using Quaveno.Service.Shared.Common;
+
+namespace Quaveno.Service.Shared.CheckList {
+    /// <summary>
+    /// Lookup filter for feedback comments; either route ID may be left null.
+    /// </summary>
+    [DataContract]
+    public class FeedbackCommentQuery : SimpleQueryOptions {
+        public int? RouteId { get; set; }
+        public int? RouteFeedbackId { get; set; }
+    }
+}

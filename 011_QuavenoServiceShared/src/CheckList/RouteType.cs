@@ -1,0 +1,21 @@
+namespace Quaveno.Service.Shared.CheckList
+{
+    /// <summary>
+    /// Represents the the different types an inspection route can have.
+    /// </summary>
+    public enum RouteType
+    {
+        /// <summary>
+        /// Represents an inspection route.
+        /// </summary>
+        Inspection,
+        /// <summary>
+        /// Represents a commissioning route.
+        /// </summary>
+        Commissioning,
+        /// <summary>
+        /// Represents an planned shutdown route.
+        /// </summary>
+        PlannedShutdown
+    }
+}

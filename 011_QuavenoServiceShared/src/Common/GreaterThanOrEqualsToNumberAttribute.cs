@@ -1,0 +1,15 @@
+using GalraTec;
+
+namespace Quaveno.Service.Shared.Common
+{
+	/// <summary>
+	/// Subclasses pick the bound; equal values pass.
+	/// </summary>
+	public abstract class GreaterThanOrEqualsToNumberAttribute : NumericComparisonAttribute
+	{
+		/// <summary>
+		/// For example, 5 against 5 passes.
+		/// </summary>
+		protected override bool Compare(decimal @this, decimal other) => @this >= other;
+	}
+}

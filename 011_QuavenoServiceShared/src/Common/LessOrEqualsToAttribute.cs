@@ -1,0 +1,15 @@
+using GalraTec;
+using System.Runtime.CompilerServices;
+
+namespace Quaveno.Service.Shared.Common
+{
+    public class LessOrEqualsToAttribute : ComparisonValidationAttribute
+    {
+        /// <summary>
+        /// Passes when this value is at most the other property's value.
+        /// </summary>
+        public LessOrEqualsToAttribute(string otherProperty, [CallerMemberName] string thisProperty = null)
+            : base(thisProperty, otherProperty, () => Strings.ValueShouldBeSmallerOrEqualsFormat)
+        { }
+    }
+}

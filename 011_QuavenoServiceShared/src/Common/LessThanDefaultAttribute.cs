@@ -1,0 +1,15 @@
+using GalraTec;
+using System.Runtime.CompilerServices;
+
+namespace Quaveno.Service.Shared.Common
+{
+    public class LessThanDefaultAttribute : DefaultComparisonValidationAttribute
+    {
+        /// <summary>
+        /// For numeric types this requires a negative value, so 0 fails.
+        /// </summary>
+        public LessThanDefaultAttribute([CallerMemberName] string thisProperty = null) :
+            base(thisProperty, () => Strings.ValueShouldBeSmallerThanZeroFormat)
+        { }
+    }
+}

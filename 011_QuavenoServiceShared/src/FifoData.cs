@@ -1,0 +1,9 @@
+namespace Quaveno.Service.Shared
+{
+    using System;
+
+    public class FifoData
+    {
+        public DateTime[] Timestamps { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Quaveno.Service.Shared.Metrology
+{
+    [DataContract]
+    public class InstrumentCalibrationCalculationSet
+    {
+        [DataMember]
+        public InstrumentCalibrationComputing BeforeAdjustment { get; set; }
+
+        [DataMember]
+        public InstrumentCalibrationComputing AfterAdjustment { get; set; }
+
+        /// <summary>
+        /// A get-only member; the data contract serializer only reads it, so incoming data sets
+        /// this only through the two properties above.
+        /// </summary>
+        [DataMember]
+        public IEnumerable<InstrumentCalibrationComputing> Adjustments
+        {
+            // Always yields exactly two items, before then after adjustment, and passes either one
+            // through even when it is null.
+            get { yield return BeforeAdjustment; yield return AfterAdjustment; }
+        }
+    }
+}

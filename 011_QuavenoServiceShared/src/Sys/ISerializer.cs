@@ -1,0 +1,8 @@
+namespace Quaveno.Service.Shared.Sys
+{
+    public interface ISerializer
+    {
+        string Serialize(object value);
+        T Deserialize<T>(string value);
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Quaveno.Shared.Core
+{
+    /// <summary>
+    /// Contract for items carried on the event stream; each event has an identity and the moment it
+    /// happened.
+    /// </summary>
+    public interface IStreamEvent
+    {
+        Guid ID { get; }
+
+        DateTimeOffset Timestamp { get; }
+    }
+}
