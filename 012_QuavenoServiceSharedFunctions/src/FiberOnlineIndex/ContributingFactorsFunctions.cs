@@ -572,12 +572,12 @@ namespace Quaveno.Service.Shared.Functions.FiberOnlineIndex
             return factor;
         }
 
-        internal static double MovingAverage(double value, int window)
+        internal static double MovingAverage(double value, double window)
         {
             return MovingAverage(new double[] { value }, window);
         }
 
-        internal static double MovingAverage(double[] values, int window)
+        internal static double MovingAverage(double[] values, double window)
         {
             var result = 0d;
             foreach (var value in values) result += value;

@@ -8,5 +8,8 @@ namespace Quaveno.Shared.Serializers.Enums
         Optional,
         Required,
         Ignore,
+        OriginalValue,
+        Optimize,
+        Default,
     }
 }

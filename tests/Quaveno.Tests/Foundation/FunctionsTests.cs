@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Quaveno.Service.Shared.Functions;
+using Quaveno.Service.Shared.Functions.FiberOnlineIndex;
+using Quaveno.Service.Shared.Functions.FiberOnlineIndex.Enums;
+using Xunit;
+
+namespace Quaveno.Tests.Foundation
+{
+    public class FunctionsTests
+    {
+        static OrientationData<float[]> All(Func<int, double> sample, int length) =>
+            new OrientationData<float[]>
+            {
+                Axial = Enumerable.Range(0, length).Select(n => (float)sample(n)).ToArray(),
+                Horizontal = Enumerable.Range(0, length).Select(n => (float)sample(n)).ToArray(),
+                Vertical = Enumerable.Range(0, length).Select(n => (float)sample(n)).ToArray(),
+            };
+
+        [Fact]
+        public void HighPassRemovesAConstantAndLowPassRemovesNyquist()
+        {
+            var highpass = CMSFunctions.ProcessHighPass(All(n => 1, 32), 1000);
+            var lowpass = CMSFunctions.ProcessLowPass(All(n => n % 2 == 0 ? 1 : -1, 32), 1000);
+            Assert.All(highpass.Vertical.Take(16), v => Assert.Equal(0, v, 3));
+            Assert.All(lowpass.Horizontal.Take(16), v => Assert.Equal(0, v, 3));
+            Assert.Equal(2.276, CMSFunctions.ProcessHighPass(All(n => n % 2 == 0 ? 1 : -1, 32), 1000).Axial[0], 3);
+        }
+
+        [Fact]
+        public void HilbertTurnsCosineIntoSine()
+        {
+            var hilbert = CMSFunctions.ProcessHilbertTransformation(All(n => Math.Cos(2 * Math.PI * 2 * n / 16), 16));
+            for (int n = 0; n < 16; n++)
+                Assert.Equal(Math.Sin(2 * Math.PI * 2 * n / 16), hilbert.Axial[n], 3);
+        }
+
+        [Fact]
+        public void SqrtOfSumLeavesLastSampleZero()
+        {
+            var result = CMSFunctions.CalculateSqrt(All(n => 9, 3), All(n => 16, 3));
+            Assert.Equal(new float[] { 5, 5, 0 }, result.Horizontal);
+        }
+
+        [Fact]
+        public void QuavenoFunctionsComputeKpiAndRetention()
+        {
+            Assert.Equal(84.13, QuavenoFunctions.PerformanceKPI(50, 5, 40, 55), 2);
+            Assert.Equal(100, QuavenoFunctions.PerformanceKPI(50, 5, null, null));
+            // 50 % of 120 m3 at 2 m3/min is 30 minutes, read in seconds (x60) and clamped to 1000.
+            Assert.Equal(1000, QuavenoFunctions.RetentionTimeTank(120, 50, 2, 0, 1000, 0, 0, 1));
+            Assert.Equal(1200, QuavenoFunctions.DDWScaling(2, 3, 10, 100, 0.5));
+        }
+
+        [Fact]
+        public void FactorProcessorAveragesOverTheWindowAndCallsTheFactor()
+        {
+            var parameters = new Dictionary<FactorParametersEnum, Tuple<double, double[]>>
+            {
+                [FactorParametersEnum.AlkalineDoseToCooking_Dose] = Tuple.Create(2d, new[] { 26d, 28d }),
+                [FactorParametersEnum.AlkalineDoseToCooking_Birch] = Tuple.Create(0d, new[] { 1d }),
+            };
+            var factor = FactorProcessor.Execute(ContributingFactorsEnum.AlkalineDoseToCooking, parameters);
+            Assert.Equal(ContributingFactorsEnum.AlkalineDoseToCooking, (ContributingFactorsEnum)factor.FactorName);
+            Assert.Equal(-3.6, (double)factor.DeltaYield, 6);
+        }
+
+        [Fact]
+        public void PulpQualityIndexTakesTheWorseTermAndTheUncertainty()
+        {
+            var factor = ContributingFactorsFunctions.AlkalineDoseToCooking(27, true);
+            // trend -3.6/0.12/6 = -5 beats yield -0.5; 100 - 5 - 5.5 uncertainty.
+            Assert.Equal(89.5, QualityIndexFunctions.PulpQualityIndex(new object[] { factor }), 6);
+        }
+    }
+}
