@@ -21,6 +21,8 @@ namespace Ralronix.Domain.Common
     /// </summary>
     public abstract class DataValidatingModel : PropertyChangedNotifier, IValidateDataErrorInfo, INotifyDataErrorInfo, IUniqueIdentifier
     {
+        public const int DefaultNameMaxLength = 50;
+
         #region Interface members
         /// <summary>
         /// Key for the error store. Two keys match if their names match, or if both carry the same

@@ -1,4 +1,3 @@
-using Quaveno.Shared.Enumerators;
 using GalraTec;
 using Ralronix.Domain.Common.Entities;
 using Newtonsoft.Json;

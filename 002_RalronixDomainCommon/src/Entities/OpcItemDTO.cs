@@ -1,6 +1,5 @@
 namespace Ralronix.Domain.Common.Entities
 {
-    using Ralronix.Domain.Interface.Entities;
     using System;
     using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using Ralronix.Domain.Interface.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;

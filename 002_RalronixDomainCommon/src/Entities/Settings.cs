@@ -1,7 +1,5 @@
-using Quaveno.Shared.Extensions;
 using GalraTec;
 using Quaveno.Shared.Serializers;
-using Quaveno.Shared.Utils;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
@@ -138,7 +136,7 @@ namespace Ralronix.Domain.Common.Entities
             {
                 // Assigning null keeps the previous map rather than clearing it.
                 if (value == null) return;
-                var serializedProperties = Utils.FileSystem.LoadHeadersFromType(typeof(T)).Select(p => p.Name);
+                var serializedProperties = Quaveno.Shared.Serializers.Utils.FileSystem.LoadHeadersFromType(typeof(T)).Select(p => p.Name);
                 // Entries whose Name is not one of T's headers are dropped silently. For example,
                 // with headers A and B, an input of A and C keeps only A.
                 _columnMapDefinition = value.Where(sd => serializedProperties.Contains(sd.Name)).ToArray();
@@ -154,7 +152,7 @@ namespace Ralronix.Domain.Common.Entities
             // filtering setter.
             if (ColumnMapDefinition == null)
             {
-                ColumnMapDefinition = Utils.FileSystem.LoadHeadersFromType(typeof(T)).Select(s => s.SerializedPropertyItemToSerializationDefinition()).ToArray();
+                ColumnMapDefinition = Quaveno.Shared.Serializers.Utils.FileSystem.LoadHeadersFromType(typeof(T)).Select(s => s.SerializedPropertyItemToSerializationDefinition()).ToArray();
             }
         }
 
@@ -166,7 +164,7 @@ namespace Ralronix.Domain.Common.Entities
         {
             return new SerializerSettings
             {
-                ColumnDefinition = ColumnDefinition,
+                ColumnDefinition = (Quaveno.Shared.Serializers.ColumnDefinitionType)ColumnDefinition,
                 ColumnOffset = ColumnOffset,
                 RowOffset = RowOffset,
                 HasTitleRow = HasTitleRow,

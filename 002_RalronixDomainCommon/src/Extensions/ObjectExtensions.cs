@@ -66,7 +66,7 @@ namespace Ralronix.Domain.Common.Extensions
                 {
                     // The first failure stops the loop, and properties that were already set keep
                     // their new values.
-                    throw new Ralronix.Domain.DomainException($"A property failed while deserializing its value - {p.Property} - {p.Map.Value}", e);
+                    throw new Ralronix.Domain.Common.DomainException($"A property failed while deserializing its value - {p.Property} - {p.Map.Value}", e);
                 }
             }
         }

@@ -1,5 +1,4 @@
 using Ralronix.Domain.Common.Entities;
-using Ralronix.Domain.Interface.Entities;
 using Ralronix.Domain.Interface.Interfaces;
 using System;
 using System.IO;
