@@ -1,0 +1,45 @@
+// Stands in for Plugin.Permissions (not served), as 005, 007 and 008 use it: CrossPermissions.Current answers
+// as this device does: it has no camera and no microphone, so those are Denied; everything else (storage,
+// phone, ...) is Granted. PermissionsImplementation.OnRequestPermissionsResult is the Android activity's hook;
+// requests here are answered at once, so it has nothing to complete.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Plugin.Permissions.Abstractions;
+
+namespace Plugin.Permissions.Abstractions
+{
+    public enum Permission { Unknown, Calendar, Camera, Contacts, Location, Microphone, Phone, Photos, Reminders, Sensors, Sms, Storage, Speech, LocationAlways, LocationWhenInUse, MediaLibrary }
+
+    public enum PermissionStatus { Denied, Disabled, Granted, Restricted, Unknown }
+
+    public interface IPermissions
+    {
+        Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission);
+        Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions);
+    }
+}
+
+namespace Plugin.Permissions
+{
+    public static class CrossPermissions
+    {
+        public static IPermissions Current => PermissionsImplementation.Current;
+    }
+
+    public class PermissionsImplementation : IPermissions
+    {
+        public static PermissionsImplementation Current { get; } = new PermissionsImplementation();
+
+        static PermissionStatus StatusOf(Permission permission) =>
+            permission == Permission.Camera || permission == Permission.Microphone ? PermissionStatus.Denied : PermissionStatus.Granted;
+
+        public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission) => Task.FromResult(StatusOf(permission));
+
+        public Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions) =>
+            Task.FromResult(permissions.Distinct().ToDictionary(p => p, StatusOf));
+
+        public void OnRequestPermissionsResult(int requestCode, string[] permissions, Array grantResults) { }
+    }
+}
