@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Text.RegularExpressions;
 using Ralronix.Domain.Common.Extensions;
+using LinqKit;
 
 namespace Quaveno.Service.Shared
 {

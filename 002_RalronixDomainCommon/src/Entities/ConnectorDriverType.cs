@@ -83,6 +83,16 @@ namespace Ralronix.Domain.Common.Entities
         /// Declared last but numbered 20, so it comes after FoxRayAlarms (19).
         /// </summary>
         [Display(Name = "MES")]
-        MES = 20
+        MES = 20,
+        RealtimeOpcDaToDatabase = 21,
+        RealtimeOpcDaToDatabaseRetroactive = 22,
+        RealtimeOpcDaToDatabaseSnapshots = 23,
+        TransferLocalFileSync = 24,
+        TransferCloudFileSync = 25,
+        EnterpriseConfigToDatabase = 26,
+        EnterpriseCloudConfigToDatabase = 27,
+        RealtimeOpcUaWithBufferToDatabase = 28,
+        RealtimeOpcDaWithBufferToDatabase = 29,
+        AspentechHistorianToDatabase = 30
     }
 }

@@ -60,6 +60,18 @@ namespace Ralronix.Domain.Common.Entities
         GlobalVariable = 15,
 
         [EnumMember]
-        None = 1000
+        None = 1000,
+
+        [EnumMember]
+        Block = 16,
+
+        [EnumMember]
+        DSBlock = 17,
+
+        [EnumMember]
+        ControllerBlock = 18,
+
+        [EnumMember]
+        Variable = 19
     }
 }

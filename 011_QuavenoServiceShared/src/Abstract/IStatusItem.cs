@@ -1,4 +1,4 @@
-using static Quaveno.Service.Shared.Core.StatisticalProcessControl;
+using Quaveno.Service.Shared.Core.StatisticalProcessControl;
 
 namespace Quaveno.Service.Shared.Abstract
 {

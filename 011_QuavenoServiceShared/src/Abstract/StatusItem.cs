@@ -1,12 +1,21 @@
 namespace Quaveno.Service.Shared.Abstract
 {
+	using System.ComponentModel;
 	using System.Diagnostics.CodeAnalysis;
+	using System.Runtime.CompilerServices;
 	using PropertyChanged;
 	using Quaveno.Service.Shared.Core.StatisticalProcessControl;
 
 	[AddINotifyPropertyChangedInterface]
-	public abstract class StatusItem : IStatusItem
+	public abstract class StatusItem : IStatusItem, INotifyPropertyChanged
 	{
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected void NotifyPropertyChanged([CallerMemberName] string propertyName = null) =>
+			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+
+		protected void PostPropertyChanged([CallerMemberName] string propertyName = null) => NotifyPropertyChanged(propertyName);
+
 		public int ID { get; set; }
 		/// <summary>
 		/// Starts as NotQueued, which matches the default HelpText below.

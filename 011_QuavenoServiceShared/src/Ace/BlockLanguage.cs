@@ -1,3 +1,5 @@
+using Ralronix.Domain.Interface;
+using Ralronix.Domain.Common;
 using Quaveno.Service.Shared.Common;
 using GalraTec;
 using System;

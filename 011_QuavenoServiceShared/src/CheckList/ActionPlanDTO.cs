@@ -1,5 +1,4 @@
 using Ralronix.Domain.Common;
-using Quaveno.Resources;
 using Quaveno.Service.Shared.Common;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Ralronix.Domain.Common;
-using Quaveno.Resources;
 using System;
 using Quaveno.Service.Shared.Common;
 using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using Ralronix.Domain.Interface;
-using Quaveno.Resources;
 using System.Runtime.Serialization;
 
 namespace Quaveno.Service.Shared.CheckList

@@ -1,5 +1,4 @@
 using Ralronix.Domain.Interface;
-using Quaveno.Resources;
 using Quaveno.Service.Shared.Common;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -32,5 +32,8 @@ namespace Quaveno.Service.Shared.CheckList
         /// </summary>
         [EnumMember, Display(Name = "Alarm", ResourceType = typeof(GalraTec.Strings))]
         Alarm = 3,
+
+        [EnumMember, Display(Name = "Optimum")]
+        Optimum = 4,
     }
 }

@@ -16,6 +16,14 @@ namespace Quaveno.Service.Shared.CheckList
         /// <summary>
         /// Represents an planned shutdown route.
         /// </summary>
-        PlannedShutdown
+        PlannedShutdown,
+        /// <summary>
+        /// Represents a service route.
+        /// </summary>
+        Service,
+        /// <summary>
+        /// Represents an order route.
+        /// </summary>
+        Order
     }
 }

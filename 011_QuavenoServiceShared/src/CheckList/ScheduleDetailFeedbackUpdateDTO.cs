@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Common.Entities;
-using Ralronix.Domain.Interface.Entities;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.Core;
 using GalraTec;

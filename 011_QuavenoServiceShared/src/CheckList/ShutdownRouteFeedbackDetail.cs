@@ -21,11 +21,11 @@ namespace Quaveno.Service.Shared.CheckList
         /// The five dimension lists have no initializer. They are null until assigned, so readers
         /// must handle null.
         /// </summary>
-        private List<DimensionToScheduleDetail> _Dimension1ToSchedule;
-        private List<DimensionToScheduleDetail> _Dimension2ToSchedule;
-        private List<DimensionToScheduleDetail> _Dimension3ToSchedule;
-        private List<DimensionToScheduleDetail> _Dimension4ToSchedule;
-        private List<DimensionToScheduleDetail> _Dimension5ToSchedule;
+        private List<MaintenancePlanning.ScheduleDetailDimension> _Dimension1ToSchedule;
+        private List<MaintenancePlanning.ScheduleDetailDimension> _Dimension2ToSchedule;
+        private List<MaintenancePlanning.ScheduleDetailDimension> _Dimension3ToSchedule;
+        private List<MaintenancePlanning.ScheduleDetailDimension> _Dimension4ToSchedule;
+        private List<MaintenancePlanning.ScheduleDetailDimension> _Dimension5ToSchedule;
 
         [DataMember]
         public bool IsCriticalPath
@@ -129,7 +129,7 @@ namespace Quaveno.Service.Shared.CheckList
         }
 
         [DataMember]
-        public List<DimensionToScheduleDetail> Dimension1ToSchedule
+        public List<MaintenancePlanning.ScheduleDetailDimension> Dimension1ToSchedule
         {
             get { return _Dimension1ToSchedule; }
             set
@@ -144,7 +144,7 @@ namespace Quaveno.Service.Shared.CheckList
         }
 
         [DataMember]
-        public List<DimensionToScheduleDetail> Dimension2ToSchedule
+        public List<MaintenancePlanning.ScheduleDetailDimension> Dimension2ToSchedule
         {
             get { return _Dimension2ToSchedule; }
             set
@@ -157,7 +157,7 @@ namespace Quaveno.Service.Shared.CheckList
         }
 
         [DataMember]
-        public List<DimensionToScheduleDetail> Dimension3ToSchedule
+        public List<MaintenancePlanning.ScheduleDetailDimension> Dimension3ToSchedule
         {
             get { return _Dimension3ToSchedule; }
             set
@@ -170,7 +170,7 @@ namespace Quaveno.Service.Shared.CheckList
         }
 
         [DataMember]
-        public List<DimensionToScheduleDetail> Dimension4ToSchedule
+        public List<MaintenancePlanning.ScheduleDetailDimension> Dimension4ToSchedule
         {
             get { return _Dimension4ToSchedule; }
             set
@@ -183,7 +183,7 @@ namespace Quaveno.Service.Shared.CheckList
         }
 
         [DataMember]
-        public List<DimensionToScheduleDetail> Dimension5ToSchedule
+        public List<MaintenancePlanning.ScheduleDetailDimension> Dimension5ToSchedule
         {
             get { return _Dimension5ToSchedule; }
             set

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Quaveno.Service.Shared.Common;
 using Ralronix.Domain.Common;
-using Ralronix.Domain.Common.ComponentModel;
-using Ralronix.Domain.Resources;
 using System.Linq;
 
 namespace Quaveno.Service.Shared.CheckList

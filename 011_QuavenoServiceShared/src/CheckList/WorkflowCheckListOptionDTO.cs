@@ -44,4 +44,13 @@ namespace Quaveno.Service.Shared.CheckList
             }
         }
     }
+
+    /// <summary>
+    /// Property names of <see cref="WorkflowCheckListOptionDTO"/>.
+    /// </summary>
+    public static class WorkflowCheckListOptionDTOPropertyNames
+    {
+        public const string Workflows = nameof(WorkflowCheckListOptionDTO.Workflows);
+        public const string OptionsDetails = nameof(WorkflowCheckListOptionDTO.OptionsDetails);
+    }
 }

@@ -1,3 +1,4 @@
+using Ralronix.Domain.Common;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

@@ -16,6 +16,8 @@ namespace Quaveno.Service.Shared.Common
 		{
 		}
 
+		protected override bool CompareValues(System.IComparable @this, System.IComparable other) => true;
+
 		protected override ValidationResult IsValid(object value, ValidationContext validationContext)
 		{
 			// The value read here is cast to bool, so it must be a boolean.

@@ -51,6 +51,12 @@ namespace Quaveno.Service.Shared.Common {
 
         [Display(Name = "Seen", ResourceType = typeof(GalraTec.Strings))]
         Seen = 5,
+
+        [Display(Name = "Facebook")]
+        Facebook = 6,
+
+        [Display(Name = "None", ResourceType = typeof(GalraTec.Strings))]
+        None = 7,
     }
 
     public enum Privacy {
@@ -232,6 +238,9 @@ namespace Quaveno.Service.Shared.Common {
 
         [Display(Name = "InterpolationResolutionType_Ticks", ResourceType = typeof(GalraTec.Strings))]
         Ticks,
+
+        [Display(Name = "Seconds", ResourceType = typeof(GalraTec.Strings))]
+        Seconds,
     }
 
     /// <summary>
@@ -320,6 +329,8 @@ namespace Quaveno.Service.Shared.Common {
         Enum = 6,
         [Display(Name = "SingleStairStep", ResourceType = typeof(GalraTec.Strings))]
         SingleStairStep = 7,
+        [Display(Name = "TwoState")]
+        TwoState = 8,
     }
 
     /// <summary>
@@ -341,6 +352,8 @@ namespace Quaveno.Service.Shared.Common {
         Every4hour = 240,
         [Display(Name = "Every1day", ResourceType = typeof(GalraTec.Strings))]
         Every1day = 1440,
+        [Display(Name = "None", ResourceType = typeof(GalraTec.Strings))]
+        None = 0
     }
 
     public enum TagDataInterval {
@@ -358,6 +371,8 @@ namespace Quaveno.Service.Shared.Common {
         Every4hours = 240,
         [Display(Name = "Every1day", ResourceType = typeof(GalraTec.Strings))]
         Every1day = 1440,
+        [Display(Name = "None", ResourceType = typeof(GalraTec.Strings))]
+        None = 0
     }
 
     /// <summary>

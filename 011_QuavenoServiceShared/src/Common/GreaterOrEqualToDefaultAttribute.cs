@@ -11,5 +11,7 @@ namespace Quaveno.Service.Shared.Common
         public GreaterOrEqualToDefaultAttribute([CallerMemberName] string thisProperty = null) :
             base(thisProperty, () => Strings.ValueShouldBeGreaterOrEqualToZeroFormat)
         { }
+
+        protected override bool CompareValues(System.IComparable @this, System.IComparable other) => IsGreaterOrEqualsTo(@this, other);
     }
 }

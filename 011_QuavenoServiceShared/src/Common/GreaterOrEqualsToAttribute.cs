@@ -11,5 +11,7 @@ namespace Quaveno.Service.Shared.Common
         public GreaterOrEqualsToAttribute(string otherProperty, [CallerMemberName] string thisProperty = null)
             : base(thisProperty, otherProperty, () => Strings.ValueShouldBeGreaterOrEqualsFormat)
         { }
+
+        protected override bool CompareValues(System.IComparable @this, System.IComparable other) => IsGreaterOrEqualsTo(@this, other);
     }
 }

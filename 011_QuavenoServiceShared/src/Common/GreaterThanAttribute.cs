@@ -12,5 +12,7 @@ namespace Quaveno.Service.Shared.Common
         public GreaterThanAttribute(string otherProperty, [CallerMemberName] string thisProperty = null)
             : base(thisProperty, otherProperty, () => Strings.ValueShouldBeGreaterFormat)
         { }
+
+        protected override bool CompareValues(System.IComparable @this, System.IComparable other) => IsGreaterThan(@this, other);
     }
 }

@@ -11,5 +11,7 @@ namespace Quaveno.Service.Shared.Common
         public GreaterThanDefaultAttribute([CallerMemberName] string thisProperty = null) :
             base(thisProperty, () => Strings.ValueShouldBeGreaterThanZeroFormat)
         { }
+
+        protected override bool CompareValues(System.IComparable @this, System.IComparable other) => IsGreaterThan(@this, other);
     }
 }

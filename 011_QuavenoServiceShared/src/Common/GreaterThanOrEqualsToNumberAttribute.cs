@@ -7,6 +7,9 @@ namespace Quaveno.Service.Shared.Common
 	/// </summary>
 	public abstract class GreaterThanOrEqualsToNumberAttribute : NumericComparisonAttribute
 	{
+		protected GreaterThanOrEqualsToNumberAttribute(decimal number, System.Func<string> errorMessageAccessor)
+			: base(number, errorMessageAccessor) { }
+
 		/// <summary>
 		/// For example, 5 against 5 passes.
 		/// </summary>

@@ -21,6 +21,6 @@ namespace Quaveno.Service.Shared.Common
         /// <summary>
         /// Gets or sets the element that reports the instrumented item's state.
         /// </summary>
-        bool? Ok { get; set; }
+        bool? Ok { get; }
     }
 }

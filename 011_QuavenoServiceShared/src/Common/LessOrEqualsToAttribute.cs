@@ -11,5 +11,7 @@ namespace Quaveno.Service.Shared.Common
         public LessOrEqualsToAttribute(string otherProperty, [CallerMemberName] string thisProperty = null)
             : base(thisProperty, otherProperty, () => Strings.ValueShouldBeSmallerOrEqualsFormat)
         { }
+
+        protected override bool CompareValues(System.IComparable @this, System.IComparable other) => IsLessOrEqualsTo(@this, other);
     }
 }

@@ -11,5 +11,7 @@ namespace Quaveno.Service.Shared.Common
         public LessThanAttribute(string otherProperty, [CallerMemberName] string thisProperty = null)
             : base(thisProperty, otherProperty, () => Strings.ValueShouldBeSmallerFormat)
         { }
+
+        protected override bool CompareValues(System.IComparable @this, System.IComparable other) => IsLessThan(@this, other);
     }
 }

@@ -11,5 +11,7 @@ namespace Quaveno.Service.Shared.Common
         public LessThanDefaultAttribute([CallerMemberName] string thisProperty = null) :
             base(thisProperty, () => Strings.ValueShouldBeSmallerThanZeroFormat)
         { }
+
+        protected override bool CompareValues(System.IComparable @this, System.IComparable other) => IsLessThan(@this, other);
     }
 }

@@ -1,4 +1,5 @@
-using RalronixModel;
+using Ralronix.Domain.Common;
+using static Quaveno.Service.Shared.RalronixModel;
 using Quaveno.Service.Shared.Common;
 using GalraTec;
 using System;

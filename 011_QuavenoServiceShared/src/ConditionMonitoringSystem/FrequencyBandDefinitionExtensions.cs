@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
 using Newtonsoft.Json;
-using DefaultConfiguration;
-using Ralronix.Apps;
 using Quaveno.Service.Shared.Common;
 using GalraTec;
 

@@ -1,4 +1,5 @@
-using RalronixModel;
+using Ralronix.Domain.Common;
+using static Quaveno.Service.Shared.RalronixModel;
 using GalraTec;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;

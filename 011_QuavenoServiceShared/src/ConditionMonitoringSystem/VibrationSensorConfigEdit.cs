@@ -1,7 +1,6 @@
 using Ralronix.Domain.Common;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.Extensions;
-using Quaveno.Service.Shared.Math;
 using Ralronix.Domain.Interface;
 using GalraTec;
 using System;

@@ -13,7 +13,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// event when the new value equals the old one.
     /// </summary>
     [DataContract]
-    public class AreaDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, IRatable
+    public class AreaDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, Common.IRatable
     {
         #region Properties
 

@@ -45,7 +45,7 @@ namespace Quaveno.Service.Shared.Configuration
         {
             switch (module)
             {
-                case Module.None: return typeof(None);
+                case Module.None: return typeof(Quaveno.Service.Shared.Account.Permissions.None);
                 case Module.Interlocks: return typeof(Interlocks);
                 case Module.Configurations: return typeof(Configuration);
                 case Module.Metrology: return typeof(Metrology);
@@ -88,7 +88,7 @@ namespace Quaveno.Service.Shared.Configuration
 
                 // Covers casts from integers that match no Module member, so the method returns a
                 // type and never throws.
-                default: return typeof(None);
+                default: return typeof(Quaveno.Service.Shared.Account.Permissions.None);
             }
         }
 

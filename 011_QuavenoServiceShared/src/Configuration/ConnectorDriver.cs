@@ -1,6 +1,9 @@
+using Ralronix.Domain.Common;
 using Ralronix.Domain.Common.Entities;
 using Quaveno.Service.Shared.Common;
 using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -404,6 +407,33 @@ namespace Quaveno.Service.Shared.Configuration
         {
         }
 
+        protected void OnPropertyChanged([CallerMemberName] string propertyName = null) =>
+            OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+
+        protected void NotifyPropertyChanged([CallerMemberName] string propertyName = null) => OnPropertyChanged(propertyName);
+
+        protected void RaisePropertyChanged([CallerMemberName] string propertyName = null) => OnPropertyChanged(propertyName);
+
+        protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return false;
+            field = value;
+            OnPropertyChanged(propertyName);
+            return true;
+        }
+
+        /// <summary>
+        /// Names of the settings properties, raised in their change notifications.
+        /// </summary>
+        protected static class JsonProperties
+        {
+            public const string Buffer = nameof(Buffer);
+            public const string BufferReadFolderInterval = nameof(BufferReadFolderInterval);
+            public const string BufferThrottleRate = nameof(BufferThrottleRate);
+            public const string Start = nameof(Start);
+            public const string Interval = nameof(Interval);
+        }
+
         protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
             var evnt = PropertyChanged;
@@ -489,6 +519,21 @@ namespace Quaveno.Service.Shared.Configuration
 
         protected ConnectorDriverStatistics()
         {
+        }
+
+        protected void OnPropertyChanged([CallerMemberName] string propertyName = null) =>
+            OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+
+        protected void NotifyPropertyChanged([CallerMemberName] string propertyName = null) => OnPropertyChanged(propertyName);
+
+        protected void RaisePropertyChanged([CallerMemberName] string propertyName = null) => OnPropertyChanged(propertyName);
+
+        protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return false;
+            field = value;
+            OnPropertyChanged(propertyName);
+            return true;
         }
 
         protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)

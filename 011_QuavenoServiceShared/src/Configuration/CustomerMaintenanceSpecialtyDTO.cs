@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using static Quaveno.Service.Shared.Common.Constants;
 namespace Quaveno.Service.Shared.Configuration
 {
 	/// <summary>
@@ -14,7 +13,7 @@ namespace Quaveno.Service.Shared.Configuration
 	/// change.
 	/// </summary>
 	[DataContract]
-	public class CustomerMaintenanceSpecialtyDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Ralronix.Domain.Interface.IName, IRatable
+	public class CustomerMaintenanceSpecialtyDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Quaveno.Service.Shared.Common.IName, Common.IRatable
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private int id;

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using static Quaveno.Service.Shared.Common.Constants;
 
 namespace Quaveno.Service.Shared.Configuration
 {
@@ -14,7 +13,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// counts.
     /// </summary>
     [DataContract]
-    public class CustomerProcess : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Ralronix.Domain.Interface.IName
+    public class CustomerProcess : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int id;

@@ -11,7 +11,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// Bindable dimension record. Every setter raises OnPropertyChanged only when the new value
     /// differs from the stored one, so assigning the same value again notifies nobody.
     /// </summary>
-    public class DimensionDTO : DataValidatingModel, IDescribedItem, IRatable
+    public class DimensionDTO : DataValidatingModel, IDescribedItem, Common.IRatable
     {
         private int _id;
         private string _name;

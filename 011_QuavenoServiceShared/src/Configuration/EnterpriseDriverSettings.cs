@@ -1,5 +1,4 @@
 using System;
-using Ralronix.Core.Configuration;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
@@ -11,6 +10,49 @@ namespace Quaveno.Service.Shared.Configuration
     [DataContract]
     public class EnterpriseDriverSettings : ConnectorDriverSettings
     {
+        private static class EnterpriseProps
+        {
+            public const string AuthToken = nameof(AuthToken);
+            public const string Start = nameof(Start);
+            public const string Interval = nameof(Interval);
+            public const string TrendHistoricalInterval = nameof(TrendHistoricalInterval);
+            public const string TrendHistoricalPackages = nameof(TrendHistoricalPackages);
+            public const string TrendEnabled = nameof(TrendEnabled);
+            public const string CpaKpiStart = nameof(CpaKpiStart);
+            public const string CpaKpiInterval = nameof(CpaKpiInterval);
+            public const string CpaKpiHistoricalInterval = nameof(CpaKpiHistoricalInterval);
+            public const string CpaKpiHistoricalPackages = nameof(CpaKpiHistoricalPackages);
+            public const string CpaKpiEnabled = nameof(CpaKpiEnabled);
+            public const string CpaInfoInterval = nameof(CpaInfoInterval);
+            public const string CpaInfoEnabled = nameof(CpaInfoEnabled);
+            public const string CpaKpiLastInterval = nameof(CpaKpiLastInterval);
+            public const string CpaKpiLastEnabled = nameof(CpaKpiLastEnabled);
+            public const string TagInfoInterval = nameof(TagInfoInterval);
+            public const string TagInfoEnabled = nameof(TagInfoEnabled);
+            public const string PerformanceKpiStart = nameof(PerformanceKpiStart);
+            public const string PerformanceKpiInterval = nameof(PerformanceKpiInterval);
+            public const string PerformanceKpiHistoricalInterval = nameof(PerformanceKpiHistoricalInterval);
+            public const string PerformanceKpiHistoricalPackages = nameof(PerformanceKpiHistoricalPackages);
+            public const string PerformanceKpiEnabled = nameof(PerformanceKpiEnabled);
+            public const string PerformanceKpiLastInterval = nameof(PerformanceKpiLastInterval);
+            public const string PerformanceKpiLastEnabled = nameof(PerformanceKpiLastEnabled);
+            public const string TagValuesEnabled = nameof(TagValuesEnabled);
+            public const string TagValuesInterval = nameof(TagValuesInterval);
+            public const string TagLimitsInterval = nameof(TagLimitsInterval);
+            public const string TagLimitsEnabled = nameof(TagLimitsEnabled);
+            public const string DimensionsInterval = nameof(DimensionsInterval);
+            public const string DimensionsEnabled = nameof(DimensionsEnabled);
+            public const string OeeKpiStart = nameof(OeeKpiStart);
+            public const string OeeKpiInterval = nameof(OeeKpiInterval);
+            public const string OeeKpiHistoricalInterval = nameof(OeeKpiHistoricalInterval);
+            public const string OeeKpiHistoricalPackages = nameof(OeeKpiHistoricalPackages);
+            public const string OeeKpiEnabled = nameof(OeeKpiEnabled);
+            public const string OeeInfoInterval = nameof(OeeInfoInterval);
+            public const string OeeInfoEnabled = nameof(OeeInfoEnabled);
+            public const string OeeKpiLastInterval = nameof(OeeKpiLastInterval);
+            public const string OeeKpiLastEnabled = nameof(OeeKpiLastEnabled);
+        }
+
         /// <summary>
         /// DataMember Order fixes the serialized position of each setting. The numbers run from 1
         /// to 39 with no gaps. Renumbering or reusing one changes the payload layout, so add new

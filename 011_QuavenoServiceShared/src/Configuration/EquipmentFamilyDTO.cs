@@ -12,7 +12,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// records, each setter notifies only when the value actually changes.
     /// </summary>
     [DataContract]
-    public class EquipmentFamilyDTO : DataValidatingModel, IItem, IEntity, IName, IRatable
+    public class EquipmentFamilyDTO : DataValidatingModel, IItem, IEntity, IName, Common.IRatable
     {
         private int _id;
         private string _name;

@@ -25,6 +25,10 @@ namespace Quaveno.Service.Shared.Configuration
 		Grade = 3,
 		[EnumMember]
 		[Display(Description = nameof(Strings.Default), ResourceType = typeof(Strings))]
-		Default = 4
+		Default = 4,
+		[EnumMember]
+		KPILimit = 5,
+		[EnumMember]
+		Limits = 6
 	}
 }

@@ -13,7 +13,7 @@ namespace Quaveno.Service.Shared.Configuration
 	/// properties, so renaming a property changes the serialized contract.
 	/// </summary>
 	[DataContract]
-	public class MaintenanceSpecialty : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, IRatable
+	public class MaintenanceSpecialty : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, Common.IRatable
 	{
 		private int id;
 

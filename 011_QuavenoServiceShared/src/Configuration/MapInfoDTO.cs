@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Quaveno.Service.Shared.Common;
 using Ralronix.Domain.Common;
-using Ralronix.Domain.Extensions;
 using System.ComponentModel.DataAnnotations;
 
 namespace Quaveno.Service.Shared.Configuration

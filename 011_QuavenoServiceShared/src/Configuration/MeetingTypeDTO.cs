@@ -12,7 +12,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// in alphabetical order.
     /// </summary>
     [DataContract]
-    public class MeetingTypeDTO : DataValidatingModel, IItem, IRatable
+    public class MeetingTypeDTO : DataValidatingModel, IItem, Common.IRatable
     {
         private int _ID;
         [DataMember]

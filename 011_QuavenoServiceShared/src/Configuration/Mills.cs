@@ -1,10 +1,8 @@
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
-using Ralronix.Domain.Extensions;
 using Quaveno.Service.Shared.Common;
 using System;
 using System.ComponentModel.DataAnnotations;
-using Quaveno.Service.Shared.Common.DataAnnotations;
 using System.Runtime.Serialization;
 
 namespace Quaveno.Service.Shared.Configuration

@@ -15,7 +15,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// assignment.
     /// </summary>
     [DataContract]
-    public class PositionHeldDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Ralronix.Domain.Interface.IName
+    public class PositionHeldDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Quaveno.Service.Shared.Common.IName
     {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// only the editor's name and the edit time.
     /// </summary>
     [DataContract]
-    public class ProblemDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Ralronix.Domain.Interface.IName
+    public class ProblemDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Quaveno.Service.Shared.Common.IName
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         int id;

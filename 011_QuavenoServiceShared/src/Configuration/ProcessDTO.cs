@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// the wire, so a new member needs a new order number rather than a reused one.
     /// </summary>
     [DataContract]
-    public class ProcessDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Ralronix.Domain.Interface.IName
+    public class ProcessDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Quaveno.Service.Shared.Common.IName
     {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// fix the member sequence on the wire.
     /// </summary>
     [DataContract]
-    public class ProcessEquipmentDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Ralronix.Domain.Interface.IName
+    public class ProcessEquipmentDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Quaveno.Service.Shared.Common.IName
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         int id;

@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// equipment contract, so a change to one usually belongs in the other too.
     /// </summary>
     [DataContract]
-    public class ProcessGroupDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Ralronix.Domain.Interface.IName
+    public class ProcessGroupDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<Int32>, Quaveno.Service.Shared.Common.IName
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         int id;

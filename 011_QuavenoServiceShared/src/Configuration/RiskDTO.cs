@@ -15,7 +15,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// an Order.
     /// </summary>
     [DataContract]
-    public class RiskDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, IRatable
+    public class RiskDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, Common.IRatable
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int mfz;

@@ -5,7 +5,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// fields and anything unmarked are left out.
     /// </summary>
     [System.Runtime.Serialization.DataContract]
-    public class SolutionDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName
+    public class SolutionDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private int id;

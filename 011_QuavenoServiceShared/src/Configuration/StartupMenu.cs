@@ -5,7 +5,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// EditedByName, EditedTimestamp whatever the declaration order.
     /// </summary>
     [System.Runtime.Serialization.DataContract]
-    public class StartupMenu : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName
+    public class StartupMenu : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private int id;

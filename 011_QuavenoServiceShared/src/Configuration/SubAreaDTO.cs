@@ -4,7 +4,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// Member Order runs from 1 to 7 and fixes the serialized field order.
     /// </summary>
     [System.Runtime.Serialization.DataContract]
-    public class SubAreaDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName
+    public class SubAreaDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private int id;

@@ -4,7 +4,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// Unlike the other records here, this class has no DataContract attribute, so the DataMember
     /// attributes on its members may not govern how it is serialized.
     /// </summary>
-    public class SubCategory : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName, Quaveno.Service.Shared.Common.IRatable
+    public class SubCategory : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName, Quaveno.Service.Shared.Common.IRatable
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private int id;

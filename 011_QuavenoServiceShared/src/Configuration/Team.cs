@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// and must be filled separately after deserialization.
     /// </summary>
     [DataContract]
-    public class Team : DataValidatingModel, IItem, IRatable
+    public class Team : DataValidatingModel, IItem, Common.IRatable
     {
         [DataMember]
         public int ID

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using PropertyChanged;
 using Quaveno.Service.Shared.Account.Permissions;
+using PermissionHelper = Quaveno.Service.Shared.Account.Permissions.Helper;
 using Ralronix.Domain.Common;
 using Quaveno.Service.Shared.Account;
 using Quaveno.Service.Shared.Core;

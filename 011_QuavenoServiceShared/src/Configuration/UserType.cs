@@ -37,6 +37,10 @@ namespace Quaveno.Service.Shared.Configuration
         /// </summary>
         [EnumMember]
         [Display(Name = nameof(Strings.ActiveDirectory), ResourceType = typeof(Strings))]
-        ActiveDirectory
+        ActiveDirectory,
+
+        [EnumMember]
+        [Display(Name = nameof(Strings.Other), ResourceType = typeof(Strings))]
+        Other
     }
 }

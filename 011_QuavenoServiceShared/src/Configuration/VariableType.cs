@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// captions shown on editing screens.
     /// </summary>
     [DataContract]
-    public class VariableType : DataValidatingModel, IItem, IRatable
+    public class VariableType : DataValidatingModel, IItem, Common.IRatable
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int _id;

@@ -13,7 +13,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// order. Renaming a property changes both its position and its name on the wire.
     /// </summary>
     [DataContract]
-    public class CustomerAreaDTO : DataValidatingModel, IItem, IEntity, IRatable
+    public class CustomerAreaDTO : DataValidatingModel, IItem, IEntity, Common.IRatable
     {
 
         /// <summary>

@@ -321,6 +321,13 @@ namespace Quaveno.Service.Shared.ControlPerformanceAssessment
             return IsKpiOutOfCondition() && IsPastInhibitNotificationTime() && SendToEmail;
         }
 
+        /// <summary>
+        /// The KPI value meets the rule's condition against Limit (a missing value never does).
+        /// </summary>
+        private bool IsKpiOutOfCondition() => KpiValue.HasValue &&
+            (ConditionalType == ConditionType.LowerLimit ? KpiValue <= Limit
+                : ConditionalType == ConditionType.UpperLimit ? KpiValue >= Limit : KpiValue == Limit);
+
         private bool IsPastInhibitNotificationTime()
         {
             // A null inhibit period means there is no quiet period at all, and every

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel.DataAnnotations;
 
 using Ralronix.Domain.Common;
@@ -2731,6 +2732,12 @@ namespace Quaveno.Service.Shared.ControlPerformanceAssessment
 
             return returnValue;
         }
+
+        /// <summary>
+        /// Whether every KPI still has the standard value and limit a new tag starts with.
+        /// </summary>
+        public bool IsStandardKpiLimits() =>
+            Kpis.Zip(new CpaTag().Kpis, (kpi, standard) => kpi.Standard == standard.Standard && kpi.Limit == standard.Limit).All(same => same);
 
         /// <summary>
         /// Gets the KPIS.

@@ -10,7 +10,6 @@ namespace Quaveno.Service.Shared.CostManagement
     using Quaveno.Service.Shared.Common;
     using Quaveno.Service.Shared.CostManagement.Enums;
     using Quaveno.Service.Shared.Configuration;
-    using Quaveno.Service.Shared.Validators;
 
     /// <summary>
     /// Represents a raw material detail available for a plant.

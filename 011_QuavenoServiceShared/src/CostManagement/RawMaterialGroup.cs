@@ -8,7 +8,6 @@ namespace Quaveno.Service.Shared.CostManagement
     using Ralronix.Domain.Interface;
 
     using Quaveno.Service.Shared.Common;
-    using Quaveno.Service.Shared.Validators;
 
     /// <summary>
     /// Represents a group for raw material.

@@ -3,11 +3,9 @@ namespace Quaveno.Service.Shared.DataAnalysis
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Ralronix.Apps.Shared.Nomenclature;
-    using Ralronix.Devices;
     using Quaveno.Service.Shared.Configuration.DiscreteValues;
     using Quaveno.Service.Shared.ControlPerformanceAssessment;
-    using Quaveno.Service.Shared.Core.Utils;
+    using CpaStatus = Quaveno.Service.Shared.ControlPerformanceAssessment.Enums.TagDictionaryType;
 
     /// <summary>
     /// Works out which stored discrete values of one tag must be added or re-valued so that their

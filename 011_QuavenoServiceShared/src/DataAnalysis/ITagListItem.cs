@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.Configuration.DiscreteValues;
+using TagDiscreteValue = Quaveno.Service.Shared.Configuration.DiscreteValues.TagDiscreteValue;
 using Quaveno.Service.Shared.Historian;
 
 namespace Quaveno.Service.Shared.DataAnalysis

@@ -5,6 +5,7 @@ using System.Linq;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.Configuration.DiscreteValues;
+using TagDiscreteValue = Quaveno.Service.Shared.Configuration.DiscreteValues.TagDiscreteValue;
 using Quaveno.Service.Shared.Historian;
 using Ralronix.Domain.Common;
 using System.Runtime.Serialization;

@@ -7,6 +7,7 @@ using Quaveno.Service.Shared.Core;
 using Quaveno.Service.Shared.Historian;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.Configuration.DiscreteValues;
+using TagDiscreteValue = Quaveno.Service.Shared.Configuration.DiscreteValues.TagDiscreteValue;
 using Newtonsoft.Json;
 using System.Windows.Input;
 using System.Runtime.Serialization;
@@ -222,7 +223,7 @@ namespace Quaveno.Service.Shared.DataAnalysis
                 IsSmoothed = info.IsSmoothed,
                 AggregateFunction = info.AggregateFunction,
                 Order = info.Order,
-                TrendGroup = (Byte)Math.Max(info.TrendGroup, 1),
+                TrendGroup = (Byte)System.Math.Max(info.TrendGroup, (byte)1),
                 TrendGroupOrder = (Byte)info.TrendGroupOrder,
                 Name = info.Name,
                 Description = info.Description,

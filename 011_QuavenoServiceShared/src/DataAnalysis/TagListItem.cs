@@ -3,10 +3,6 @@ namespace Quaveno.Service.Shared.DataAnalysis
     using Ralronix.Domain.Interface;
     using Quaveno.Service.Shared.Common.Extensions;
 
-    public interface ITagListItem : ITagListItemDataSoure
-    {
-    }
-
     public static class ITagListItemExtensions
     {
 

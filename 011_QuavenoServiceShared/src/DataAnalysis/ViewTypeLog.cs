@@ -6,6 +6,8 @@ namespace Quaveno.Service.Shared.DataAnalysis
         /// UI is 0, the default for an unset value.
         /// </summary>
         UI,
-        MobileDataAnalytics
+        MobileDataAnalytics,
+        LastValueView,
+        Overview
     }
 }

@@ -7,7 +7,7 @@ namespace Quaveno.Service.Shared.DigitalTwin
     /// settings.
     /// </summary>
     [DataContract]
-    public class DigitalTwinModelBriefDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName
+    public class DigitalTwinModelBriefDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace Quaveno.Service.Shared.DigitalTwin
     /// Full model settings for editing and training. Like the summary, it raises a change
     /// notification only on a real change.
     /// </summary>
-    public class DigitalTwinModelDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName
+    public class DigitalTwinModelDTO : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         private int _id;
         public int ID

@@ -127,7 +127,7 @@ namespace Quaveno.Service.Shared.DisplayStudio {
         public AddressKey GetKey()
         {
             return AddressKey.Create(
-                ObjectType.Block,
+                Ralronix.Domain.Common.Entities.ObjectType.Block,
                 ControllerID,
                 ApplicationID,
                 BlockID.ToString(),

@@ -1,9 +1,6 @@
 using Ralronix.Domain.Common.ProcessDisplay;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSUnits;
-using Quaveno.Service.Shared.Core.Math;
-using Quaveno.Service.Shared.DisplayStudio.Function;
-using Quaveno.Service.Shared.GalraTec;
-using Quaveno.Service.Shared.GalraTec.UIText;
+using static Quaveno.Service.Shared.Core.Math;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
-using Ralronix.Domain.ObjectProcessor;
 using Ralronix.Domain.Interface;
 using Ralronix.Domain.Common.ProcessDisplay;
 using GalraTec;

@@ -1,7 +1,5 @@
 using Ralronix.Domain.Common.ProcessDisplay;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
-using Microsoft.Platform.Common.Data.Tables;
-using Microsoft.Platform.Common.DataBinding;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel;

@@ -1,16 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Ralronix.Apps.FacePlateControls;
 using System.ComponentModel.DataAnnotations;
 using Ralronix.Domain.Common;
-using Ralronix.Domain.Common.DataDefinition.FacePlateControls;
-using Ralronix.Domain.Common.Web;
 using Ralronix.Domain.Common.ProcessDisplay;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
-using Ralronix.Domain.Common.Graphics.RalronixSymbols;
-using Ralronix.Domain.Common.Graphics;
-using Ralronix.Domain.Common.Graphics.RalronixGraphics;
 
 namespace Quaveno.Service.Shared.DisplayStudio
 {

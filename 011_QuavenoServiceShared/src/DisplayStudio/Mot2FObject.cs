@@ -6,9 +6,6 @@ using System.Resources;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common.ProcessDisplay;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
-using Ralronix.Service.Shared.Containers;
-using Quaveno.Service.Shared.DisplayStudio.Helper;
-using Quaveno.Service.Shared.DisplayStudio.Resources;
 
 namespace Quaveno.Service.Shared.DisplayStudio
 {

@@ -12,7 +12,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     using System.Reactive.Subjects;
     using System.Reactive.Concurrency;
     using GalraTec;
-    using Quaveno.Service.SharedResources;
 
 
     [DataContract]

@@ -5,7 +5,6 @@ using System.Reactive.Disposables;
 using System.Runtime.Serialization;
 using System.Windows.Input;
 using Quaveno.Service.Shared.DataAnalysis;
-using Ralronix.Domain.Interface.Attributes;
 
 namespace Quaveno.Service.Shared.DisplayStudio
 {
@@ -262,6 +261,13 @@ namespace Quaveno.Service.Shared.DisplayStudio
             // Subscribes its own handler to its own change events. Because this is the last line,
             // the color and size defaults set above do not reach the handler.
             PropertyChanged += OnStatePropertyChanged;
+        }
+
+        /// <summary>
+        /// As in ProcessDisplay's TwoStateTagObject, the handler has no effect on behaviour.
+        /// </summary>
+        private void OnStatePropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
         }
 
         #region IBrush Members

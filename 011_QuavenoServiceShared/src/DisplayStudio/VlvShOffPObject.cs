@@ -4,8 +4,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
-    using Ralronix.Domain.ModuleObject;
-    using Ralronix.Domain.Common.ModuleError;
     using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 
 

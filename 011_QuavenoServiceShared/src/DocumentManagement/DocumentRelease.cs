@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Ralronix.Apps;
 
 namespace Quaveno.Service.Shared.DocumentManagement
 {
@@ -14,7 +13,7 @@ namespace Quaveno.Service.Shared.DocumentManagement
     /// early when the value is unchanged, so listeners are notified only on a real change.
     /// </summary>
     [DataContract]
-    public class DocumentRelease : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity, IEntity<int>, Ralronix.Domain.Interface.IName
+    public class DocumentRelease : Ralronix.Domain.Common.DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity, IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         /// <summary>
         /// Backing fields are hidden from the debugger so that only the properties show. Writing a

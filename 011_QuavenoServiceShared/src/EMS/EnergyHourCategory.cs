@@ -1,7 +1,6 @@
 using System;
 using Ralronix.Domain.Common;
 using System.ComponentModel.DataAnnotations;
-using Ralronix.Domain.Common.Enumerations;
 using System.Runtime.Serialization;
 
 namespace Quaveno.Service.Shared.EMS

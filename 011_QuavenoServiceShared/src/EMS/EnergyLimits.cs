@@ -2,7 +2,6 @@ using System;
 using Ralronix.Domain.Common;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
-using Ralronix.Domain.Common.Enumerations;
 using System.Runtime.Serialization;
 
 

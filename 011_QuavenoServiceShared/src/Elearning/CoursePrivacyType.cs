@@ -11,6 +11,8 @@ namespace Quaveno.Service.Shared.Elearning
       [Display(Name = "Public", ResourceType = typeof(Strings))]
       Public = 0,
       [Display(Name = "TeamMembers", ResourceType = typeof(Strings))]
-      TeamMembers = 1
+      TeamMembers = 1,
+      [Display(Name = "Draft", ResourceType = typeof(Strings))]
+      Draft = 2
    }
 }

@@ -18,7 +18,7 @@ namespace Quaveno.Service.Shared.Elearning
 	{
 		private int id;
 		private int courseId;
-		private ICollection<CourseLecture> sectionLectures;
+		private ICollection<CourseLectureBriefDTO> sectionLectures;
 		private int order;
 		private string name;
 		private int editedBy;
@@ -33,7 +33,7 @@ namespace Quaveno.Service.Shared.Elearning
 		{
 			// Starts non-null so the derived counts can call Any() on a new instance; assigning
 			// null later makes every derived getter throw.
-			SectionLectures = new ObservableCollection<CourseLecture>();
+			SectionLectures = new ObservableCollection<CourseLectureBriefDTO>();
 		}
 
 		[DataMember(Order = 1)]
@@ -61,7 +61,7 @@ namespace Quaveno.Service.Shared.Elearning
 		}
 
 		[DataMember(Order = 3)]
-		public ICollection<CourseLecture> SectionLectures
+		public ICollection<CourseLectureBriefDTO> SectionLectures
 		{
 			get => sectionLectures;
 			set

@@ -1,3 +1,4 @@
+using Quaveno.Service.Shared.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

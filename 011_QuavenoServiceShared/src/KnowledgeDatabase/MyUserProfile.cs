@@ -1,5 +1,6 @@
 namespace Quaveno.Service.Shared.KnowledgeDatabase
 {
+	using Ralronix.Domain.Common;
 	using System;
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;

@@ -1,3 +1,5 @@
+using Ralronix.Domain.Interface;
+using Ralronix.Domain.Common;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;

@@ -1,3 +1,4 @@
+using Ralronix.Domain.Common;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;

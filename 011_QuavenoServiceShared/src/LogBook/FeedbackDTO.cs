@@ -1,4 +1,5 @@
 using System;
+using Ralronix.Domain.Common;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Quaveno.Service.Shared.Abstract;
@@ -11,7 +12,7 @@ namespace Quaveno.Service.Shared.Logbook
     /// the contract stays flat.
     /// </summary>
     [DataContract]
-    public class FeedbackDTO : BaseNotifyPropertyChanged
+    public class FeedbackDTO : PropertyChangedNotifier
     {
         int _id;
         [DataMember(Order = 1)]

@@ -1,5 +1,6 @@
 namespace Quaveno.Service.Shared.Logbook
 {
+    using Quaveno.Service.Shared.Configuration;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;

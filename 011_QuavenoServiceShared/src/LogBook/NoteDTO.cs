@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using Ralronix.Domain.Common;
 using Quaveno.Service.Shared.Abstract;
 using Quaveno.Service.Shared.Common;
 using System;
@@ -15,7 +16,7 @@ namespace Quaveno.Service.Shared.Logbook
     /// without extra wiring.
     /// </summary>
     [DataContract]
-    public class NoteDTO : BaseNotifyPropertyChanged
+    public class NoteDTO : PropertyChangedNotifier
     {
         public NoteDTO()
         {

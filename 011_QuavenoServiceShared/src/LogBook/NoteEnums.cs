@@ -21,7 +21,11 @@ namespace Quaveno.Service.Shared.Logbook
         [EnumMember]
         MyMentions,
         [EnumMember]
-        ReadLater
+        ReadLater,
+        [EnumMember]
+        Posts,
+        [EnumMember]
+        ContextGroups
     }
 
     /// <summary>
@@ -141,6 +145,12 @@ namespace Quaveno.Service.Shared.Logbook
         [Display(ResourceType = typeof(Strings), Name = "Closed")]
         [EnumMember]
         Closed,
+        [Display(ResourceType = typeof(Strings), Name = "Active")]
+        [EnumMember]
+        Active,
+        [Display(Name = "Parked")]
+        [EnumMember]
+        Parked,
     }
 
     /// <summary>

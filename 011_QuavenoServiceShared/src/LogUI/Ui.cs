@@ -10,7 +10,7 @@ namespace Quaveno.Service.Shared.LogUI
     {
         public int ID { get; set; }
         public Enums.Module Module { get; set; }
-        public Ralronix.Apps App { get; set; }
+        public Core.Common.Apps.App App { get; set; }
         public int Count { get; set; }
         public int EditedBy { get; set; }
         public DateTime EditedTimestamp { get; set; }

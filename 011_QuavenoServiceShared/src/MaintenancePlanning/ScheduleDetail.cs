@@ -664,7 +664,7 @@ namespace Quaveno.Service.Shared.MaintenancePlanning
         /// Gets or sets list of children of this node
         /// </summary>
         [DataMember]
-        public List<ScheduleDetail> Children
+        public IList<ScheduleDetail> Children
         {
             get => children;
             set
@@ -835,7 +835,7 @@ namespace Quaveno.Service.Shared.MaintenancePlanning
         /// A new node starts with an empty list. IsLeafNode reads it as a leaf, and IsWorkOrder
         /// reads it as not a work order until children are added or the list is set to null.
         /// </summary>
-        private List<ScheduleDetail> children = new List<ScheduleDetail>();
+        private IList<ScheduleDetail> children = new List<ScheduleDetail>();
         #endregion restricting object reference tracing
     }
 }

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 
-using RestoreResources = GalraTec.Localization.Resources;
 
 namespace Quaveno.Service.Shared.MaintenancePlanning
 {

@@ -94,7 +94,7 @@ namespace Quaveno.Service.Shared.MaintenancePlanning
                 this.userName = value;
                 // UserName also backs IName.Name, so listeners bound through the interface are
                 // told of the change as well, under the explicit interface member's full name.
-                this.OnPropertyChanged("Ralronix.Domain.Interface.IName.Name");
+                this.OnPropertyChanged("Quaveno.Service.Shared.Common.IName.Name");
                 this.OnPropertyChanged("UserName");
             }
         }
@@ -175,14 +175,14 @@ namespace Quaveno.Service.Shared.MaintenancePlanning
         /// Explicit IName implementation forwarding to UserName, so a generic item list shows the
         /// assigned user's name.
         /// </summary>
-        string IName.Name
+        string IItem.Name
         {
             get { return this.UserName; }
             set
             {
                 // Comparing through the interface getter reads UserName, so an unchanged name
                 // returns before any notification.
-                if (string.Equals(((IName)this).Name, value, StringComparison.Ordinal)) { return; }
+                if (string.Equals(((IItem)this).Name, value, StringComparison.Ordinal)) { return; }
                 this.UserName = value;
                 // By this point UserName has already raised its own two notifications; this adds
                 // one more under the short name "Name".

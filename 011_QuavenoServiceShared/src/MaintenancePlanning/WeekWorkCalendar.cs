@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
 using Quaveno.Service.Shared.Common;
-using RestoreResources = GalraTec.Localization.Resources;
 
 namespace Quaveno.Service.Shared.MaintenancePlanning
 {

@@ -12,7 +12,7 @@ namespace Quaveno.Service.Shared.Meeting
     /// the <see cref="AgendaItemDTO"/> class.
     /// </summary>
     [DataContract]
-    public class AgendaOverviewItem : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity, IEntity<int>, Ralronix.Domain.Interface.IName
+    public class AgendaOverviewItem : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity, IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         /// <summary>
         /// Each setter in this class returns early when the value is unchanged, so PropertyChanged

@@ -11,7 +11,7 @@ namespace Quaveno.Service.Shared.Meeting
     /// Represents an agenda section item.
     /// </summary>
     [DataContract]
-    public class AgendaSectionDTO : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity, IEntity<int>, Ralronix.Domain.Interface.IName
+    public class AgendaSectionDTO : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity, IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         /// <summary>
         /// Setters here also skip unchanged values, so PropertyChanged fires only on a real change.

@@ -1,4 +1,3 @@
-using Ralronix.Domain.Interface.Metrology;
 using Quaveno.Service.Shared.Metrology.Abstraction;
 using System;
 using System.Runtime.Serialization;

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
-using RalronixModel;
+using static Quaveno.Service.Shared.RalronixModel;
 using Quaveno.Service.Shared.Common;
 using GalraTec;
 

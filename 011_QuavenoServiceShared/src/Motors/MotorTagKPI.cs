@@ -1,4 +1,4 @@
-using RalronixModel;
+using static Quaveno.Service.Shared.RalronixModel;
 using Quaveno.Service.Shared.Core.Motors;
 
 namespace Quaveno.Service.Shared.Motors

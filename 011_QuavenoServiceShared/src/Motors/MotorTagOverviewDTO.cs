@@ -1,4 +1,4 @@
-using RalronixModel;
+using static Quaveno.Service.Shared.RalronixModel;
 using Quaveno.Service.Shared.Common;
 using System;
 using System.Runtime.Serialization;

@@ -1,14 +1,11 @@
 using System;
 using Ralronix.Domain.Common;
 using GalraTec;
-using RalronixModel;
+using static Quaveno.Service.Shared.RalronixModel;
 #if __IOS__ || __ANDROID__
 using Quaveno.Mobile.Core.Resources;
 #endif
 using GalraTec;
-using Quaveno.Service.Shared.Checks;
-using Quaveno.Shared.DTO.Control.Types;
-using Quaveno.Service.Shared.Plants;
 using Quaveno.Service.Shared.OEE.Enums;
 using Quaveno.Service.Shared.Common;
 using System.ComponentModel.DataAnnotations;

@@ -7,7 +7,6 @@ using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
 
 using Quaveno.Service.Shared.Common;
-using Quaveno.Service.Shared.Data;
 
 using PropertyChanged;
 

@@ -1,4 +1,3 @@
-using Quaveno.Service.Shared.Language.ProcessDisplay;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common.Entities;

@@ -46,7 +46,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 		{
 			// BlockID is passed in its default string form, so matching keys must use the same
 			// Guid format.
-			return AddressKey.Create(ObjectType.ControllerBlock, ControllerID, ApplicationID, BlockID.ToString(), Property);
+			return AddressKey.Create(Ralronix.Domain.Common.Entities.ObjectType.ControllerBlock, ControllerID, ApplicationID, BlockID.ToString(), Property);
 		}
 
 		// private

@@ -6,7 +6,6 @@ using Ralronix.Domain.Common.ProcessDisplay;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSUnits;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using static Quaveno.Service.Shared.ProcessDisplay.CMSDiagFaceplateViewModel;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
 {

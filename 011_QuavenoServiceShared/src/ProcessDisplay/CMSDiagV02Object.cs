@@ -1,6 +1,5 @@
 using System;
 using System.Dynamic;
-using Ralronix.Domain.Common.Plant;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSUnits;
 
 using Quaveno.Service.Shared.Common;

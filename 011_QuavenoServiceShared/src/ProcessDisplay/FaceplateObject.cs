@@ -927,14 +927,14 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// and block ids plus the fixed member name "HmiStatus", so it requires Data to be set.
         /// </summary>
         public AddressKey GetKey()
-            => AddressKey.Create(ObjectType.Variable, Data.ControllerID, Data.ApplicationID, Data.BlockID.ToString(), "HmiStatus");
+            => AddressKey.Create(Ralronix.Domain.Common.Entities.ObjectType.Variable, Data.ControllerID, Data.ApplicationID, Data.BlockID.ToString(), "HmiStatus");
 
         /// <summary>
         /// Same address as GetKey except for the member name, which here selects the engineering
         /// unit variable.
         /// </summary>
         public AddressKey GetEngUnitKey()
-        => AddressKey.Create(ObjectType.Variable, Data.ControllerID, Data.ApplicationID, Data.BlockID.ToString(), "EngUnit");
+        => AddressKey.Create(Ralronix.Domain.Common.Entities.ObjectType.Variable, Data.ControllerID, Data.ApplicationID, Data.BlockID.ToString(), "EngUnit");
     }
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Windows;
-using Quaveno.Service.Shared.Language.ProcessDisplay;
 using Ralronix.Domain.Common.Entities;
 
 namespace Quaveno.Service.Shared.ProcessDisplay

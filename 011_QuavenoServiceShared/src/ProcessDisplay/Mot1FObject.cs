@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using Ralronix.Domain.Interface.ProcessDisplay;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 using System.Runtime.Serialization;
 

@@ -42,7 +42,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 			set
 			{
 				// System.Equals defers to Tag's own equality, and two nulls count as equal.
-				if (System.Equals(Command_, value))
+				if (Equals(Command_, value))
 					return;
 				Command_ = value;
 				OnPropertyChanged("Command");
@@ -83,7 +83,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 			get { return OpenedSensor_; }
 			set
 			{
-				if (System.Equals(OpenedSensor_, value))
+				if (Equals(OpenedSensor_, value))
 					return;
 				OpenedSensor_ = value;
 				OnPropertyChanged("OpenedSensor");
@@ -126,7 +126,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 			get { return ClosedSensor_; }
 			set
 			{
-				if (System.Equals(ClosedSensor_, value))
+				if (Equals(ClosedSensor_, value))
 					return;
 				ClosedSensor_ = value;
 				OnPropertyChanged("ClosedSensor");

@@ -1,4 +1,3 @@
-using Quaveno.Service.Shared.ProcessDisplay.Common;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -16,12 +16,12 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 		[DataMember]
 		public override T Data => base.Data;
 
-		protected virtual void OnDataChanging()
+		protected override void OnDataChanging()
 		{
 			// Detaches before the swap so the replaced Data stops calling this object.
 			if (Data != null) Data.PropertyChanged -= OnDataPropertyChanged;
 		}
-		protected virtual void OnDataChanged()
+		protected override void OnDataChanged()
 		{
 			if (Data != null) Data.PropertyChanged += OnDataPropertyChanged;
 		}

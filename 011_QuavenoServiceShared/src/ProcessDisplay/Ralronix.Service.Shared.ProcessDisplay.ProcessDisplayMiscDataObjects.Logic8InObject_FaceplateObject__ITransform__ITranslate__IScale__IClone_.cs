@@ -99,7 +99,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             this.Width = SizeW;
             // Each block gets its own empty Faceplate, so ViewText and Out read a non-null Data
             // until something replaces it.
-            this.Data = new Ralronix.Domain.Common.ProcessDisplay.Faceplate();
+            this.Data = new Faceplate();
         }
 
         #endregion

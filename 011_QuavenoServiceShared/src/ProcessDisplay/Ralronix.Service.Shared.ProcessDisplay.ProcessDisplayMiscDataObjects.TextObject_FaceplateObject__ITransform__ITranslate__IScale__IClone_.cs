@@ -71,7 +71,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             // A new label shows "ABC". Unlike the logic blocks, an empty text stays empty and does
             // not fall back to a block name.
             ViewText = "ABC";
-            this.Data = new Ralronix.Domain.Common.ProcessDisplay.Faceplate();
+            this.Data = new Faceplate();
         }
 
         #endregion

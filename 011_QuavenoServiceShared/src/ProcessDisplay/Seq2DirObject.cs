@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Ralronix.Domain.Common.ProcessDisplay.BlockDescription;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 
 namespace Quaveno.Service.Shared.ProcessDisplay

@@ -86,7 +86,7 @@ namespace Quaveno.Service.Shared.ProductionManagement
                 {
                     foreach (var property in root.DescendantsAndSelf().OfType<JProperty>().Where(p => p.Name == "$type"))
                     {
-                        var type = Type.GetType((string)property.Value, false);
+                        var type = System.Type.GetType((string)property.Value, false);
                         // Generic types are accepted only from System.Collections.Generic and only
                         // when every type argument is itself allowed.
                         if (type == null

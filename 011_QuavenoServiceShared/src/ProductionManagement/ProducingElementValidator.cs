@@ -12,29 +12,29 @@ namespace Quaveno.Service.Shared.ProductionManagement
 
             switch (propertyName)
             {
-                case nameof(PmElementBase.Value):
-                case nameof(PmProducingElement.Minimum):
-                case nameof(PmProducingElement.Maximum):
+                case nameof(ProducingElementDTO.Value):
+                case nameof(ProducingElementDTO.Minimum):
+                case nameof(ProducingElementDTO.Maximum):
 
-                    obj.RemoveErrors(nameof(PmProducingElement.Minimum));
+                    obj.RemoveErrors(nameof(ProducingElementDTO.Minimum));
                     // A Value of 0 or below skips the limit checks. A null Minimum makes the
                     // lifted comparison false, so there is no error.
                     if (obj.Value > 0 && (obj.Value < obj.Minimum?.Value))
                     {
-                        obj.AddErrors(nameof(PmProducingElement.Minimum), "Value cannot be less than Minimum");
+                        obj.AddErrors(nameof(ProducingElementDTO.Minimum), "Value cannot be less than Minimum");
                     }
 
-                    obj.RemoveErrors(nameof(PmProducingElement.Maximum));
+                    obj.RemoveErrors(nameof(ProducingElementDTO.Maximum));
                     // Only one Maximum error is shown, and the value-above-maximum error wins. For
                     // example, with min 5, max 3 and value 4, only "Minimum cannot be greater than
                     // Maximum" is reported.
                     if (obj.Value > 0 && (obj.Value > obj.Maximum?.Value))
                     {
-                        obj.AddErrors(nameof(PmProducingElement.Maximum), "Value cannot be greater than Maximum");
+                        obj.AddErrors(nameof(ProducingElementDTO.Maximum), "Value cannot be greater than Maximum");
                     }
                     else if (obj.Minimum?.Value > obj.Maximum?.Value)
                     {
-                        obj.AddErrors(nameof(PmProducingElement.Maximum), "Minimum cannot be greater than Maximum");
+                        obj.AddErrors(nameof(ProducingElementDTO.Maximum), "Minimum cannot be greater than Maximum");
                     }
                     break;
             }

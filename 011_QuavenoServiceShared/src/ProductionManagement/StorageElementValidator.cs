@@ -12,17 +12,17 @@ namespace Quaveno.Service.Shared.ProductionManagement
 
             switch (propertyName)
             {
-                case nameof(PmElementBase.Value):
-                case nameof(PmStorageElement.HardMinimum):
-                case nameof(PmStorageElement.HardMaximum):
+                case nameof(StorageElementDTO.Value):
+                case nameof(StorageElementDTO.HardMinimum):
+                case nameof(StorageElementDTO.HardMaximum):
 
-                    obj.RemoveErrors(nameof(PmStorageElement.HardMinimum));
+                    obj.RemoveErrors(nameof(StorageElementDTO.HardMinimum));
                     if (obj.Value < obj.HardMinimum.Value)
                     {
-                        obj.AddErrors(nameof(PmStorageElement.HardMinimum), @"Value cannot be less than Minimum");
+                        obj.AddErrors(nameof(StorageElementDTO.HardMinimum), @"Value cannot be less than Minimum");
                     }
 
-                    obj.RemoveErrors(nameof(PmStorageElement.HardMaximum));
+                    obj.RemoveErrors(nameof(StorageElementDTO.HardMaximum));
                     // At most one HardMaximum error is added, and the value check wins. For
                     // example, with min 10, max 5 and value 7, only the min-above-max message
                     // appears.
@@ -30,11 +30,11 @@ namespace Quaveno.Service.Shared.ProductionManagement
                     {
                         if (obj.Value > obj.HardMaximum.Value)
                         {
-                            obj.AddErrors(nameof(PmStorageElement.HardMaximum), @"Value cannot be greater than Maximum");
+                            obj.AddErrors(nameof(StorageElementDTO.HardMaximum), @"Value cannot be greater than Maximum");
                         }
                         else if (obj.HardMinimum.Value > obj.HardMaximum.Value)
                         {
-                            obj.AddErrors(nameof(PmStorageElement.HardMaximum), @"Minimum cannot be greater than Maximum");
+                            obj.AddErrors(nameof(StorageElementDTO.HardMaximum), @"Minimum cannot be greater than Maximum");
                         }
                     }
 

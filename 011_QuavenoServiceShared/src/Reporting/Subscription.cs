@@ -198,7 +198,7 @@ namespace Quaveno.Service.Shared.Reporting
                     if (_repeatEvery == RepeatEveryOptions.None)
                     {
                         _repeatEvery = RepeatEveryOptions.EightHours;
-                        OnPropertyChanged(() => RepeatEvery);
+                        OnPropertyChanged(nameof(RepeatEvery));
                     }
                 }
             }

@@ -1,3 +1,4 @@
+using Quaveno.Service.Shared.Configuration;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
 using GalraTec;
@@ -143,7 +144,7 @@ namespace Quaveno.Service.Shared.ResourcePlanning
                 this.userName = value;
                 // IName.Name reads UserName, so listeners bound to the interface name are told
                 // along with UserName.
-                this.OnPropertyChanged("Ralronix.Domain.Interface.IName.Name");
+                this.OnPropertyChanged("Quaveno.Service.Shared.Common.IName.Name");
                 this.OnPropertyChanged("UserName");
             }
         }
@@ -273,6 +274,8 @@ namespace Quaveno.Service.Shared.ResourcePlanning
             }
         }
 
+        public string Name { get => ((IName)this).Name; set => ((IName)this).Name = value; }
+
         string IName.Name
         {
             get
@@ -292,7 +295,7 @@ namespace Quaveno.Service.Shared.ResourcePlanning
                 // The UserName setter already raises the interface name, so this raises it a
                 // second time.
                 this.UserName = value;
-                this.OnPropertyChanged("Ralronix.Domain.Interface.IName.Name");
+                this.OnPropertyChanged("Quaveno.Service.Shared.Common.IName.Name");
             }
         }
     }

@@ -56,6 +56,12 @@ namespace Quaveno.Service.Shared.ResourcePlanning
 		/// validation.
 		/// </summary>
 		[DataMember]
+		public int? SkillLevelID { get; set; }
+
+		[DataMember]
+		public double Priority { get; set; }
+
+		[DataMember]
 		[Required]
 		public int ID
 		{

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
-using Ralronix.Domain.Common.Reflection;
 using System.ComponentModel.DataAnnotations;
 
 namespace Quaveno.Service.Shared.Rezolve

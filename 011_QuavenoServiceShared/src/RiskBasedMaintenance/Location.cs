@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance
     /// both its element name and its position.
     /// </summary>
     [DataContract]
-    public class Location : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Ralronix.Domain.Interface.IName
+    public class Location : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         /// <summary>
         /// Backing fields are not DataMembers. The serialized names come from the properties.

@@ -10,7 +10,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance
     /// Required and MaxLength rules so edits validate like full locations.
     /// </summary>
     [DataContract]
-    public class LocationEdit : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Ralronix.Domain.Interface.IName
+    public class LocationEdit : DataValidatingModel, Ralronix.Domain.Interface.IItem, IEntity<int>, Quaveno.Service.Shared.Common.IName
     {
         string _name;
         string _description;

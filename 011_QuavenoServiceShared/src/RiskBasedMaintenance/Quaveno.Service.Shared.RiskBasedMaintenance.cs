@@ -10,7 +10,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance {
     /// saving.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class WorkOrderTypeEdit : Ralronix.Domain.Common.DataValidatingModel, Quaveno.Service.Shared.Common.IDescribedItem, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName {
+    public class WorkOrderTypeEdit : Ralronix.Domain.Common.DataValidatingModel, Quaveno.Service.Shared.Common.IDescribedItem, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private int IDField;
@@ -109,7 +109,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance {
     /// WorkOrderUserStatusEdit holds only the fields that can be edited.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class WorkOrderUserStatus : Ralronix.Domain.Common.DataValidatingModel, Quaveno.Service.Shared.Common.IDescribedItem, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName {
+    public class WorkOrderUserStatus : Ralronix.Domain.Common.DataValidatingModel, Quaveno.Service.Shared.Common.IDescribedItem, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private int IDField;
@@ -287,7 +287,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance {
     /// created or changed.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class WorkOrderUserStatusEdit : Ralronix.Domain.Common.DataValidatingModel, Quaveno.Service.Shared.Common.IDescribedItem, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName {
+    public class WorkOrderUserStatusEdit : Ralronix.Domain.Common.DataValidatingModel, Quaveno.Service.Shared.Common.IDescribedItem, Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private int IDField;
@@ -362,7 +362,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance {
     /// Work permit row with plain auto-properties: it raises no change notification and does no
     /// annotation validation, unlike the models above.
     /// </summary>
-    public class WorkOrderWorkPermit : Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Ralronix.Domain.Interface.IName {
+    public class WorkOrderWorkPermit : Ralronix.Domain.Interface.IItem, Quaveno.Service.Shared.Common.IEntity, Quaveno.Service.Shared.Common.IEntity<int>, Quaveno.Service.Shared.Common.IName {
         
         /// <summary>
         /// The Order values fix where each member sits in serialized output; keep them unique and

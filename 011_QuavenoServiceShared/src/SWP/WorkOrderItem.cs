@@ -1,3 +1,4 @@
+using Ralronix.Domain.Interface;
 using Quaveno.Service.Shared.Common;
 using GalraTec;
 using System.ComponentModel.DataAnnotations;

@@ -13,6 +13,29 @@ namespace Quaveno.Service.Shared.StatisticalProcessControl
 	/// </summary>
 	public class SpcMassUpdateItem : StatusItem
 	{
+		private static class PropertyNames
+		{
+			public const string TagName = nameof(TagName);
+			public const string Description = nameof(Description);
+			public const string AreaId = nameof(AreaId);
+			public const string SubAreaId = nameof(SubAreaId);
+			public const string ProcessGroupId = nameof(ProcessGroupId);
+			public const string SubProcessGroupId = nameof(SubProcessGroupId);
+			public const string Area = nameof(Area);
+			public const string SubArea = nameof(SubArea);
+			public const string ProcessGroup = nameof(ProcessGroup);
+			public const string SubProcessGroup = nameof(SubProcessGroup);
+			public const string CanUpdateKpi = nameof(CanUpdateKpi);
+			public const string IsKPIEnabled = nameof(IsKPIEnabled);
+			public const string IsQuavenoGapEnabled = nameof(IsQuavenoGapEnabled);
+			public const string HasPerformanceKpi = nameof(HasPerformanceKpi);
+			public const string TriggerInterval = nameof(TriggerInterval);
+			public const string DataInterval = nameof(DataInterval);
+			public const string InterpolationInterval = nameof(InterpolationInterval);
+			public const string InterpolationType = nameof(InterpolationType);
+			public const string KPIType = nameof(KPIType);
+		}
+
 		public string TagName
 		{
 			get

@@ -158,7 +158,7 @@ namespace Quaveno.Service.Shared.Storage
                     // The content stream is closed even when the copy throws, but only if the
                     // caller handed over ownership.
                     if (closeAfterUse)
-                        content.DisposeSafely();
+                        try { content.Dispose(); } catch { }
                 }
             });
         }

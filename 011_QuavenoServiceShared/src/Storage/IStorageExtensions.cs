@@ -18,9 +18,9 @@ namespace Quaveno.Service.Shared.Storage
         /// </summary>
         private static readonly ConcurrentDictionary<string, object> inflightFetchRequests = new ConcurrentDictionary<string, object>();
 
-        public static IObservable<TValue> GetOrFetch<TValue>(this IStorage<TValue> storage, string key, Func<TValue> fetchFunc) => 
+        public static IObservable<TValue> GetOrFetch<TValue>(this IStorage<string, TValue> storage, string key, Func<TValue> fetchFunc) => 
                 storage.GetOrFetch(key, () => Observable.Return(fetchFunc()));
-        public static IObservable<TValue> GetOrFetch<TValue>(this IStorage<TValue> storage, string key, Func<Task<TValue>> fetchFunc) => 
+        public static IObservable<TValue> GetOrFetch<TValue>(this IStorage<string, TValue> storage, string key, Func<Task<TValue>> fetchFunc) => 
                 storage.GetOrFetch(key, () => fetchFunc().ToObservable());
 
         public static IObservable<TValue> GetOrFetch<TKey, TValue>(this IStorage<TKey, TValue> storage, TKey key,  Func<IObservable<TValue>> fetchFunc)

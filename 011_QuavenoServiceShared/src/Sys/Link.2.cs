@@ -186,5 +186,9 @@ namespace Quaveno.Service.Shared.Sys
         CPAManager = 66,
         [LinkAttribute("digitaltwin")]
         DigitalTwin = 67,
+        [LinkAttribute("privacypolicy")]
+        PrivacyPolicy = 68,
+        [LinkAttribute("about")]
+        About = 69,
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Ralronix.Apps.Utils;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
 using Quaveno.Service.Shared.Common;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Ralronix.Apps.Utils;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
 using Quaveno.Service.Shared.Common;
@@ -12,7 +11,7 @@ namespace Quaveno.Service.Shared.Valves
 {
     /// <summary>One Control - Valve Event Definition result</summary>
     [DataContract]
-    public class ControlEventTypeDTO : DataValidatingModel, IItem, IEntity<int>, IRatable
+    public class ControlEventTypeDTO : DataValidatingModel, IItem, IEntity<int>, Common.IRatable
     {
         /// <summary>The identifier of the view of valves eventes (Configuration by Site)</summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

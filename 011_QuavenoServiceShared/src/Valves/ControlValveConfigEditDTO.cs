@@ -17,7 +17,7 @@ namespace Quaveno.Service.Shared.Valves
     /// order, and renaming a property breaks compatibility with stored or remote payloads.
     /// </summary>
     [DataContract(Name = "ControlValveConfigEditDTO")]
-    public class ControlValveConfigEditDTO : DataValidatingModel, IDescribedItem, IEntity<int>, IRatable
+    public class ControlValveConfigEditDTO : DataValidatingModel, IDescribedItem, IEntity<int>, Common.IRatable
     {
         /// <summary>
         /// A changed ID raises a notification like any other member, so binding code may see

@@ -12,7 +12,7 @@ namespace Quaveno.Service.Shared.Valves
     /// skip unchanged values so PropertyChanged fires only on a real change.
     /// </summary>
     [DataContract]
-    public class ControlValveConfigItemDTO : DataValidatingModel, IDescribedItem, IEntity<int>, IRatable
+    public class ControlValveConfigItemDTO : DataValidatingModel, IDescribedItem, IEntity<int>, Common.IRatable
     {
         private int _id;
         private string _name;

@@ -5,7 +5,6 @@ namespace Quaveno.Service.Shared.Valves
     using System.Runtime.Serialization;
     using Ralronix.Domain.Common;
     using Ralronix.Domain.Interface;
-    using Quaveno.Service.Shared.Attributes;
 
     /// <summary>
     /// Unlike the other change-reporting classes this one has no DataContract attribute, so the

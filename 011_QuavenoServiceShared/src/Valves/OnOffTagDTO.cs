@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
-using Quaveno.Service.Shared.Attributes;
 using Quaveno.Service.Shared.Common;
 
 namespace Quaveno.Service.Shared.Valves

@@ -337,6 +337,13 @@ namespace Quaveno.Service.Shared.Valves
 			_ => throw new NotImplementedException("No implementation for this Control Valve Kpi"),
 		};
 
+		/// <summary>
+		/// The KPI value meets the rule's condition against Limit (a missing value never does).
+		/// </summary>
+		private bool IsKpiOutOfCondition() => this.KpiValue.HasValue &&
+			(this.ConditionalType == ConditionType.LowerLimit ? this.KpiValue <= this.Limit
+				: this.ConditionalType == ConditionType.UpperLimit ? this.KpiValue >= this.Limit : this.KpiValue == this.Limit);
+
 		public bool ShouldSendKanbanCard()
 		{
 			// All three checks must pass. IsKpiOutOfCondition is evaluated first, so the

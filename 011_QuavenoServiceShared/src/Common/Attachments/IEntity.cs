@@ -1,20 +1,19 @@
 using System;
 
-namespace Quaveno.Service.Shared.Common.Attachments
+namespace Quaveno.Service.Shared.Common
 {
     /// <summary>
-    /// Entity contract keyed by a value-type ID that callers can read but not set.
+    /// Marker for stored entities.
     /// </summary>
-    public interface IEntity<out T> where T: struct
+    public interface IEntity
     {
-        T ID { get; }
+    }
 
-        DateTime? Timestamp { get; set; }
-
-        int EditedBy { get; set; }
-
-        string EditedByName { get; set; }
-
-        DateTime EditedTimestamp { get; set; }
+    /// <summary>
+    /// Entity contract keyed by an ID.
+    /// </summary>
+    public interface IEntity<T> : IEntity
+    {
+        T ID { get; set; }
     }
 }

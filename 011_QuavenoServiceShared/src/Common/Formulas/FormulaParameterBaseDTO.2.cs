@@ -1,3 +1,4 @@
+using Ralronix.Domain.Common;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Interface;
 using Quaveno.Service.Shared.Common.Formulas;

@@ -7,7 +7,7 @@ namespace Quaveno.Service.Shared.Common.Formulas
     /// <summary>
     /// A formula parameter that may be bound to a tag; TagID is null when none is bound.
     /// </summary>
-    public interface IFormulaParameterBase: IEntity, IAssignable<IFormulaParameterBase>
+    public interface IFormulaParameterBase: IEntity<int>, IUniqueIdentifier, IAssignable<IFormulaParameterBase>
     {
         int? TagID { get; set; }
 

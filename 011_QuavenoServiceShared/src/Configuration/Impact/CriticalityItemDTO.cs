@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.Configuration.Impact
     /// OnPropertyChanged fires only on a real change and rebinding the same value causes no change
     /// notification.
     /// </summary>
-    public class CriticalityItemDTO : DataValidatingModel, IItem, IRatable
+    public class CriticalityItemDTO : DataValidatingModel, IItem, Common.IRatable
     {
         #region Private fields
 

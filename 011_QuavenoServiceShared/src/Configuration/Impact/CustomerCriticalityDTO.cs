@@ -13,7 +13,7 @@ namespace Quaveno.Service.Shared.Configuration.Impact
     /// Customer-facing criticality level. It mirrors CriticalityItemDTO, but without a factor and
     /// with the colour stored as a plain int.
     /// </summary>
-    public class CustomerCriticalityDTO : DataValidatingModel, IItem, IRatable
+    public class CustomerCriticalityDTO : DataValidatingModel, IItem, Common.IRatable
     {
         #region Private fields
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using Quaveno.Service.Shared.Py;
-using Quaveno.Service.Shared.Py.Methods;
 using Quaveno.Service.Shared.ControlPerformanceAssessment.Enums;
 using Quaveno.Service.Shared.ControlPerformanceAssessment.Extensions;
 

@@ -160,9 +160,9 @@ namespace Quaveno.Service.Shared.Core.DataAnalysis
             var mean = listOfDataPoints.Average();
             List<double> squareOfDifferentce = new List<double>();
             foreach (var data in listOfDataPoints)
-                squareOfDifferentce.Add(Math.Pow((data - mean), 2));
+                squareOfDifferentce.Add(System.Math.Pow((data - mean), 2));
 
-            return Math.Sqrt(Math.Abs(squareOfDifferentce.Average()));
+            return System.Math.Sqrt(System.Math.Abs(squareOfDifferentce.Average()));
         }
         /// <summary>
         /// Get the limits of a single tag using a list of historical data, the limit template, and the tag itself (Tag is used to retrieve current values for comparisons

@@ -13,7 +13,7 @@ namespace Quaveno.Service.Shared.Core.Extensions
                 var doubles = decimals.Select(@decimal => (double)@decimal);
                 // Uses the sample variance, dividing by n - 1. With fewer than two values this
                 // produces NaN, and the cast to decimal throws, which the catch turns into null.
-                return (decimal)Math.Sqrt(Variance(doubles));
+                return (decimal)System.Math.Sqrt(Variance(doubles));
             }
             catch
             {

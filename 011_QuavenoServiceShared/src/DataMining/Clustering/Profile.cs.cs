@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
-using Attribute = Ralronix.Domain.Common.Attribute;
 
 
 namespace Quaveno.Service.Shared.DataMining.Clustering {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Quaveno.Service.Shared.DataMining.Extensions;
-using Quaveno.Service.Shared.DataMining.DecisionTrees.Interface;
 
 namespace Quaveno.Service.Shared.DataMining.DecisionTrees
 {

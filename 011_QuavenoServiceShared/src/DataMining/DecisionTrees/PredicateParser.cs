@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Xml.Linq;
-using Quaveno.Service.Shared.DataMining.DecisionTrees.Interface;
 
 namespace Quaveno.Service.Shared.DataMining.DecisionTrees
 {
@@ -203,6 +202,20 @@ namespace Quaveno.Service.Shared.DataMining.DecisionTrees
                 .FirstOrDefault();
 
             return Evaluate(Operation, input, Value);
+        }
+
+        public static bool Evaluate(PredicateOperation op, double v1, double v2)
+        {
+            switch (op)
+            {
+                case PredicateOperation.LessThen: return v1 < v2;
+                case PredicateOperation.LessOrEqualsTo: return v1 <= v2;
+                case PredicateOperation.EqualsTo: return v1 == v2;
+                case PredicateOperation.GreaterThan: return v1 > v2;
+                case PredicateOperation.GreaterOrEqualsTo: return v1 >= v2;
+                case PredicateOperation.NotEqualsTo: return v1 != v2;
+                default: throw new NotSupportedException();
+            }
         }
     }
 }

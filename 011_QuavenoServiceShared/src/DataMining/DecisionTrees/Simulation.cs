@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Quaveno.Service.Shared.DataMining.Extensions;
-using Quaveno.Service.Shared.DataMining.DecisionTrees.Interface;
 
 namespace Quaveno.Service.Shared.DataMining.DecisionTrees
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Ralronix.Domain.Interface.Logic;
 using Quaveno.Service.Shared.DataMining;
 
 namespace Quaveno.Service.Shared.DataMining.Extensions

@@ -1,4 +1,3 @@
-using Ralronix.Domain.Interface.Logic;
 using Quaveno.Service.Shared.DataMining.Extensions;
 using System;
 using System.Collections.Generic;
@@ -161,6 +160,8 @@ namespace Quaveno.Service.Shared.DataMining.NeuralNetwork
                 {
                     get; internal set;
                 }
+
+                public bool Check(double value) => Value == value;
 
                 public double Normalize(double value)
                 {

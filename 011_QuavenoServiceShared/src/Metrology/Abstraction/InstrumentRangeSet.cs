@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Ralronix.Apps;
 using Ralronix.Domain.Common;
 using Newtonsoft.Json;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Ralronix.Apps;
 
 namespace Quaveno.Service.Shared.Metrology.Abstraction
 {

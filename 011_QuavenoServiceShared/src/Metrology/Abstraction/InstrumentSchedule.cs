@@ -1,4 +1,3 @@
-using Ralronix.Apps;
 using Ralronix.Domain.Common;
 using System;
 using System.Collections.Generic;
@@ -25,6 +24,7 @@ namespace Quaveno.Service.Shared.Metrology.Abstraction
 		public virtual DateTime? BaseDate
 		{
 			get { return this.baseDate; }
+			protected set { if (this.baseDate == value) return; this.baseDate = value; this.OnPropertyChanged("BaseDate"); }
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
-using Ralronix.Apps;
 using Ralronix.Domain.Common;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
@@ -60,6 +59,7 @@ namespace Quaveno.Service.Shared.Metrology.Abstraction
 		public virtual decimal? TER
 		{
 			get { return this.ter; }
+			protected set { if (this.ter == value) return; this.ter = value; this.OnPropertyChanged("TER"); }
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -72,6 +72,7 @@ namespace Quaveno.Service.Shared.Metrology.Abstraction
 		public virtual decimal? TUR
 		{
 			get { return this.tur; }
+			protected set { if (this.tur == value) return; this.tur = value; this.OnPropertyChanged("TUR"); }
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -84,6 +85,7 @@ namespace Quaveno.Service.Shared.Metrology.Abstraction
 		public virtual decimal? Q
 		{
 			get { return this.q; }
+			protected set { if (this.q == value) return; this.q = value; this.OnPropertyChanged("Q"); }
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

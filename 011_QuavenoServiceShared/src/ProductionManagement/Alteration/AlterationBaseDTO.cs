@@ -1,9 +1,9 @@
 namespace Quaveno.Service.Shared.ProductionManagement.Alteration
 {
+	using Ralronix.Domain.Common;
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.Serialization;
-	using Ralronix.Domain.Interface.Formulas;
 	using Newtonsoft.Json;
 	using Quaveno.Service.Shared.Common;
 	using Quaveno.Service.Shared.Common.Formulas;
@@ -19,7 +19,7 @@ namespace Quaveno.Service.Shared.ProductionManagement.Alteration
 	/// refreshed needlessly.
 	/// </summary>
 	[DataContract]
-	public class AlterationBaseDTO : DataValidatingModel, IAlteration<PMFormulaParameterDTO, ExpressionBase>
+	public class AlterationBaseDTO : DataValidatingModel, IAlteration<PmFormulaParameterDto, ExpressionBase>
 	{
 		#region declarations
 
@@ -39,7 +39,7 @@ namespace Quaveno.Service.Shared.ProductionManagement.Alteration
 		private ExpressionBase expression;
 		private string expressionString;
 		private int order;
-		private IList<PMFormulaParameterDTO> formulaParameters;
+		private IList<PmFormulaParameterDto> formulaParameters;
 		private FormulaExpressionEvaluationResult evaluationResult;
 		private string indexKey;
 		private string expressionParametersKey;
@@ -302,7 +302,7 @@ namespace Quaveno.Service.Shared.ProductionManagement.Alteration
 		/// Gets or sets the value that provides the available parameters for the formula expression defined for this alteration.
 		/// </summary>
 		[DataMember]
-		public IList<PMFormulaParameterDTO> ExpressionParameters
+		public IList<PmFormulaParameterDto> ExpressionParameters
 		{
 			get { return this.formulaParameters; }
 			set

@@ -1,3 +1,4 @@
+using Quaveno.Service.Shared.Common;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Interface;
 using Quaveno.Service.Shared.Core.ProductionManagement.Element;

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Quaveno.Service.Shared.ProductionManagement.Filter.Enum;
+using Quaveno.Service.Shared.Filters.TagExpression;
 using System;
 
 namespace Quaveno.Service.Shared.ProductionManagement.Filter

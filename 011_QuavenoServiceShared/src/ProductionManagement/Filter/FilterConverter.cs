@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
-using Quaveno.Service.Shared.ProductionManagement.Filter.Enum;
+using Quaveno.Service.Shared.Filters.TagExpression;
 using Quaveno.Service.Shared.Utils.Json;
 using System;
 

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using Quaveno.Service.Shared.Core.TagExpressionEvaluator;
-using Quaveno.Service.Shared.ProductionManagement.Filter.Enum;
+using Quaveno.Service.Shared.Filters.TagExpression;
 using System.Collections.Generic;
 
 namespace Quaveno.Service.Shared.ProductionManagement.Filter

@@ -1,4 +1,4 @@
-using Quaveno.Service.Shared.ProductionManagement.Filter.Enum;
+using Quaveno.Service.Shared.Filters.TagExpression;
 using System.Collections.Generic;
 
 namespace Quaveno.Service.Shared.ProductionManagement.Filter

@@ -34,7 +34,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance.RiskSummary
         /// slot a member in before KpiType.
         /// </summary>
         [DataMember(Order = 10)]
-        public Motors.KpiType KpiType { get; set; }
+        public Core.Motors.KpiType KpiType { get; set; }
         [DataMember(Order = 11)]
         public double Risk { get; set; }
     }

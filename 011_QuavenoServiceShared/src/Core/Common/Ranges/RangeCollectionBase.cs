@@ -34,12 +34,12 @@ namespace Quaveno.Service.Shared.Core.Common.Ranges
         /// </summary>
         public IEnumerable<Range<KeyT>> GetGaps(KeyT start, KeyT end)
         {
-            return Ranges.Overlapped(CreateRange(start, end)).Gaps();
+            return Ranges.Overlapped<RangeT, KeyT>(CreateRange(start, end)).Gaps<Range<KeyT>, KeyT>();
         }
 
         public IEnumerable<Range<KeyT>> GetGaps()
         {
-            return Ranges.Gaps();
+            return Ranges.Gaps<RangeT, KeyT>();
         }
 
         public abstract RangeT CreateRange(KeyT start, KeyT end);

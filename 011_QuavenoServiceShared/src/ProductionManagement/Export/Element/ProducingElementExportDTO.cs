@@ -2,7 +2,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Quaveno.Service.Shared.Common.Enums;
-using Quaveno.Service.Shared.Core.ProductionManagement.Config;
 using Quaveno.Service.Shared.Core.ProductionManagement.Element;
 using Quaveno.Service.Shared.Core.ProductionManagement.Export.Grades;
 using Quaveno.Service.Shared.Core.ProductionManagement.Grades;

@@ -1,4 +1,3 @@
-using Quaveno.Service.Shared.Core.ProductionManagement.Config;
 using Quaveno.Service.Shared.ProductionManagement.Enums;
 using System.Runtime.Serialization;
 

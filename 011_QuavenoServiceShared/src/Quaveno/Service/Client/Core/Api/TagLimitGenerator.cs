@@ -450,6 +450,11 @@ namespace Quaveno.Service.Client.Core.Api
 
         }
 
+        /// <summary>
+        /// Whether any specification or normal limit is set (non-zero).
+        /// </summary>
+        public bool HasLimit => CurrentLSL != 0 || CurrentLNL != 0 || CurrentUNL != 0 || CurrentUSL != 0;
+
         double currentUSL;
 
         public double CurrentUSL

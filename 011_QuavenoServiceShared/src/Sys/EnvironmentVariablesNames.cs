@@ -1,0 +1,113 @@
+using System.ComponentModel;
+
+namespace Quaveno.Service.Shared.Sys
+{
+    /// <summary>
+    /// Change-notification arguments for the properties of <see cref="EnvironmentVariables"/>.
+    /// </summary>
+    public static class EnvironmentVariablesNames
+    {
+        public static readonly PropertyChangedEventArgs IsPasswordComplexityEnabled = new PropertyChangedEventArgs(nameof(EnvironmentVariables.IsPasswordComplexityEnabled));
+        public static readonly PropertyChangedEventArgs WeekCalendarRule = new PropertyChangedEventArgs(nameof(EnvironmentVariables.WeekCalendarRule));
+        public static readonly PropertyChangedEventArgs UseAdAuthentication = new PropertyChangedEventArgs(nameof(EnvironmentVariables.UseAdAuthentication));
+        public static readonly PropertyChangedEventArgs ADServerAddress = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ADServerAddress));
+        public static readonly PropertyChangedEventArgs ADServerPort = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ADServerPort));
+        public static readonly PropertyChangedEventArgs ADServerDomain = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ADServerDomain));
+        public static readonly PropertyChangedEventArgs ADServerUsername = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ADServerUsername));
+        public static readonly PropertyChangedEventArgs ADServerPassword = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ADServerPassword));
+        public static readonly PropertyChangedEventArgs ADUserFilter = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ADUserFilter));
+        public static readonly PropertyChangedEventArgs ADInvertNameSurname = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ADInvertNameSurname));
+        public static readonly PropertyChangedEventArgs CalculatedTagsGroupCount = new PropertyChangedEventArgs(nameof(EnvironmentVariables.CalculatedTagsGroupCount));
+        public static readonly PropertyChangedEventArgs CalculatedTagsTimeOut = new PropertyChangedEventArgs(nameof(EnvironmentVariables.CalculatedTagsTimeOut));
+        public static readonly PropertyChangedEventArgs FifoEnabled = new PropertyChangedEventArgs(nameof(EnvironmentVariables.FifoEnabled));
+        public static readonly PropertyChangedEventArgs FifoVersion = new PropertyChangedEventArgs(nameof(EnvironmentVariables.FifoVersion));
+        public static readonly PropertyChangedEventArgs FifoDebug = new PropertyChangedEventArgs(nameof(EnvironmentVariables.FifoDebug));
+        public static readonly PropertyChangedEventArgs FifoStart = new PropertyChangedEventArgs(nameof(EnvironmentVariables.FifoStart));
+        public static readonly PropertyChangedEventArgs FifoInterval = new PropertyChangedEventArgs(nameof(EnvironmentVariables.FifoInterval));
+        public static readonly PropertyChangedEventArgs FifoBatchSize = new PropertyChangedEventArgs(nameof(EnvironmentVariables.FifoBatchSize));
+        public static readonly PropertyChangedEventArgs FifoSkipReindexation = new PropertyChangedEventArgs(nameof(EnvironmentVariables.FifoSkipReindexation));
+        public static readonly PropertyChangedEventArgs KpiSchedulerVersion = new PropertyChangedEventArgs(nameof(EnvironmentVariables.KpiSchedulerVersion));
+        public static readonly PropertyChangedEventArgs KpiSchedulerMonitoring = new PropertyChangedEventArgs(nameof(EnvironmentVariables.KpiSchedulerMonitoring));
+        public static readonly PropertyChangedEventArgs Dimension1Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension1Name));
+        public static readonly PropertyChangedEventArgs Dimension2Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension2Name));
+        public static readonly PropertyChangedEventArgs Dimension3Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension3Name));
+        public static readonly PropertyChangedEventArgs Dimension4Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension4Name));
+        public static readonly PropertyChangedEventArgs Dimension5Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension5Name));
+        public static readonly PropertyChangedEventArgs Dimension6Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension6Name));
+        public static readonly PropertyChangedEventArgs Dimension7Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension7Name));
+        public static readonly PropertyChangedEventArgs Dimension8Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension8Name));
+        public static readonly PropertyChangedEventArgs Dimension9Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension9Name));
+        public static readonly PropertyChangedEventArgs Dimension10Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Dimension10Name));
+        public static readonly PropertyChangedEventArgs RPLDimension1Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RPLDimension1Name));
+        public static readonly PropertyChangedEventArgs RPLDimension2Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RPLDimension2Name));
+        public static readonly PropertyChangedEventArgs RPLDimension3Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RPLDimension3Name));
+        public static readonly PropertyChangedEventArgs RPLDimension4Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RPLDimension4Name));
+        public static readonly PropertyChangedEventArgs RPLDimension5Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RPLDimension5Name));
+        public static readonly PropertyChangedEventArgs PLNDimension1Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.PLNDimension1Name));
+        public static readonly PropertyChangedEventArgs PLNDimension2Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.PLNDimension2Name));
+        public static readonly PropertyChangedEventArgs PLNDimension3Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.PLNDimension3Name));
+        public static readonly PropertyChangedEventArgs PLNDimension4Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.PLNDimension4Name));
+        public static readonly PropertyChangedEventArgs PLNDimension5Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.PLNDimension5Name));
+        public static readonly PropertyChangedEventArgs RouteDimension1Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RouteDimension1Name));
+        public static readonly PropertyChangedEventArgs RouteDimension2Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RouteDimension2Name));
+        public static readonly PropertyChangedEventArgs RouteDimension3Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RouteDimension3Name));
+        public static readonly PropertyChangedEventArgs InspectionAlarmValue = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InspectionAlarmValue));
+        public static readonly PropertyChangedEventArgs InspectionWarningValue = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InspectionWarningValue));
+        public static readonly PropertyChangedEventArgs CommissioningOKValue = new PropertyChangedEventArgs(nameof(EnvironmentVariables.CommissioningOKValue));
+        public static readonly PropertyChangedEventArgs CommissioningWarningValue = new PropertyChangedEventArgs(nameof(EnvironmentVariables.CommissioningWarningValue));
+        public static readonly PropertyChangedEventArgs MaximumRouteDescriptionLength = new PropertyChangedEventArgs(nameof(EnvironmentVariables.MaximumRouteDescriptionLength));
+        public static readonly PropertyChangedEventArgs DaysAgoValue = new PropertyChangedEventArgs(nameof(EnvironmentVariables.DaysAgoValue));
+        public static readonly PropertyChangedEventArgs DaysAHeadValue = new PropertyChangedEventArgs(nameof(EnvironmentVariables.DaysAHeadValue));
+        public static readonly PropertyChangedEventArgs RouteExecutionStartDeadline = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RouteExecutionStartDeadline));
+        public static readonly PropertyChangedEventArgs EMailServer = new PropertyChangedEventArgs(nameof(EnvironmentVariables.EMailServer));
+        public static readonly PropertyChangedEventArgs EMailUserAccount = new PropertyChangedEventArgs(nameof(EnvironmentVariables.EMailUserAccount));
+        public static readonly PropertyChangedEventArgs EMailUserPassword = new PropertyChangedEventArgs(nameof(EnvironmentVariables.EMailUserPassword));
+        public static readonly PropertyChangedEventArgs EMailServerPort = new PropertyChangedEventArgs(nameof(EnvironmentVariables.EMailServerPort));
+        public static readonly PropertyChangedEventArgs EMailEnableSSL = new PropertyChangedEventArgs(nameof(EnvironmentVariables.EMailEnableSSL));
+        public static readonly PropertyChangedEventArgs EMailAddress = new PropertyChangedEventArgs(nameof(EnvironmentVariables.EMailAddress));
+        public static readonly PropertyChangedEventArgs SupportTeamMailAddress = new PropertyChangedEventArgs(nameof(EnvironmentVariables.SupportTeamMailAddress));
+        public static readonly PropertyChangedEventArgs Priority1BackgroundColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority1BackgroundColor));
+        public static readonly PropertyChangedEventArgs Priority1TextColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority1TextColor));
+        public static readonly PropertyChangedEventArgs Priority2BackgroundColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority2BackgroundColor));
+        public static readonly PropertyChangedEventArgs Priority2TextColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority2TextColor));
+        public static readonly PropertyChangedEventArgs Priority3BackgroundColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority3BackgroundColor));
+        public static readonly PropertyChangedEventArgs Priority3TextColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority3TextColor));
+        public static readonly PropertyChangedEventArgs Priority4BackgroundColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority4BackgroundColor));
+        public static readonly PropertyChangedEventArgs Priority4TextColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority4TextColor));
+        public static readonly PropertyChangedEventArgs Priority5BackgroundColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority5BackgroundColor));
+        public static readonly PropertyChangedEventArgs Priority5TextColor = new PropertyChangedEventArgs(nameof(EnvironmentVariables.Priority5TextColor));
+        public static readonly PropertyChangedEventArgs LauncherPath = new PropertyChangedEventArgs(nameof(EnvironmentVariables.LauncherPath));
+        public static readonly PropertyChangedEventArgs LauncherRepository = new PropertyChangedEventArgs(nameof(EnvironmentVariables.LauncherRepository));
+        public static readonly PropertyChangedEventArgs TimeSeriesStorage = new PropertyChangedEventArgs(nameof(EnvironmentVariables.TimeSeriesStorage));
+        public static readonly PropertyChangedEventArgs InfluxDbHost = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbHost));
+        public static readonly PropertyChangedEventArgs InfluxDbPort = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbPort));
+        public static readonly PropertyChangedEventArgs InfluxDbName = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbName));
+        public static readonly PropertyChangedEventArgs InfluxDbUsername = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbUsername));
+        public static readonly PropertyChangedEventArgs InfluxDbPassword = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbPassword));
+        public static readonly PropertyChangedEventArgs InfluxDbBackupServicePath = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbBackupServicePath));
+        public static readonly PropertyChangedEventArgs InfluxDbBackupStartTime = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbBackupStartTime));
+        public static readonly PropertyChangedEventArgs InfluxDbBackupTargetFolder = new PropertyChangedEventArgs(nameof(EnvironmentVariables.InfluxDbBackupTargetFolder));
+        public static readonly PropertyChangedEventArgs ProductionManagementExecutablePath = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ProductionManagementExecutablePath));
+        public static readonly PropertyChangedEventArgs MEEDimension1Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.MEEDimension1Name));
+        public static readonly PropertyChangedEventArgs MEEDimension2Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.MEEDimension2Name));
+        public static readonly PropertyChangedEventArgs MEEDimension3Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.MEEDimension3Name));
+        public static readonly PropertyChangedEventArgs MEEDimension4Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.MEEDimension4Name));
+        public static readonly PropertyChangedEventArgs MEEDimension5Name = new PropertyChangedEventArgs(nameof(EnvironmentVariables.MEEDimension5Name));
+        public static readonly PropertyChangedEventArgs ServerMaintenanceWarningEnabled = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ServerMaintenanceWarningEnabled));
+        public static readonly PropertyChangedEventArgs ServerMaintenanceWarningInterruptionHours = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ServerMaintenanceWarningInterruptionHours));
+        public static readonly PropertyChangedEventArgs ServerMaintenanceWarningInterruptionSchedule = new PropertyChangedEventArgs(nameof(EnvironmentVariables.ServerMaintenanceWarningInterruptionSchedule));
+        public static readonly PropertyChangedEventArgs RalronixAssistantEnabled = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RalronixAssistantEnabled));
+        public static readonly PropertyChangedEventArgs RalronixAssistantSpeechEnabled = new PropertyChangedEventArgs(nameof(EnvironmentVariables.RalronixAssistantSpeechEnabled));
+        public static readonly PropertyChangedEventArgs TagListMaxItemNumber = new PropertyChangedEventArgs(nameof(EnvironmentVariables.TagListMaxItemNumber));
+        public static readonly PropertyChangedEventArgs TagListCollapsed = new PropertyChangedEventArgs(nameof(EnvironmentVariables.TagListCollapsed));
+        public static readonly PropertyChangedEventArgs SAPServerEnable = new PropertyChangedEventArgs(nameof(EnvironmentVariables.SAPServerEnable));
+        public static readonly PropertyChangedEventArgs SAPServerAddress = new PropertyChangedEventArgs(nameof(EnvironmentVariables.SAPServerAddress));
+        public static readonly PropertyChangedEventArgs SAPServerUser = new PropertyChangedEventArgs(nameof(EnvironmentVariables.SAPServerUser));
+        public static readonly PropertyChangedEventArgs SAPServerPassword = new PropertyChangedEventArgs(nameof(EnvironmentVariables.SAPServerPassword));
+        public static readonly PropertyChangedEventArgs OtorioRam2ServerAddress = new PropertyChangedEventArgs(nameof(EnvironmentVariables.OtorioRam2ServerAddress));
+        public static readonly PropertyChangedEventArgs CPARecommenderEnabled = new PropertyChangedEventArgs(nameof(EnvironmentVariables.CPARecommenderEnabled));
+        public static readonly PropertyChangedEventArgs DatabrowserDbBackupServicePath = new PropertyChangedEventArgs(nameof(EnvironmentVariables.DatabrowserDbBackupServicePath));
+        public static readonly PropertyChangedEventArgs DatabrowserDbBackupStartTime = new PropertyChangedEventArgs(nameof(EnvironmentVariables.DatabrowserDbBackupStartTime));
+        public static readonly PropertyChangedEventArgs DataBrowserDbBackupTargetFolder = new PropertyChangedEventArgs(nameof(EnvironmentVariables.DataBrowserDbBackupTargetFolder));
+    }
+}

@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Quaveno.Service.Shared;
+using Quaveno.Service.Shared.CheckList;
+using Quaveno.Service.Shared.Common;
+using Xunit;
+
+namespace Quaveno.Tests.ServiceShared
+{
+    public class ExtensionsTests
+    {
+        [Fact]
+        public void ImageFilesAreKnownByTheirLastExtensionInAnyCase()
+        {
+            Assert.True("photo.JPG".IsImageFile());
+            Assert.False("photo.png.txt".IsImageFile());
+            Assert.False(" ".IsImageFile());
+            Assert.True("Report.PDF".ContainsExtension(".pdf", ".doc"));
+            Assert.False("report.pdf".ContainsExtension());
+        }
+
+        [Fact]
+        public void GetImagesKeepsOnlyImageAttachments()
+        {
+            var attachments = new[]
+            {
+                new AttachmentDTO { Filename = "a.png" },
+                new AttachmentDTO { Filename = "b.pdf" },
+                new AttachmentDTO { Filename = null },
+            };
+
+            Assert.Equal(new[] { "a.png" }, attachments.GetImages().Select(a => a.Filename));
+        }
+
+        [Theory]
+        [InlineData(0.8f, RiskFactorStatus.Alarm)]
+        [InlineData(0.75f, RiskFactorStatus.Warning)]
+        [InlineData(0.25f, RiskFactorStatus.Warning)]
+        [InlineData(0.1f, RiskFactorStatus.Ok)]
+        public void InspectionRiskGrowsWithTheFactor(float factor, RiskFactorStatus expected)
+        {
+            Assert.Equal(expected, factor.ToInspectionRiskStatus());
+        }
+
+        [Fact]
+        public void MissingInspectionFactorIsUndefined()
+        {
+            Assert.Equal(RiskFactorStatus.Undefined, ((float?)null).ToInspectionRiskStatus());
+        }
+
+        [Fact]
+        public void AsReadOnlyWrapsADictionaryAndKeepsAReadOnlyOne()
+        {
+            var source = new Dictionary<string, int> { ["a"] = 1 };
+
+            // Called by name: net10's own CollectionExtensions.AsReadOnly would win the extension call.
+            var readOnly = DictionaryExtensions.AsReadOnly(source);
+            source["b"] = 2;
+
+            Assert.Equal(2, readOnly["b"]);
+            Assert.Same(readOnly, DictionaryExtensions.AsReadOnly(readOnly));
+            Assert.Equal(1, DictionaryExtensions.AsReadOnly(new[] { new KeyValuePair<string, int>("x", 1) })["x"]);
+        }
+    }
+}
