@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using Quaveno.Service.Shared.Common;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 
 namespace Quaveno.Shared.Core
 {

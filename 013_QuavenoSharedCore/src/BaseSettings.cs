@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Ralronix.Domain.Common;
-using Quaveno.Service.Shared.Helpers;
-using Quaveno.Shared.Core.MVVM.Commands;
 using GalraTec;
 
 namespace Quaveno.Shared.Core
@@ -98,6 +96,20 @@ namespace Quaveno.Shared.Core
             // Both names are raised so observers of either key form see the change.
             OnPropertyChanged(key);
             OnPropertyChanged(prefixedKey);
+        }
+
+        /// <summary>
+        /// True for a blank key, so the caller returns its default; under a debugger it throws instead.
+        /// </summary>
+        static bool ThrowOnNullIfDebugging(string key, string memberName, [CallerFilePath] string file = "", int line = 0)
+        {
+            if (!string.IsNullOrWhiteSpace(key))
+                return false;
+
+            if (System.Diagnostics.Debugger.IsAttached)
+                throw new ArgumentNullException(nameof(key), $"Argument specified at {memberName}, File Path: {file}, Line Number: {line}");
+
+            return true;
         }
 
         public bool Remove(string key)

@@ -5,7 +5,6 @@ using Quaveno.Service.Shared.Common;
 using Quaveno.Shared.Core.Analytics;
 using Ralronix.Domain.Interface;
 using Microsoft.AppCenter.Crashes;
-using Quaveno.Service.Shared.Helpers;
 using GalraTec;
 
 // ReSharper disable RedundantStringFormatCall
@@ -40,9 +39,17 @@ namespace Quaveno.Shared.Core
         /// </summary>
         public virtual string WebApiEndPoint => $"{ServerEndPoint}/api";
 
-        public virtual string ServerEndPoint => GetValue<string>();
+        public virtual string ServerEndPoint
+        {
+            get => GetValue<string>();
+            set => SetValue(value);
+        }
 
-        public virtual string PreferredLanguage => GetValue<string>();
+        public virtual string PreferredLanguage
+        {
+            get => GetValue<string>();
+            set => SetValue(value);
+        }
 
         /// <summary>
         /// Called only from Init, so a later PreferredLanguageCulture change takes effect on the
@@ -444,6 +451,12 @@ namespace Quaveno.Shared.Core
                 UserId = value;
                 OnPropertyChanged();
             }
+        }
+
+        int IItem.ID
+        {
+            get => ((IEntity<int>)this).ID;
+            set => ((IEntity<int>)this).ID = value;
         }
         /// <summary>
         /// Kept in memory only: not written to the store, not kept across instances.

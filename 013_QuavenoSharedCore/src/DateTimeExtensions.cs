@@ -1,4 +1,5 @@
 using System;
+using Resources = GalraTec;
 
 namespace Quaveno.Shared.Core
 {

@@ -1,7 +1,7 @@
 namespace Quaveno.Shared.Core
 {
     using Ralronix.Domain.Common;
-    using Ralronix.Domain.Common.Platform;
+    using static Ralronix.Domain.Common.Platform;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System;
 
 using Quaveno.Shared.Core.Analytics;
-using Quaveno.Shared.Core.Helpers;
 using Quaveno.Shared.IoC;
 
 namespace Quaveno.Shared.Core
@@ -29,6 +28,14 @@ namespace Quaveno.Shared.Core
 
 		public static void LogTrace(this Exception exception, string description = default(string))
 		{
+		}
+
+		/// <summary>
+		/// Writes the exception to the debug output; compiled out of release builds.
+		/// </summary>
+		public static void LogIfDebug(this Exception exception)
+		{
+			System.Diagnostics.Debug.WriteLine(exception);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using GalraTec;
+using Ralronix.Domain.Common.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -11,4 +11,19 @@ namespace Quaveno.Shared.Core
 
         T Item { get; }
     }
+
+    public struct IndexedItem<T> : IIndexedItem<T>
+    {
+        public IndexedItem(int index, T item)
+        {
+            Index = index;
+            Item = item;
+        }
+
+        public int Index { get; set; }
+
+        public int NextIndex => Index + 1;
+
+        public T Item { get; set; }
+    }
 }

@@ -23,15 +23,15 @@ namespace Quaveno.Shared.Core
         /// </summary>
         Task<bool> RequestAuthenticationAsync(bool confirm, bool canExit = false);
 
-        Task ShowAboutViewAsync(bool asModal);
+        Task ShowAboutViewAsync(bool asModal = false);
 
-        Task ShowPrivacyPolicyViewAsync(bool asModal);
+        Task ShowPrivacyPolicyViewAsync(bool asModal = false);
 
         Task ResetToWelcomePresentationAsync();
 
         Task<bool> ShouldDisplayWelcomePresentation();
 
-        Task SignOutAsync(bool confirm);
+        Task SignOutAsync(bool confirm = true);
 
         Task OpenUriAsync(Uri uri);
     }

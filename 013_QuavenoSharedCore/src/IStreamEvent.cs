@@ -12,4 +12,20 @@ namespace Quaveno.Shared.Core
 
         DateTimeOffset Timestamp { get; }
     }
+
+    public interface IStreamEvent<out T> : IStreamEvent
+    {
+    }
+
+    public interface IRequestFor<out TEvent> : IStreamEvent<TEvent>
+    {
+    }
+
+    public interface ISubscriptionOf<out TEvent> : IStreamEvent<TEvent>
+    {
+    }
+
+    public interface IUnsubscriptionOf<out TEvent> : IStreamEvent<TEvent>
+    {
+    }
 }

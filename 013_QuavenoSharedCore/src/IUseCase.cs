@@ -9,4 +9,8 @@ namespace Quaveno.Shared.Core
     {
         IObservable<TResult> Execute(TParameter param);
     }
+
+    public interface IUseCase
+    {
+    }
 }

@@ -39,7 +39,7 @@ namespace Quaveno.Shared.Core
             settings.UserId = user.ID;
             settings.Email = user.Email;
             settings.Username = user.Username;
-            settings.UserFullName = user.Name;
+            settings.UserFullName = ((Quaveno.Service.Shared.Common.IName)user).Name;
             settings.MillId = user.MillId;
             settings.MillName = user.MillName;
             settings.CountryId = user.CountryId;

@@ -45,4 +45,12 @@ namespace Quaveno.Shared.Core
 			Platform.ExecuteSafely(exception.LogIfDebug);
 		}
 	}
+
+	[AttributeUsage(AttributeTargets.Method)]
+	public class MethodDescriptionAttribute : Attribute
+	{
+		public MethodDescriptionAttribute(string description) => Description = description;
+
+		public string Description { get; }
+	}
 }

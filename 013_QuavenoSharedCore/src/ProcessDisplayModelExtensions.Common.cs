@@ -1,6 +1,6 @@
 using System;
 using Quaveno.Service.Shared.ProcessDisplay;
-using Quaveno.Shared.Settings;
+using static Quaveno.Shared.Core.Settings;
 
 namespace Quaveno.Shared.Core
 {

@@ -15,5 +15,10 @@ namespace Quaveno.Service.Shared.Configuration
         /// </summary>
         [Display(Name = nameof(Strings.Email), ResourceType = typeof(Strings))]
         string Email { get; set; }
+
+        /// <summary>
+        /// The name of the user (IItem and IName both declare it)
+        /// </summary>
+        new string Name { get; set; }
     }
 }

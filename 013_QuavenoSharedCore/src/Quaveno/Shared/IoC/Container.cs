@@ -10,6 +10,10 @@ namespace Quaveno.Shared.IoC
             // A later registration for the same service type replaces the earlier one instead of
             // making SimpleInjector throw.
             Options.AllowOverridingRegistrations = true;
+            // SimpleInjector 5 defaults: the callers resolve unregistered concrete types (commands,
+            // view models, services) and register nothing to verify up front.
+            Options.ResolveUnregisteredConcreteTypes = true;
+            Options.EnableAutoVerification = false;
         }
 
         public static IContainer Default { get { return s_container.Value; } }

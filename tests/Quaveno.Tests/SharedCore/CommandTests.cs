@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Quaveno.Shared.Core;
+using Xunit;
+
+namespace Quaveno.Tests.SharedCore
+{
+    public class CommandTests
+    {
+        [Fact]
+        public async Task Run_ExecutesWithTypedParameterAndRecordsSuccess()
+        {
+            int received = 0;
+            var command = AsyncCommand.Create<int>("Typed", value => { received = value; return Task.CompletedTask; });
+
+            Assert.True(command.IsRunningOrAwaitingFirstRun);
+            Assert.True(await command.TryExecuteAsync(7));
+
+            Assert.Equal(7, received);
+            Assert.True(command.LastRunSuccessfull);
+            Assert.True(command.ExecutedSuccessfullyAtLeastOnce);
+            Assert.False(command.IsRunningOrAwaitingFirstRun);
+        }
+
+        [Fact]
+        public async Task CanExecute_PredicateOrDisabledBlocksTheRun()
+        {
+            bool allowed = false, ran = false;
+            var command = AsyncCommand.CreateFromAction("Guarded", () => ran = true, () => allowed);
+
+            Assert.False(await command.TryExecuteAsync());
+            allowed = true;
+            command.IsEnabled = false;
+            Assert.False(command.TryExecute());
+            Assert.False(ran);
+
+            command.IsEnabled = true;
+            Assert.True(await command.TryExecuteAsync());
+            Assert.True(ran);
+        }
+
+        [Fact]
+        public async Task Busy_WhileRunningItAndLinkedCommandsRefuseToStart()
+        {
+            var gate = new TaskCompletionSource<bool>();
+            var search = AsyncCommand.Create("Search", () => gate.Task);
+            var refresh = AsyncCommand.Create("Refresh", () => Task.CompletedTask).IsBusyAs(search);
+            var changes = new List<string>();
+            search.PropertyChanged += (_, e) => changes.Add(e.PropertyName);
+
+            var run = search.TryExecuteAsync();
+
+            Assert.True(search.IsRunning);
+            Assert.False(search.IsIdle);
+            Assert.Contains(nameof(ICommandEx.IsRunning), changes);
+            Assert.False(search.CanExecute(null));
+            Assert.True(refresh.IsBusy);
+            Assert.False(refresh.CanExecute(null));
+
+            gate.SetResult(true);
+            Assert.True(await run);
+            Assert.False(search.IsRunning);
+            Assert.False(refresh.IsBusy);
+        }
+
+        [Fact]
+        public async Task Fault_SetsLastRunFaultedAndTryExecuteAsyncDoesNotThrow()
+        {
+            var command = AsyncCommand.Create("Failing", () => Task.FromException(new InvalidOperationException("boom")));
+
+            Assert.False(await command.TryExecuteAsync());
+
+            Assert.True(command.LastRunFaulted);
+            Assert.False(command.LastRunSuccessfull);
+            Assert.Equal("boom", command.LastErrorMessage);
+            Assert.False(command.IsRunning);
+            await Assert.ThrowsAsync<InvalidOperationException>(() => command.ExecuteAsync());
+        }
+
+        [Fact]
+        public async Task Append_RunsAfterTheWorkUnlessPreExecute()
+        {
+            var order = new List<string>();
+            var command = AsyncCommand.CreateFromAction("Work", () => order.Add("work"));
+
+            await command.Append(() => order.Add("after")).ExecuteAsync();
+            await command.Prepend(() => order.Add("before")).ExecuteAsync();
+
+            Assert.Equal(new[] { "work", "after", "before", "work" }, order);
+        }
+    }
+}
