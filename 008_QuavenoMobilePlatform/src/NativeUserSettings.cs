@@ -14,7 +14,7 @@ namespace Quaveno.Mobile.Platform
 	/// </summary>
 	public class NativeUserSettings : BaseUserSettings
 	{
-		private ISettings Store => CrossSettings.Current;
+		private Plugin.Settings.Abstractions.ISettings Store => CrossSettings.Current;
 
 		/// <summary>
 		/// Clear runs synchronously. The returned task is already complete.
@@ -208,8 +208,9 @@ namespace Quaveno.Mobile.Platform
 
 		protected override bool DoRemove (string key)
 		{
+			bool found = Store.Contains (key);
 			Store.Remove (key);
-			return Store.Contains (key);
+			return found;
 		}
 	}
 }

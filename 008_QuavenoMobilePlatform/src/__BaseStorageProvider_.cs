@@ -135,16 +135,16 @@ namespace Quaveno.Mobile.Platform
 				.ToList();
 
 		public Task SaveAllAsync<T>(IDictionary<string, T> keyValuePairs) =>
-			_cache.InsertObjects(keyValuePairs.ToDictionary(o => Prefix + "_" + o.Key)).ToTask();
+			_cache.InsertObjects(keyValuePairs.ToDictionary(o => Prefix + o.Key, o => o.Value)).ToTask();
 
 		/// <summary>
-		/// Keys must start with the full type name, "___" and the Prefix, and must pass the
-		/// optional filter. Entries that fail to read as T are skipped rather than failing the
+		/// Keys must start with the Prefix (the key form Set and SaveAllAsync write), and must pass
+		/// the optional filter. Entries that fail to read as T are skipped rather than failing the
 		/// whole list.
 		/// </summary>
 		public Task<IList<T>> GetAllAsync<T>(Func<string, bool> filter)
 		{
-			string keyPrefix = GetTypePrefixedKey(Prefix, typeof(T));
+			string keyPrefix = Prefix;
 			return _cache.GetAllKeys()
 				.SelectMany(keys => keys, (keys, key) => new { keys, key })
 				.Where(c => c.key.StartsWith(keyPrefix) && (filter?.Invoke(c.key) ?? true))

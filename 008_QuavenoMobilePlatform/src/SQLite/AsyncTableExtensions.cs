@@ -4,12 +4,14 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 
 using Quaveno.Mobile.Platform.SQLite.ChecklistData;
+using Quaveno.Service.Shared.CheckList;
+using Quaveno.Service.Shared.MaintenancePlanning;
+using Quaveno.Service.Shared.RiskBasedMaintenance;
+using WorkOrder = Quaveno.Service.Shared.CheckList.WorkOrder;
 using SQLite;
 
 namespace Quaveno.Mobile.Platform.SQLite
 {
-    using Models.SQLite.Commands;
-
     public static class AsyncTableExtensions
     {
         public static async Task<T> FirstOrDefaultAsync<T>(
@@ -135,8 +137,6 @@ namespace Quaveno.Mobile.Platform.SQLite
 
 namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
 {
-    using Ralronix.Domain.DTO.AugmentedReality;
-    using Ralronix.Domain.DTO.RBM;
 
     /// <summary>
     /// An attachment row with its own auto-increment key. It is indexed by each parent it may
@@ -180,6 +180,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         [NotNull]
         public string JsonData { get; set; }
         public bool IsModified { get; set; }
+        public string RouteEquipmentTitle { get; set; }
+        public const string TableName = nameof(AUG_ChecklistFeedbackOffLine);
     }
 
     /// <summary>
@@ -203,6 +205,10 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int ForeignId { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public string ProductionPlantID { get; set; }
+        public string OperationalAreaID { get; set; }
+        public bool IsModified { get; set; }
+        public string Status { get; set; }
     }
 
     public class AUG_RBMNotificationsListItemsOffLine : IEntity
@@ -213,6 +219,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int ForeignId { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public bool IsModified { get; set; }
+        public string Status { get; set; }
     }
 
     public class AUG_RouteEquipmentFeedbackOffLine : IEntity
@@ -239,6 +247,9 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         /// </summary>
         [Ignore]
         public object Tag { get; set; }
+        public string RouteFeedbackComment { get; set; }
+        public int? ResponseID { get; set; }
+        public int? QuestionID { get; set; }
     }
 
     /// <summary>
@@ -268,6 +279,9 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public bool IsModified { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public string File { get; set; }
+        public string Status { get; set; }
+        public const string TableName = nameof(AUG_RouteFeedBackOffLine);
     }
 
     public class AUG_RouteOffLine : IEntity
@@ -276,6 +290,10 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public string File { get; set; }
+        public string ObjectkeyForAttachments { get; set; }
+        public string ProductionPlant { get; set; }
+        public string Sector { get; set; }
     }
 
     public class AUG_Dimension1 : IEntity
@@ -457,6 +475,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int RouteID { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     public class AUG_WorkOrderListItemsOffLine : IEntity
@@ -470,6 +490,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         /// </summary>
         [NotNull, Indexed]
         public string JsonData { get; set; }
+        public bool IsModified { get; set; }
+        public string Status { get; set; }
     }
 
     public class AUG_WorkOrderOffLine : IEntity
@@ -480,6 +502,14 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int ForeignId { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public string ProductionPlantID { get; set; }
+        public string SectorID { get; set; }
+        public string AreaID { get; set; }
+        public string DisciplineID { get; set; }
+        public int? UserID { get; set; }
+        public int RouteID { get; set; }
+        public bool IsModified { get; set; }
+        public string Status { get; set; }
     }
 
     public class RBM_ConsequencesOffLine : IEntity
@@ -488,6 +518,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     public class RBM_HierarchicalStructureOffLine : IEntity
@@ -496,6 +528,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     /// <summary>
@@ -515,6 +549,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     public class RBM_LocationOffLine : IEntity
@@ -523,6 +559,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     public class RBM_ObjectTypeOffLine : IEntity
@@ -531,6 +569,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     public class RBM_OperationalAreaOffLine : IEntity
@@ -539,6 +579,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     public class RBM_SymptomsOffLine : IEntity
@@ -547,6 +589,8 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 
     public class RBM_WorkCenterOffLine : IEntity
@@ -555,5 +599,7 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
         public int Id { get; set; }
         [NotNull]
         public string JsonData { get; set; }
+        public int ForeignId { get; set; }
+        public bool IsModified { get; set; }
     }
 }

@@ -10,8 +10,7 @@ using Quaveno.Service.Shared.Extensions;
 using Quaveno.Service.Shared.MaintenancePlanning;
 using Quaveno.Service.Shared.RiskBasedMaintenance;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Abstractions;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using SQLite;
 using System;
 using System.Collections;
@@ -21,6 +20,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Threading.Tasks;
+using JsonExtensions = Quaveno.Service.Shared.Extensions.ObjectExtensions;
+using WorkOrder = Quaveno.Service.Shared.CheckList.WorkOrder;
 
 namespace Quaveno.Mobile.Platform.SQLite
 {
@@ -139,11 +140,14 @@ namespace Quaveno.Mobile.Platform.SQLite
                 var dbPath = _fileSystem.Cache.Path;                
                 var dbName = "Default";
                 if (UserSettings.IsServerDefined)
-                    dbName = Convert.ToBase64String(UserSettings.ServerEndPoint.Cast<char>().Select(c => (byte)c).ToArray());
+                    dbName = Convert.ToBase64String(UserSettings.ServerEndPoint.Cast<char>().Select(c => (byte)c).ToArray()).Replace('/', '_');
 
                 // The second argument asks SQLite-net to store DateTime values as ticks. Opening
                 // the same file with the other setting would read dates wrongly.
-                _database = new SQLiteAsyncConnection(Path.Combine(dbPath, dbName + "_db"), true);
+                // Opened without FullMutex: sqlite-net then serializes every call on its own lock
+                // (with FullMutex it skips that lock, and a VACUUM or read could run inside
+                // another call's transaction).
+                _database = new SQLiteAsyncConnection(Path.Combine(dbPath, dbName + "_db"), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create, true);
                 // This table creation runs in the background and is not awaited. A later
                 // transaction can start before it ends. Each loader below therefore creates its
                 // own table before it reads.
@@ -1396,7 +1400,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<WorkflowTransitionsDTO> workflowTransitions:
                         foreach (var offline in workflowTransitions.Select(cl => new AUG_WorkflowTransitionsOffLine()
                         {
-                            Id = cl.StatusCode,
+                            Id = cl.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(cl)
@@ -1415,7 +1419,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<SymptomDescribed> symptoms:
                         foreach (var offline in symptoms.Select(rbm => new RBM_SymptomsOffLine
                         {
-                            Id = rbm.Id,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)
@@ -1433,7 +1437,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<ConsequenceDescribed> consequences:
                         foreach (var offline in consequences.Select(rbm => new RBM_ConsequencesOffLine
                         {
-                            Id = rbm.Id,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)
@@ -1451,7 +1455,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<WorkCenterDescribed> workCenters:
                         foreach (var offline in workCenters.Select(rbm => new RBM_WorkCenterOffLine
                         {
-                            Id = rbm.Id,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)
@@ -1469,7 +1473,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<LocationDescribed> locations:
                         foreach (var offline in locations.Select(rbm => new RBM_LocationOffLine
                         {
-                            Id = rbm.Id,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)
@@ -1487,7 +1491,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<OperationalAreaDescribed> operationalAreas:
                         foreach (var offline in operationalAreas.Select(rbm => new RBM_OperationalAreaOffLine
                         {
-                            Id = rbm.Id,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)
@@ -1505,7 +1509,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<ObjectTypeDescribed> objectTypes:
                         foreach (var offline in objectTypes.Select(rbm => new RBM_ObjectTypeOffLine
                         {
-                            Id = rbm.Id,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)
@@ -1523,7 +1527,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<HierarchicalStructureDescribed> hierarchicalStructures:
                         foreach (var offline in hierarchicalStructures.Select(rbm => new RBM_HierarchicalStructureOffLine
                         {
-                            Id = rbm.Id,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)
@@ -1541,7 +1545,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                     case IEnumerable<InstallationLocal> installationLocals:
                         foreach (var offline in installationLocals.Select(rbm => new RBM_InstallationLocalOffLine
                         {
-                            Id = rbm.InstallationLocalID,
+                            Id = rbm.ID,
                             ForeignId = foreignId.GetValueOrDefault(),
                             IsModified = isNewItem,
                             JsonData = JsonExtensions.ToJson(rbm)

@@ -10,6 +10,13 @@ namespace Quaveno.Service.Shared.CheckList
     [DataContract]
     public class CheckListFeedback : ItemInfo
     {
+        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        [DataMember]
+        public string Title { get; set; }
+
+        [DataMember]
+        public int? ForeignID { get; set; }
+
         /// <summary>
         /// Changed and OnlyPermissionView keep their fields at the end of the class. Both start as
         /// false.

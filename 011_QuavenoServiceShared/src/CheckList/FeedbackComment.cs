@@ -6,6 +6,22 @@ using Quaveno.Service.Shared.Common;
 namespace Quaveno.Service.Shared.CheckList {
     [DataContract]
     public class FeedbackComment : StatusComment {
+        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        [DataMember]
+        public string RouteFeedbackComment { get; set; }
+
+        [DataMember]
+        public int? ResponseID { get; set; }
+
+        [DataMember]
+        public int? QuestionID { get; set; }
+
+        [DataMember]
+        public int? ForeignID { get; set; }
+
+        [DataMember]
+        public bool IsDirty { get; set; }
+
         /// <summary>
         /// Stored in the base as a short. IsPendingApproval is derived from this value, so it is
         /// notified along with Status.

@@ -9,6 +9,22 @@ namespace Quaveno.Service.Shared.CheckList
     /// </summary>
     public class RBMNotification : RBMNotificationListItem
     {
+        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        [DataMember]
+        public string ProductionPlantCode { get; set; }
+
+        [DataMember]
+        public string OperationalAreaId { get; set; }
+
+        [DataMember]
+        public int? ForeignID { get; set; }
+
+        [DataMember]
+        public bool IsDirty { get; set; }
+
+        [DataMember]
+        public WorkflowProgress Progress { get; set; }
+
         #region Custom Properties
 
         private int itemsCount;

@@ -17,6 +17,19 @@ namespace Quaveno.Service.Shared.CheckList
     [DataContract]
     public class Route : ItemInfo
     {
+        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        [DataMember]
+        public string FileName { get; set; }
+
+        [DataMember]
+        public string ObjectKeyForAttachments { get; set; }
+
+        [DataMember]
+        public string ProductionPlant { get; set; }
+
+        [DataMember]
+        public string Sector { get; set; }
+
         private int _activeRoutesCount;
         private string _name;
         private string _description;

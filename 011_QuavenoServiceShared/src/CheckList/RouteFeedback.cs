@@ -11,6 +11,19 @@ namespace Quaveno.Service.Shared.CheckList
     [DataContract]
     public class RouteFeedback : RouteFeedbackItem
     {
+        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        [DataMember]
+        public string File { get; set; }
+
+        [DataMember]
+        public int? ForeignID { get; set; }
+
+        [DataMember]
+        public bool IsDirty { get; set; }
+
+        [DataMember]
+        public string Progress { get; set; }
+
         #region fields
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private IList<RouteEquipmentFeedback> mEquipments = new List<RouteEquipmentFeedback>();

@@ -14,6 +14,34 @@ namespace Quaveno.Service.Shared.CheckList
     /// </summary>
     public class WorkOrder : WorkOrderListItem
     {
+        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        [DataMember]
+        public string ProductionPlantID { get; set; }
+
+        [DataMember]
+        public string SectorID { get; set; }
+
+        [DataMember]
+        public string AreaID { get; set; }
+
+        [DataMember]
+        public string DisciplineID { get; set; }
+
+        [DataMember]
+        public int? AssignedTo { get; set; }
+
+        [DataMember]
+        public int? ForeignID { get; set; }
+
+        [DataMember]
+        public int RouteID { get; set; }
+
+        [DataMember]
+        public bool IsDirty { get; set; }
+
+        [DataMember]
+        public WorkflowProgress Progress { get; set; }
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int itemsCount;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -3,14 +3,16 @@ using Refit;
 
 namespace Quaveno.Service.Shared.Clients {
     [AttributeUsage(AttributeTargets.Interface, AllowMultiple = false)]
-    public class ApiAttribute : HeadersAttribute {
+    public class ApiAttribute : Attribute {
         public const string RoutePrefixIndetifier = "X-API-Route-Prefix";
+        public string Prefix { get; }
 
         /// <summary>
-        /// RefitUriEnrichingHandler reads and removes this header. A null prefix gives an empty
-        /// value, which it ignores.
+        /// RefitUriEnrichingHandler reads this prefix from the interface of the request. A null
+        /// prefix is ignored.
         /// </summary>
-        public ApiAttribute(string prefix="api") : base($"{RoutePrefixIndetifier}: {prefix?.Trim()}") {
+        public ApiAttribute(string prefix="api") {
+            Prefix = prefix?.Trim();
         }
     }
 }

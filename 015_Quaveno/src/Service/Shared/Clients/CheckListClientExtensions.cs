@@ -2,7 +2,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Quaveno.Service.Shared.CheckList;
 using Quaveno.Service.Shared.Common;
-using Quaveno.Service.Shared.DataAnalytics;
 using Refit;
 
 namespace Quaveno.Service.Shared.Clients

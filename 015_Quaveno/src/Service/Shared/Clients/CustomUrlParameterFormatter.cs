@@ -9,11 +9,11 @@ namespace Quaveno.Service.Shared.Clients
     /// </summary>
     public class CustomUrlParameterFormatter : DefaultUrlParameterFormatter
     {
-        public override string Format(object parameterValue, ParameterInfo parameterInfo)
+        public override string Format(object parameterValue, ICustomAttributeProvider attributeProvider, System.Type type)
         {
             if (parameterValue is System.Collections.IEnumerable enumerable && !(parameterValue is System.Collections.Generic.IEnumerable<char>))
             {
-               return UrlHelpers.ToQueryString(enumerable, parameterInfo.Name);
+               return UrlHelpers.ToQueryString(enumerable, (attributeProvider as ParameterInfo)?.Name);
             }
            return UrlHelpers.ToString(parameterValue);
         }    

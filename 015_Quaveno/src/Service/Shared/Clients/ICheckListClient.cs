@@ -8,6 +8,7 @@ using Quaveno.Service.Shared.MaintenancePlanning;
 using Quaveno.Service.Shared.RiskBasedMaintenance;
 using System.Threading;
 using System;
+using WorkOrder = Quaveno.Service.Shared.CheckList.WorkOrder;
 
 namespace Quaveno.Service.Shared.Clients
 {

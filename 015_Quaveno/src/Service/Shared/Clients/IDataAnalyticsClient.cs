@@ -8,6 +8,7 @@ using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.DataAnalysis;
 using Quaveno.Service.Shared.Historian;
 using System.Threading;
+using TrendValuesParameters = Quaveno.Service.Shared.DataAnalysis.TrendValuesParameters;
 
 namespace Quaveno.Service.Shared.Clients
 {

@@ -21,7 +21,7 @@ namespace Quaveno.Service.Shared.Clients
         /// body.
         /// </summary>
         [Get("/notes")]
-        Task<ObservableCollection<NoteDTO>> GetNotesInnerAsync(_NoteQueryOptions options, CancellationToken token = default);
+        Task<ObservableCollection<NoteDTO>> GetNotesInnerAsync([Query(CollectionFormat.Multi)] _NoteQueryOptions options, CancellationToken token = default);
         [Get("/notecreationoptions")]
         Task<NoteCreationOptionsDTO> GetNoteCreationOptionsAsync(CancellationToken token = default);
         /// <summary>
@@ -87,7 +87,7 @@ namespace Quaveno.Service.Shared.Clients
         [Get("/contribution")]
         Task<ObservableCollection<Contribution>> GetUserContributionAsync(DateTime start, DateTime end, CancellationToken token = default);
         [Get("/contributionsummary")]
-        Task<ContributionSummary> GetContributionSummaryAsync(DateTime start, DateTime end, bool allGroups, int limit, CancellationToken token = default);
+        Task<ContributionSummary> GetContributionSummaryAsync(DateTime start, DateTime end, bool allGroups = false, int limit = 20, CancellationToken token = default);
         /// <summary>
         /// maxCount defaults to 5 when the caller leaves it out, and it is always sent.
         /// </summary>

@@ -23,21 +23,21 @@ namespace Quaveno.Service.Shared.Clients
         }
 
         public static Task<ObservableCollection<NoteTemplateDescription>> GetEmergencyTemplatesAsync(this ILogbookClient client, CancellationToken token = default(CancellationToken)) {
-            return client.GetTemplatesAsync(NoteType.EmergencyPlan, token);
+            return client.GetTemplatesAsync(NoteType.Emergency, token);
         }
 
         public static Task<ContributionSummary> TopContributorsMonthAsync(this ILogbookClient client, int limit = 20, CancellationToken token = default(CancellationToken)) {
             // The end is midnight tomorrow, so all of today counts whatever the time of day. For
             // example, on the 10th it covers the 10th of last month through the end of the 10th.
-            return client.GetContributionSummaryAsync(DateTime.Now.Date.AddMonths(-1), DateTime.Now.Date.AddDays(1), maxResults: limit, token: token);
+            return client.GetContributionSummaryAsync(DateTime.Now.Date.AddMonths(-1), DateTime.Now.Date.AddDays(1), limit: limit, token: token);
         }
 
         public static Task<ObservableCollection<GroupDTO>> GetGroupsWithReadAccessAsync(this ILogbookClient client, CancellationToken token = default(CancellationToken)) {
-            return client.GetGroupsAsync(AccessType.READ, token);
+            return client.GetGroupsAsync(AccessType.Read, token);
         }
 
         public static Task<ObservableCollection<GroupDTO>> GetGroupsWithWriteAccessAsync(this ILogbookClient client, CancellationToken token = default(CancellationToken)) {
-            return client.GetGroupsAsync(AccessType.WRITE, token);
+            return client.GetGroupsAsync(AccessType.Write, token);
         }
 
     }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using Tag = Quaveno.Service.Shared.ProcessEquipment.Tag;
 
 namespace Quaveno.Service.Shared.Clients
 {

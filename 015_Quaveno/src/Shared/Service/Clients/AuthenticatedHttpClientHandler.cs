@@ -5,6 +5,7 @@ using System.Net.Http.Headers;
 using System.Threading;
 using System.Threading.Tasks;
 using Quaveno.Shared.Core;
+using Quaveno.Service.Shared;
 
 namespace Quaveno.Shared.Service.Clients {
 

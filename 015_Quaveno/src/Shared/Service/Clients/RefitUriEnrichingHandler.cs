@@ -1,11 +1,13 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
+using System.Reflection;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Ralronix.Domain.Common;
 using Quaveno.Service.Shared.Clients;
+using Refit;
 
 namespace Quaveno.Shared.Service.Clients {
     /// <inheritdoc />
@@ -43,11 +45,9 @@ namespace Quaveno.Shared.Service.Clients {
         }
 
         protected HttpRequestMessage AdjustRequest(HttpRequestMessage request) {
-            if (request.Headers.TryGetValues(ApiAttribute.RoutePrefixIndetifier, out var prefixes)) {
-                // Removed so the prefix marker never reaches the server.
-                request.Headers.Remove(ApiAttribute.RoutePrefixIndetifier);
-                // Only the first value is used if the header was set more than once.
-                string prefix =  prefixes.FirstOrDefault()?.Trim();
+            // Refit puts the called interface in the request's properties; its [Api] names the prefix.
+            if (request.Properties.TryGetValue(HttpRequestMessageOptions.InterfaceType, out var api)) {
+                string prefix = (api as Type)?.GetCustomAttribute<ApiAttribute>()?.Prefix;
                 if (!string.IsNullOrWhiteSpace(prefix)) {
                     var currentUri = request.RequestUri;
                     var absoluteUri = prefix + currentUri.PathAndQuery;

@@ -8,6 +8,8 @@ using Quaveno.Shared.Core;
 using Quaveno.Shared.IoC;
 using Quaveno.Service.Shared.Clients;
 using Refit;
+using IContainer = Quaveno.Shared.IoC.IContainer;
+using Container = Quaveno.Shared.IoC.Container;
 
 
 namespace Quaveno.Shared.Service.Clients {
@@ -55,8 +57,9 @@ namespace Quaveno.Shared.Service.Clients {
             // Replaces the process-wide Newtonsoft default, so any JsonConvert call made without
             // its own settings uses these too.
             JsonConvert.DefaultSettings = () =>  jss;
-            DefaultRefitSettings = new RefitSettings() {
-                JsonSerializerSettings = jss
+            DefaultRefitSettings = new RefitSettings(new NewtonsoftJsonContentSerializer(jss)) {
+                // Refit 16 wraps what the handler chain throws in ApiRequestException; it leaves as thrown.
+                TransportExceptionFactory = (request, exception, token) => exception
             };
         }
 

@@ -1,17 +1,17 @@
-using Refit;
+using System;
 
 namespace Quaveno.Shared.Service.Clients.Models {
-    public class AuthenticatedAttribute : HeadersAttribute {
+    public class AuthenticatedAttribute : Attribute {
         /// <summary>
         /// The token itself is set per request by AuthenticatedHttpClientHandler, not by this
         /// header.
         /// </summary>
-        public AuthenticatedAttribute() : base("Authorization : Bearer") {
+        public AuthenticatedAttribute() {
         }
     }
 
-    public class UnAuthenticatedAttribute : HeadersAttribute {
-        public UnAuthenticatedAttribute() : base("Authorization") {
+    public class UnAuthenticatedAttribute : Attribute {
+        public UnAuthenticatedAttribute() {
         }
     }
 }

@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using Quaveno.Mobile.Platform;
+using Quaveno.Mobile.Platform.IO;
+using Quaveno.Mobile.Platform.Net;
+using Quaveno.Mobile.Platform.SQLite;
+using Quaveno.Service.Shared.Common;
+using Quaveno.Shared.Core;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Quaveno.Tests.MobilePlatform
+{
+    /// <summary>008's portable services as the apps use them, on this machine's disk and loopback.</summary>
+    [Collection("Settings")]
+    public class PlatformServicesTests
+    {
+        /// <summary>A folder-backed file system, for when no platform registers one (007 does in the apps).</summary>
+        public class DiskProxy : DispatchProxy
+        {
+            string _path;
+
+            public static T For<T>(string path)
+            {
+                var proxy = Create<T, DiskProxy>();
+                ((DiskProxy)(object)proxy)._path = path;
+                return proxy;
+            }
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                switch (method.Name)
+                {
+                    case "get_External": return For<IExternalFileSystem>(_path);
+                    case "get_Cache": return For<IDirectory>(Directory.CreateDirectory(Path.Combine(_path, "cache")).FullName);
+                    case "get_Path": return _path;
+                    case "get_Exists": return File.Exists(_path);
+                    case "GetFileAsync": return Task.FromResult(For<IFile>(Path.Combine(_path, (string)args[0])));
+                    case "OpenWriteAsync":
+                        Directory.CreateDirectory(Path.GetDirectoryName(_path));
+                        return Task.FromResult<Stream>(File.Create(_path));
+                    default: throw new NotSupportedException(method.Name);
+                }
+            }
+        }
+
+        static readonly string Root = Path.Combine(Path.GetTempPath(), "quaveno-platform-" + Guid.NewGuid().ToString("N"));
+
+        public PlatformServicesTests()
+        {
+            Forms.Init(null, null);
+            if (DependencyService.Get<IFileSystemProvider>() == null)
+                DependencyService.RegisterSingleton(DiskProxy.For<IFileSystemProvider>(Root));
+            Settings.Init(new NativeUserSettings());
+        }
+
+        static HttpListener Serve(Func<byte[]> respond)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            Settings.UserSettings.ServerEndPoint = $"http://127.0.0.1:{port}";
+            Task.Run(async () =>
+            {
+                while (listener.IsListening)
+                {
+                    var context = await listener.GetContextAsync();
+                    var bytes = respond();
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
+            });
+            return listener;
+        }
+
+        [Fact]
+        public void NetworkServiceReportsWhetherTheServerAnswers()
+        {
+            var reports = new BlockingCollection<bool>();
+            var network = new NetworkService();
+            network.ServerReachabilityChanged += (_, reachable) => reports.Add(reachable);
+            var server = Serve(() => new byte[0]);
+
+            Settings.Changed(null, EventArgs.Empty);
+            Assert.True(reports.TryTake(out var reachable, 20000) && reachable);
+
+            server.Stop();
+            Settings.Changed(null, EventArgs.Empty);
+            Assert.True(reports.TryTake(out reachable, 20000) && !reachable);
+        }
+
+        [Fact]
+        public async Task AttachmentIsDownloadedOnceThenReadFromTheCache()
+        {
+            var requests = 0;
+            using (Serve(() => { requests++; return Encoding.UTF8.GetBytes("photo"); }))
+            {
+                var attachment = new AttachmentDTO { ID = Guid.NewGuid(), SubjectID = 3, Filename = "photo.jpg" };
+                var service = new OfflineAttachmentsService();
+
+                var path = await service.DownloadAndSaveAttachment(attachment);
+                Assert.Equal(path, await service.DownloadAndSaveAttachment(attachment));
+
+                Assert.Equal(1, requests);
+                Assert.Equal("photo", File.ReadAllText(path));
+                Assert.True(service.ExistsLocally(attachment));
+            }
+        }
+
+        [Fact]
+        public async Task StorageGetsSavedValuesOneByOneAndAll()
+        {
+            var storage = StorageService.InMemoryStorage;
+            var key = Guid.NewGuid().ToString("N");
+
+            storage.Set(key + "a", 1);
+            await storage.SaveAllAsync(new Dictionary<string, int> { [key + "b"] = 2, [key + "c"] = 3 });
+
+            Assert.Equal(1, storage.Get<int>(key + "a"));
+            Assert.Equal(3, storage.Get<int>(key + "c"));
+            Assert.Equal(new[] { 1, 2, 3 }, (await storage.GetAllAsync<int>(k => k.Contains(key))).OrderBy(v => v));
+        }
+
+        [Fact]
+        public async Task OfflineStoreKeepsItemsUntilCleared()
+        {
+            Settings.UserSettings.ServerEndPoint = "http://127.0.0.1:5000/";
+            IChecklistOfflineDataContext store = new OfflineDataService(DiskProxy.For<IExternalFileSystem>(Root));
+            // The screens load before they save: a load creates its table.
+            Assert.Empty(await store.GetAllAsync<Dimension1>());
+
+            await store.SaveAsync(new Dimension1 { ID = 7, Name = "Line 7" });
+            Assert.Equal("Line 7", (await store.GetAsync<Dimension1>(7)).Name);
+            Assert.True(await store.DataExistAsync());
+
+            await store.ResetAsync();
+            Assert.Empty(await store.GetAllAsync<Dimension1>());
+        }
+    }
+}
