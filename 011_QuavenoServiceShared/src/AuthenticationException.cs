@@ -3,6 +3,7 @@ using GalraTec;
 using Quaveno.Service.Shared.Configuration;
 using System;
 using System.Security;
+using SecurityException = Ralronix.Domain.Common.SecurityException;
 
 namespace Quaveno.Service.Shared
 {
