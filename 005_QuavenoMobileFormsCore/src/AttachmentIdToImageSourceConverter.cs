@@ -17,7 +17,7 @@ namespace Quaveno.Mobile.Forms.Core
         /// </summary>
         public const int DefaultAttachmentSize = 250;
 
-        public static readonly BindableProperty SubjectTypeProperty = BindableProperty.Create(nameof(SubjectType), typeof(AttachmentEntity), typeof(AttachmentIdToImageSourceConverter), AttachmentEntity.UploadInfo);
+        public static readonly BindableProperty SubjectTypeProperty = BindableProperty.Create(nameof(SubjectType), typeof(AttachmentEntity), typeof(AttachmentIdToImageSourceConverter), AttachmentEntity.Unknown);
 
         private int? maxHeight;
 

@@ -13,7 +13,7 @@ namespace Quaveno.Mobile.Forms.Core
     /// </summary>
     public class AttachmentToImageSourceConverter : ConverterBase<AttachmentDTO, ImageSource> 
     {
-        public static readonly BindableProperty SubjectTypeProperty = BindableProperty.Create(nameof(SubjectType), typeof(AttachmentEntity), typeof(AttachmentToImageSourceConverter), AttachmentEntity.UploadInfo);
+        public static readonly BindableProperty SubjectTypeProperty = BindableProperty.Create(nameof(SubjectType), typeof(AttachmentEntity), typeof(AttachmentToImageSourceConverter), AttachmentEntity.Unknown);
 
         private int? maxHeight;
 

@@ -1,4 +1,5 @@
 using System;
+using Ralronix.Domain.Common.Extensions;
 using System.Threading;
 using System.Threading.Tasks;
 using Ralronix.Domain.Common;
@@ -62,7 +63,7 @@ namespace Quaveno.Mobile.Forms.Core
 					Password = password,
 					ComponentInfo = new ComponentInfo()
 					{
-						ComponentType = Settings.Component,
+						ComponentType = (QuavenoPlatformComponent)Settings.Component,
 						Version =_device.AppVersionName,
 						DeviceID = _device.DeviceID,
 						OSType = _device.OSType,

@@ -10,8 +10,6 @@ using Quaveno.Shared.Core;
 
 using Xamarin.Forms;
 
-using Category = GalraTec.Strings.Category;
-using Label = GalraTec.Strings.Label;
 
 namespace Quaveno.Mobile.Forms.Core
 {

@@ -29,7 +29,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty TapFeedbackColorProperty = BindableProperty.CreateAttached(
             "TapFeedbackCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: OnTapFeedbackColorChanged);
 
         public static readonly BindableProperty AutoWireVMProperty = BindableProperty.CreateAttached(
@@ -62,7 +62,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty LongPressCommandProperty = BindableProperty.CreateAttached(
             "LongPressCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: TapRelatedPropertyChanged);
 
         public static readonly BindableProperty LongPressCommandParameterProperty = BindableProperty.CreateAttached(
@@ -74,7 +74,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static BindableProperty TapCommandProperty = BindableProperty.CreateAttached(
             "TapCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: TapCommandChanged);
 
         public static readonly BindableProperty TapCommandParameterProperty = BindableProperty.CreateAttached(
@@ -92,7 +92,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty LongTapCommandProperty = BindableProperty.CreateAttached(
             "LongTapCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: TapRelatedPropertyChanged);
 
         public static readonly BindableProperty LongTapCommandParameterProperty = BindableProperty.CreateAttached(
@@ -104,7 +104,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty PressedCommandProperty = BindableProperty.CreateAttached(
             "PressedCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: TapRelatedPropertyChanged);
 
         public static readonly BindableProperty PressedCommandParameterProperty = BindableProperty.CreateAttached(
@@ -116,7 +116,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty ReleasedCommandProperty = BindableProperty.CreateAttached(
             "ReleasedCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: TapRelatedPropertyChanged);
 
         public static readonly BindableProperty ReleasedCommandParameterProperty = BindableProperty.CreateAttached(
@@ -128,7 +128,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty EnteredCommandProperty = BindableProperty.CreateAttached(
             "EnteredCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: TapRelatedPropertyChanged);
 
         public static readonly BindableProperty EnteredCommandParameterProperty = BindableProperty.CreateAttached(
@@ -140,7 +140,7 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty ExitedCommandProperty = BindableProperty.CreateAttached(
             "ExitedCommand",
             typeof(ICommand),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: TapRelatedPropertyChanged);
 
         public static readonly BindableProperty ExitedCommandParameterProperty = BindableProperty.CreateAttached(
@@ -152,13 +152,13 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty FocusChangeCommandProperty = BindableProperty.CreateAttached(
             "FocusCommand",
             typeof(ICommandEx),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: OnFocusCommandChanged);
 
         public static readonly BindableProperty TextChangeCommandProperty = BindableProperty.CreateAttached(
             "TextChangeCommand",
             typeof(ICommandEx),
-            typeof(Behaviors),
+            typeof(Behaviors), null,
             propertyChanged: OnTextChangeCommandChanged);
 
         static Behaviors()

@@ -13,7 +13,7 @@ namespace Quaveno.Mobile.Forms.Core
         public override bool DefaultValue => false;
         public override bool Convert(RiskFactorStatus status, Type _, object __, System.Globalization.CultureInfo ___)
         {
-            if (status == RiskFactorStatus.Ok || status == RiskFactorStatus.Yellow || status == RiskFactorStatus.Red)
+            if (status == RiskFactorStatus.Ok || status == RiskFactorStatus.Warning || status == RiskFactorStatus.Alarm)
                 return true;
 
             return DefaultValue;
@@ -32,9 +32,9 @@ namespace Quaveno.Mobile.Forms.Core
 
             switch (status)
             {
-                case RiskFactorStatus.Red: result = Color.Red; break;
+                case RiskFactorStatus.Alarm: result = Color.Red; break;
                 case RiskFactorStatus.Ok: result = Color.Lime; break;
-                case RiskFactorStatus.Yellow: result = Color.FromHex("FFFFD700"); break;
+                case RiskFactorStatus.Warning: result = Color.FromHex("FFFFD700"); break;
                 case RiskFactorStatus.Undefined:
                 default:
                     result = DefaultValue;

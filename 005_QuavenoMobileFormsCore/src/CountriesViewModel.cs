@@ -6,7 +6,6 @@ using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Shared.Core;
 
-using Category = GalraTec.Strings.Category;
 
 namespace Quaveno.Mobile.Forms.Core
 {
@@ -64,7 +63,7 @@ namespace Quaveno.Mobile.Forms.Core
                     SelectedMillAction);
             });
 
-            Title = Shared.Resources.Strings.Countries;
+            Title = GalraTec.Strings.Countries;
         }
 
         #endregion
@@ -75,7 +74,7 @@ namespace Quaveno.Mobile.Forms.Core
         {
             // The pop comes first so that MillSelectedCommand runs once this screen is back on
             // top. removeFromStack false keeps the page rather than discarding it.
-            await _navigator.PopAsync(animated: false, removeFromStack: false);
+            await _navigator.PopAsync(animated: false, force: false);
             // TryExecuteAsync goes through an extension method. MillSelectedCommand is never
             // assigned here, so it must be set by whoever creates this view model.
             await MillSelectedCommand.TryExecuteAsync(mill).IgnoreContext();

@@ -1,11 +1,9 @@
 using System;
 using System.Threading.Tasks;
-using Quaveno.Mobile.Avatars;
 using Quaveno.Mobile.Platform.IO;
 using Quaveno.Mobile.Platform.Media;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Configuration;
-using Quaveno.Service.Shared.Utility.Identifier;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.MVVM;
 using GalraTec;

@@ -194,7 +194,7 @@ namespace Quaveno.Mobile.Forms.Core
 		{
 			PreferedMill = mill;
 			UserSettings.SetPreferedMill(mill);
-			await _navigator.PopAsync(animated: false, scrollingEnabled: false);
+			await _navigator.PopAsync(animated: false, force: false);
 
 			await _configurationClient.SaveCurrentUserMillPreferenceAsync(mill);
 		}

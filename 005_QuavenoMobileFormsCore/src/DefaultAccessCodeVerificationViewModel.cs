@@ -1,4 +1,5 @@
 using System;
+using Ralronix.Domain.Common.Extensions;
 using System.Threading.Tasks;
 using Ralronix.Domain.Common;
 using Quaveno.Service.Shared.Account;
@@ -28,7 +29,7 @@ namespace Quaveno.Mobile.Forms.Core
         /// <summary>
         /// Defaults to email; the recovery and registration flows set their own type.
         /// </summary>
-        private SignInIdentificationType signInType = SignInIdentificationType.Email;
+        private SignInIdentificationType signInType = SignInIdentificationType.ForgotPassword;
 
         public DefaultAccessCodeVerificationViewModel(
                                                         Func<IAccountClient> accountServiceFactory,

@@ -1,4 +1,5 @@
 using System;
+using Ralronix.Domain.Common.Extensions;
 using System.Threading.Tasks;
 using Ralronix.Domain.Common;
 using Quaveno.Mobile.Platform;
@@ -37,7 +38,7 @@ namespace Quaveno.Mobile.Forms.Core
 
         private string verificationCode;
 
-        private SignInIdentificationType signInType = SignInIdentificationType.Email;
+        private SignInIdentificationType signInType = SignInIdentificationType.ForgotPassword;
 
         private string serverEndpoint;
 
@@ -287,7 +288,7 @@ namespace Quaveno.Mobile.Forms.Core
         {
             // Prefilling only happens for email sign-in with both code and email present;
             // otherwise the fields stay as entered.
-            if (this.SignInType != SignInIdentificationType.Email || string.IsNullOrWhiteSpace(this.VerificationCode) || string.IsNullOrWhiteSpace(this.Email))
+            if (this.SignInType != SignInIdentificationType.ForgotPassword || string.IsNullOrWhiteSpace(this.VerificationCode) || string.IsNullOrWhiteSpace(this.Email))
             {
                 return;
             }
@@ -367,7 +368,7 @@ namespace Quaveno.Mobile.Forms.Core
                                     Password = this.Password,
                                     ComponentInfo = new ComponentInfo
                                                         {
-                                                            ComponentType = Settings.Component,
+                                                            ComponentType = (QuavenoPlatformComponent)Settings.Component,
                                                             Version = this._device.AppVersionName,
                                                             DeviceID = this._device.DeviceID,
                                                             OSType = this._device.OSType

@@ -13,7 +13,7 @@ namespace Quaveno.Mobile.Forms.Core
         public DefaultAccountRecoveryViewModel(Func<IAccountClient> accountServiceFactory, IDialogService dialogService, INavigator navigatorService, IUserSettings settings)
             : base(accountServiceFactory, dialogService, navigatorService, settings)
         {
-            this.SignInType = SignInIdentificationType.Email;
+            this.SignInType = SignInIdentificationType.ForgotPassword;
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Quaveno.Mobile.Forms.Core
             : base(accountServiceFactory, dialogService, navigatorService, settings)
         {
             // Registration identifies the account by phone number instead of the email default.
-            this.SignInType = SignInIdentificationType.PhoneNumber;
+            this.SignInType = SignInIdentificationType.SignUp;
         }
     }
 }

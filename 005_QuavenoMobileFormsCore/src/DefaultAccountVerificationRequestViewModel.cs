@@ -1,4 +1,5 @@
 using System;
+using Ralronix.Domain.Common.Extensions;
 using System.Threading.Tasks;
 
 using Ralronix.Domain.Common;
@@ -21,7 +22,7 @@ namespace Quaveno.Mobile.Forms.Core
         readonly IUserSettings        _settings;
         readonly IDialogService       _dialogService;
         private bool canExit;
-        private SignInIdentificationType signInType = SignInIdentificationType.Email;
+        private SignInIdentificationType signInType = SignInIdentificationType.ForgotPassword;
 
         /// <summary>
         ///     Initializes a new instance of the <see cref="DefaultAccountVerificationRequestViewModel"/> class.
@@ -114,7 +115,7 @@ namespace Quaveno.Mobile.Forms.Core
                 // even when moving on.
                 await _dialogService.Alert(status.GetDescription());
 
-                if (status == SignInIdentificationStatus.Valid)
+                if (status == SignInIdentificationStatus.CodeGenerated)
                 {
                     // Only a Valid status moves on to code entry; every other status stays on this
                     // screen after the alert.

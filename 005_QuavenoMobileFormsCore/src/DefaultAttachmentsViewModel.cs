@@ -13,7 +13,7 @@ using Quaveno.Service.Shared.Common;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.Analytics;
 using Quaveno.Shared.Core.MVVM;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using GalraTec;
 using Plugin.Permissions;
 using Xamarin.Forms;

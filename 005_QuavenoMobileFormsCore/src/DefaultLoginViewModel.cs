@@ -289,7 +289,7 @@ namespace Quaveno.Mobile.Forms.Core
 				Email = UsernameOrEmail,
 				ComponentInfo = new ComponentInfo()
 				{
-					ComponentType = Settings.Component,
+					ComponentType = (QuavenoPlatformComponent)Settings.Component,
 					Version = _device.AppVersionName,
 					DeviceID = _device.DeviceID,
 					OSType = _device.OSType
@@ -323,7 +323,7 @@ namespace Quaveno.Mobile.Forms.Core
 			_dialogService.DisplayOptions(
 				Strings.Language,
 				Settings.AvailableCultureInfos.ToDictionary(c => c.NativeName, c => c),
-				culture => SetLanguageCommand.TryExecute(culture));
+				(CultureInfo culture) => SetLanguageCommand.TryExecute(culture));
 
 		private async Task UserInfoSync()
 		{
@@ -333,7 +333,7 @@ namespace Quaveno.Mobile.Forms.Core
 				Password = Password,
 				ComponentInfo = new ComponentInfo
 				{
-					ComponentType = Settings.Component,
+					ComponentType = (QuavenoPlatformComponent)Settings.Component,
 					Version = _device.AppVersionName,
 					DeviceID = _device.DeviceID,
 					OSType = _device.OSType

@@ -5,7 +5,6 @@ using Quaveno.Mobile.Forms.Core.MarkupExtensions;
 
 namespace Quaveno.Mobile.Forms.Core
 {
-    [XamlFilePath("Views\\DefaultMainMenuView.xaml")]
     public partial class DefaultMainMenuView : ContentPage
     {
         public DefaultMainMenuView()

@@ -19,6 +19,8 @@ namespace Quaveno.Mobile.Forms.Core
         public const string PrimaryColorDarkString = "#0075BE";
         public const string PrimaryTextColorString = "#FFFFFF";
 
+        public static readonly Color AccentColor = Color.FromHex(AccentColorString);
+
         /// <summary>
         /// One shared theme built at type load; creating it reads device details right away.
         /// </summary>

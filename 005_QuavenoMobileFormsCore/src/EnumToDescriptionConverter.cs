@@ -1,5 +1,6 @@
 using Quaveno.Shared.Core;
 using System;
+using Ralronix.Domain.Common.Extensions;
 using System.Globalization;
 using GalraTec;
 

@@ -14,11 +14,11 @@ namespace Quaveno.Mobile.Forms.Core
             // note.
             switch (value)
             {
-                case ReactionType.Liked:
-                case ReactionType.Happy:
-                case ReactionType.Despair:
-                case ReactionType.Angry:
-                case ReactionType.HighFive:
+                case ReactionType.Like:
+                case ReactionType.GetThingsDone:
+                case ReactionType.Insight:
+                case ReactionType.TopFavorite:
+                case ReactionType.ReadLater:
                     return true;
             }
             return DefaultValue;

@@ -202,13 +202,13 @@ namespace Quaveno.Mobile.Forms.Core
                 // Captures the colour before highlighting so it can be restored once the command
                 // completes.
                 var color = tile.BackgroundColor;
-                Platform.RunOnUiThread(() =>
+                Ralronix.Domain.Common.Platform.RunOnUiThread(() =>
                     tile.BackgroundColor = TapFeedbackColor ?? (color == Color.Default
                                                ? Color.Accent
                                                : color.AddLuminosity(0.2)));
                 // The highlight lasts as long as SelectCommand runs.
                 await SelectCommand.TryExecuteAsync(bindingContext);
-                Platform.RunOnUiThread(() => tile.BackgroundColor = color);
+                Ralronix.Domain.Common.Platform.RunOnUiThread(() => tile.BackgroundColor = color);
             });
 
             if (tap == null)

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Quaveno.Service.Shared.Clients;
-using Quaveno.Service.Shared.Messages;
 
 namespace Quaveno.Mobile.Forms.Core
 {

@@ -301,8 +301,8 @@ namespace Quaveno.Mobile.Forms.Core
 			if( item is IAttachment a ) return new[] { a.Filename, a.FileExtension };
 			if( item is IUser u ) return new[] { u.Name, u.Email, u.MillName };
 			if( item is IUserDescription ud ) return new[] { ud.Name, ud.Email };
-			if( item is IItemInfo ii ) return new[] { ii.Name, ii.Description, ii.EditedTimestamp.ToString() };
-			if( item is IDescribedItem di ) return new[] { di.Name, di.Description };
+			if( item is IItemInfo ii ) return new[] { ((IItem)ii).Name, ii.Description, ii.EditedTimestamp.ToString() };
+			if( item is IDescribedItem di ) return new[] { ((IItem)di).Name, di.Description };
 			if( item is IItem i ) return new[] { i.Name };
 			return new[] { item?.ToString() };
 		}

@@ -31,7 +31,7 @@ namespace Quaveno.Mobile.Forms.Core
             // time the scroll view's Orientation changes.
             if (propertyName == OrientationProperty.PropertyName)
             {
-                stackLayout.Orientation = Orientation;
+                stackLayout.Orientation = Orientation == ScrollOrientation.Horizontal ? StackOrientation.Horizontal : StackOrientation.Vertical;
             }
 
             base.OnPropertyChanged(propertyName);

@@ -1,5 +1,4 @@
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Data;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms;

@@ -37,7 +37,7 @@ namespace Quaveno.Mobile.Forms.Core
             if (id < 1)
                 return ImageSources.ChemicalPlant;
 
-            var url = id.GetThumbnailUrl();
+            var url = ProcessDisplayModelExtensions.GetThumbnailUrl(id);
 
             // The id is tagged on AutomationId here, unlike the sibling converters that use
             // StyleId.

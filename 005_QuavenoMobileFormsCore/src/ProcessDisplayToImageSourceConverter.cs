@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using Quaveno.Service.Shared.ProcessDisplay;
 using Xamarin.Forms;
 using Quaveno.Service.Shared.CheckList;

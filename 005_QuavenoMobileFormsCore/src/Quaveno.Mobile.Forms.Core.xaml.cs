@@ -1,4 +1,3 @@
-using Quaveno.Mobile.Forms.Core.Views;
 using Xamarin.Forms.Xaml;
 
 [assembly: XamlCompilation (XamlCompilationOptions.Compile)]

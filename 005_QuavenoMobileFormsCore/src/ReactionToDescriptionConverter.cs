@@ -1,8 +1,9 @@
 using System;
+using Ralronix.Domain.Common.Extensions;
 using System.Globalization;
 using Quaveno.Shared.Core;
 using Quaveno.Service.Shared.Common;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 
 
 namespace Quaveno.Mobile.Forms.Core
@@ -12,19 +13,19 @@ namespace Quaveno.Mobile.Forms.Core
         /// <summary>
         /// Liked and any unlisted reaction both map to the Liked description.
         /// </summary>
-        public override string DefaultValue => ReactionType.Liked.GetDescription();
+        public override string DefaultValue => ReactionType.Like.GetDescription();
         public override string Convert(ReactionType value, Type targetType, object parameter, CultureInfo culture)
         {
             switch (value)
             {
-                case ReactionType.Despair:
-                    return ReactionType.Despair.GetDescription();
-                case ReactionType.Angry:
-                    return ReactionType.Angry.GetDescription();
-                case ReactionType.HighFive:
-                    return ReactionType.HighFive.GetDescription();
-                case ReactionType.Happy:
-                    return ReactionType.Happy.GetDescription();
+                case ReactionType.Insight:
+                    return ReactionType.Insight.GetDescription();
+                case ReactionType.TopFavorite:
+                    return ReactionType.TopFavorite.GetDescription();
+                case ReactionType.ReadLater:
+                    return ReactionType.ReadLater.GetDescription();
+                case ReactionType.GetThingsDone:
+                    return ReactionType.GetThingsDone.GetDescription();
                 default:
                     return DefaultValue;
             }

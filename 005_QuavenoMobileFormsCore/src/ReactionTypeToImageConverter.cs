@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using Xamarin.Forms;
 
 
@@ -17,15 +17,15 @@ namespace Quaveno.Mobile.Forms.Core
             // The numbered reaction images are not in enum order: Angry uses 1 and Happy uses 3.
             switch (value)
             {
-                case ReactionType.Liked:
+                case ReactionType.Like:
                     return ImageSources.Liked;                                    
-                case ReactionType.Happy:
+                case ReactionType.GetThingsDone:
                     return ImageSources.Reaction3;                    
-                case ReactionType.Despair:
+                case ReactionType.Insight:
                     return ImageSources.Reaction2;                    
-                case ReactionType.Angry:
+                case ReactionType.TopFavorite:
                     return ImageSources.Reaction1;
-                case ReactionType.HighFive:
+                case ReactionType.ReadLater:
                     return ImageSources.Reaction4;
                 // Any unlisted reaction shows the not-liked image, the same as DefaultValue.
                 default:

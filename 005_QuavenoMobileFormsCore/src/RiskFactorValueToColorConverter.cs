@@ -17,13 +17,13 @@ namespace Quaveno.Mobile.Forms.Core
             // ToInspectionRiskStatus.
             switch (factor.ToInspectionRiskStatus())
             {
-                case RiskFactorStatus.High:
+                case RiskFactorStatus.Alarm:
                     return Color.Red;
-                case RiskFactorStatus.Low:
+                case RiskFactorStatus.Ok:
                     return Color.Lime;
-                case RiskFactorStatus.Medium:
+                case RiskFactorStatus.Warning:
                     return Color.FromHex("FFD700");
-                case RiskFactorStatus.NotSet:
+                case RiskFactorStatus.Undefined:
                 default:
                     return DefaultValue;
             }

@@ -221,13 +221,13 @@ namespace Quaveno.Mobile.Forms.Core
                     }
                     catch (Exception ex)
                     {
-                        _ = ex.Report("Time Ago Label");
+                        ex.Report("Time Ago Label");
                     }
                 });
             }
             catch (Exception ex)
             {
-                _ = ex.Report("Time Ago Label");
+                ex.Report("Time Ago Label");
             }
         }
 

@@ -26,7 +26,7 @@ namespace Quaveno.Mobile.Forms.Core
 
             // DefaultValue is not consulted here; unsupported input describes the current moment
             // instead.
-            return referenceDateTime.TimeLapseDescription(culture: culture);
+            return referenceDateTime.TimeLapseDescription(formatProvider: culture);
         }
     }
 }

@@ -270,13 +270,13 @@ namespace Quaveno.Mobile.Forms.Core
                     }
                     catch (Exception ex)
                     {
-                        _ = ex.Report("TimeRangeProximityTextBehavior");
+                        ex.Report("TimeRangeProximityTextBehavior");
                     }
                 });
             }
             catch (Exception ex)
             {
-                _ = ex.Report("TimeRangeProximityTextBehavior");
+                ex.Report("TimeRangeProximityTextBehavior");
             }
         }
 

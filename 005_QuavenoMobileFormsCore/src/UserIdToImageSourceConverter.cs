@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using Xamarin.Forms;
 using Quaveno.Shared.Core;
 

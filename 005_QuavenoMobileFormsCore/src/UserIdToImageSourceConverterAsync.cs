@@ -4,7 +4,7 @@ using System.Globalization;
 using Xamarin.Forms;
 
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 
 namespace Quaveno.Mobile.Forms.Core
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using Xamarin.Forms;
 
 namespace Quaveno.Mobile.Forms.Core

@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using Quaveno.Service.Shared.Configuration;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using Quaveno.Shared.Core;
 using Xamarin.Forms;
 

@@ -15,7 +15,7 @@ namespace Quaveno.Mobile.Forms.Core
     {
         private DataTemplate DefaultDataTemplate { get; } = new DataTemplate(typeof(ItemInfoView));
 
-        public IViewFactory<Element> ViewFactory { get; } = Container.Default.GetInstance<IViewFactory<Element>>();
+        public IViewFactory<Element> ViewFactory => Container.Default.GetInstance<IViewFactory<Element>>();
 
         public ViewModelToTemplateSelector()
         {

@@ -5,7 +5,7 @@ using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.MVVM;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using GalraTec;
 
 namespace Quaveno.Mobile.Forms.Core

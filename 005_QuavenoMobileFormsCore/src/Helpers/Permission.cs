@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Quaveno.Service.Shared.Account.Permissions;
 using Quaveno.Service.Shared.Configuration;
+using PermissionHelper = Quaveno.Service.Shared.Account.Permissions.Helper;
 
 namespace Quaveno.Mobile.Forms.Core.Helpers
 {
@@ -21,7 +22,7 @@ namespace Quaveno.Mobile.Forms.Core.Helpers
                 
                 // Only modules mapped to T are kept, so the first match decides the result.
                 Enum[] values = data.Where(a => a.type == typeof(T))
-                                  .Select(a => new { a, value = PermissionHelper.GetPermissionValue(userPermission, a.module) }).Select(a =>
+                                  .Select(a => new { a, value = PermissionHelper.GetPermissionValue((UserPermission)userPermission, a.module) }).Select(a =>
                                       PermissionHelper.GetModuleValue(a.a.module, a.value))
                                   .ToArray();
 

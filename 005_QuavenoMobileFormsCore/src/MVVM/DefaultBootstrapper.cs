@@ -4,18 +4,21 @@ namespace Quaveno.Mobile.Forms.Core.MVVM
     using System.Diagnostics;
     using System.Linq;
     using System.Threading.Tasks;
-    using Quaveno.Service.Shared.Clients;
+    using Quaveno.Shared.Service.Clients;
     using Quaveno.Service.Shared.Common;
     using Quaveno.Service.Shared.Sys;
     using Quaveno.Shared.Core;
     using Quaveno.Shared.Core.Analytics;
     using Quaveno.Shared.Core.MVVM;
-    using Quaveno.Shared.Core.Settings;
+    using static Quaveno.Shared.Core.Settings;
     using Quaveno.Shared.IoC;
     using GalraTec;
     using Ralronix.Domain.Common;
+    using Ralronix.Domain.Common.Extensions;
     using Ralronix.Domain.Interface;
     using Xamarin.Forms;
+    using Platform = Ralronix.Domain.Common.Platform;
+    using IoC = Quaveno.Shared.IoC;
 
     public class DefaultBootstrapper : AbstractFormsBootstrapper, IStartUpNavigator
     {
@@ -267,7 +270,7 @@ namespace Quaveno.Mobile.Forms.Core.MVVM
         {
             UserSettings.LastAccess = DateTime.Now;
             // Pauses here only when a debugger is attached; otherwise execution continues.
-            Debugger.Break();
+            if (Debugger.IsAttached) Debugger.Break();
             await this.ResetToAsync<DefaultAboutViewModel>().IgnoreContext();
         }
 

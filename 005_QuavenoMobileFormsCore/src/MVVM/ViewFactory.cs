@@ -13,6 +13,8 @@ using Xamarin.Forms;
 
 namespace Quaveno.Mobile.Forms.Core.MVVM
 {
+    using Platform = Ralronix.Domain.Common.Platform;
+
     /// <summary>
     /// Maps view-model types to screen factories and resolves, creates and binds screens; a failed
     /// lookup or creation yields a GenericErrorView.
