@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Views;
 using Quaveno.Mobile.Forms.Core;
 using Xamarin.Forms;
@@ -29,6 +30,22 @@ public partial class TouchCommandsPlatformEffect : PlatformEffect
     /// </summary>
     static Dictionary<int, TouchCommandsPlatformEffect> idToEffectDictionary = new Dictionary<int, TouchCommandsPlatformEffect>();
     private Func<double, double> fromPixels;
+
+    /// <summary>
+    /// Subscribes the native view (the control, else its container) to touches when the element
+    /// carries the Forms effect; Xamarin.Forms calls this on attach.
+    /// </summary>
+    protected override void OnAttached()
+    {
+        view = Control ?? Container;
+        pclTouchEffect = Element.Effects.OfType<TouchCommandsEffect>().FirstOrDefault();
+        if (pclTouchEffect == null || view == null)
+            return;
+        viewDictionary.Add(view, this);
+        formsElement = Element;
+        fromPixels = px => px / Android.Content.Res.Resources.System.DisplayMetrics.Density;
+        view.Touch += OnTouch;
+    }
 
     /// <summary>
     /// Removing the handler only when the view is still registered keeps a second detach from

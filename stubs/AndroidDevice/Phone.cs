@@ -109,7 +109,9 @@ namespace AndroidDevice
                 version = root.Attribute(android + "versionName")?.Value ?? version;
                 label = root.Element("application")?.Attribute(android + "label")?.Value ?? label;
             }
-            PackageManager.Install(package, label ?? name, version);
+            var info = PackageManager.Install(package, label ?? name, version);
+            // Each app keeps its own local data (settings, caches) under its data folder, as on a phone.
+            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(info.ApplicationInfo.DataDir, "files"));
         }
 
         void Show(object dialog)

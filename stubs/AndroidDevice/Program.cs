@@ -12,6 +12,9 @@ namespace AndroidDevice
                 Console.Error.WriteLine("usage: AndroidDevice <Logbook|DataAnalytics|ProcessDisplay|path/to/head.dll>");
                 return 2;
             }
+            // The app's own error reports (Trace, as logcat shows them on a phone) go to standard error.
+            System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Console.Error));
+            System.Diagnostics.Trace.AutoFlush = true;
             Phone phone;
             try { phone = Phone.Launch(args[0], Console.Out); }
             catch (ArgumentException e) { Console.Error.WriteLine(e.Message); return 2; }

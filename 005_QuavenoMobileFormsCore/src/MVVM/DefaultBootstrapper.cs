@@ -149,7 +149,7 @@ namespace Quaveno.Mobile.Forms.Core.MVVM
                 return;
             }
 
-            await this.ResetToHomeAsync().IgnoreContext();
+            await ((IStartUpNavigator)this).ResetToHomeAsync().IgnoreContext();
 
             // manage for auto updateable apps
             var navigationInfoManager = IoC.Container.Default.GetInstance<IAuthenticationManager>();

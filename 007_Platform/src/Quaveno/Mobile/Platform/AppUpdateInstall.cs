@@ -6,6 +6,8 @@ using Android.Net;
 using Android.OS;
 using Android.Support.V4.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.AppUpdateInstall))]
+
 namespace Quaveno.Mobile.Platform
 {
 	/// <summary>
@@ -67,7 +69,7 @@ namespace Quaveno.Mobile.Platform
 					// current activity with the INSTALL_PACKAGE action.
 					var intent = new Intent(context, context.Class);
 					intent.SetAction("android.intent.action.INSTALL_PACKAGE");
-					var pendingIntent = PendingIntent.GetActivity(context, 0, intent, 0);
+					var pendingIntent = Android.App.PendingIntent.GetActivity(context, 0, intent, 0);
 					var statusReceiver = pendingIntent.IntentSender;
 
 					session.Commit(statusReceiver);

@@ -9,6 +9,7 @@ using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Forms.Core.MVVM;
 using Quaveno.Mobile.Platform.Notifications;
 using Quaveno.Service.Shared.Clients;
+using Quaveno.Shared.Service.Clients;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.Analytics;
 using System;

@@ -15,6 +15,8 @@ using System.IO;
 using System.Threading.Tasks;
 using Application = Android.App.Application;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.DeviceInfo))]
+
 namespace Quaveno.Mobile.Platform
 {
     [Android.Runtime.Preserve(AllMembers = true)]

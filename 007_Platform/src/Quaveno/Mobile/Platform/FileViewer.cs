@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Webkit;
-using Quaveno.Mobile.Platform.Internals;
 using Quaveno.Shared.Core;
 using GalraTec;
 using Plugin.CurrentActivity;
@@ -10,6 +9,8 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 
 using Application = Android.App.Application;
+
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.FileViewer))]
 
 namespace Quaveno.Mobile.Platform
 {

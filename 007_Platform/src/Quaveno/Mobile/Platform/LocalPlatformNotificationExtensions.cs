@@ -224,14 +224,13 @@ namespace Quaveno.Mobile.Platform
         #region Mapping
 
         /// <summary>
-        /// Min maps to Low and High to Max; every other value, including Low and Max, maps to
-        /// Default.
+        /// Low (the enum's lowest) maps to Low and High to Max; every other value maps to Default.
         /// </summary>
         public static NotificationImportance GetNativePriority(this NotificationPriority priority)
         {
             switch (priority)
             {
-                case NotificationPriority.Min:
+                case NotificationPriority.Low:
                     return NotificationImportance.Low;
                 case NotificationPriority.High:
                     return NotificationImportance.Max;

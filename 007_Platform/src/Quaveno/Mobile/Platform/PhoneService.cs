@@ -1,7 +1,8 @@
 using Android.App;
 using Android.Telephony;
-using Quaveno.Shared.Core.Phone;
 using Uri = Android.Net.Uri;
+
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.PhoneService))]
 
 namespace Quaveno.Mobile.Platform
 {

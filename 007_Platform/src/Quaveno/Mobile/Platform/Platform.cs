@@ -16,13 +16,14 @@ using Quaveno.Mobile.Platform.Notifications;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.Analytics;
-using Quaveno.Shared.Core.ViewModel;
 using Quaveno.Shared.IoC;
 using GalraTec;
 using Plugin.CurrentActivity;
 using Xamarin.Forms;
 using Platform = Xamarin.Forms.Platform.Android.Platform;
 using Task = System.Threading.Tasks.Task;
+using Constraint = Firebase.JobDispatcher.Constraint;
+using Trigger = Firebase.JobDispatcher.Trigger;
 
 
 namespace Quaveno.Mobile.Platform
@@ -153,6 +154,11 @@ namespace Quaveno.Mobile.Platform
             // The UI thread is the one whose looper is the main looper.
             Ralronix.Domain.Common.Platform.UIThreadChecker = () => Equals(Android.OS.Looper.MainLooper, Android.OS.Looper.MyLooper());
             Ralronix.Domain.Common.Platform.SafeExecutor = DelegateExtensions.ExecuteSafely;
+            Ralronix.Domain.Common.Platform.RunOnUiThread = Xamarin.Forms.Device.BeginInvokeOnMainThread;
+            // The launcher activity reads the settings (REST client set-up) before the bootstrapper's background
+            // configuration may have reached them, so they are set here first.
+            if (!Settings.IsInitialized)
+                Settings.Init(new NativeUserSettings());
 
             TAG = PackageName;
             // Static app metadata is set here, before anything that reads TAG, such as the
@@ -302,7 +308,7 @@ namespace Quaveno.Mobile.Platform
 
     //------------------------------------------------------------------------------
 
-    [Service]
+    [Android.App.Service]
     [IntentFilter(new String[] { "com.firebase.jobdispatcher.ACTION_EXECUTE" })]
     // can ignore compiler warning, Firebase's JobService.
     public class RalronixServiceManagerJob : JobService
@@ -346,9 +352,9 @@ namespace Quaveno.Mobile.Platform
 
     //------------------------------------------------------------------------------
 
-    [Service(DirectBootAware = true)]
+    [Android.App.Service(DirectBootAware = true)]
     [IntentFilter(new string[] { Intent.ActionBootCompleted })]
-    public class NotificationsService : Service
+    public class NotificationsService : Android.App.Service
     {
         public override void OnCreate()
         {

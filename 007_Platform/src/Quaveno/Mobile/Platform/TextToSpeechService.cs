@@ -4,6 +4,8 @@ using Android.App;
 using Android.Runtime;
 using Android.Speech.Tts;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.TextToSpeechService))]
+
 namespace Quaveno.Mobile.Platform
 {
 	/// <summary>

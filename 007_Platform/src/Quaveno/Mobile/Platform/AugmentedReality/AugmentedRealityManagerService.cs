@@ -4,7 +4,9 @@ using System.IO.Compression;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
+
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.AugmentedReality.AugmentedRealityManagerService))]
 
 namespace Quaveno.Mobile.Platform.AugmentedReality
 {

@@ -4,6 +4,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Quaveno.Shared.Core;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.IO.InternalFileSystemProvider))]
+
 namespace Quaveno.Mobile.Platform.IO
 {
 	/// <summary>

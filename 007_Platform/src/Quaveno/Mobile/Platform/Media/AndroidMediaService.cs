@@ -17,6 +17,8 @@ using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 using Android.OS;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.Media.AndroidMediaService))]
+
 namespace Quaveno.Mobile.Platform.Media
 {
     /// <summary>

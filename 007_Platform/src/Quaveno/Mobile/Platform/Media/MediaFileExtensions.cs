@@ -11,6 +11,8 @@ using Quaveno.Shared.Core;
 using Ralronix.Domain.Common;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.Media.MediaFileExtensions))]
+
 namespace Quaveno.Mobile.Platform.Media
 {
 	/// <summary>

@@ -8,6 +8,8 @@ using Quaveno.Mobile.Forms.Core;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.Net.DownloadService))]
+
 namespace Quaveno.Mobile.Platform.Net
 {
 	public class DownloadService : IDownloadService

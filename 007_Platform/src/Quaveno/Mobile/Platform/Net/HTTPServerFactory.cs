@@ -1,6 +1,8 @@
 using System.Reflection;
 using Quaveno.Mobile.Platform.IO;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Quaveno.Mobile.Platform.Net.HTTPServerFactory))]
+
 namespace Quaveno.Mobile.Platform.Net
 {
     public class HTTPServerFactory : IHTTPServerFactory
