@@ -1,13 +1,13 @@
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Logbook.Views;
-using Quaveno.Service.Shared.Configuration;
+using Ralronix.Domain.Common.Entities;
 
 using Xamarin.Forms.Xaml;
 
 namespace Quaveno.Mobile.Logbook
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [AppInfo(Component = QuavenoPlatformComponent.Logbook, InsightsDevKey = "android=<android-insights-dev-key>;uwp=<uwp-insights-dev-key>;ios=<ios-insights-dev-key>", InsightsReleaseKey = "android=<android-insights-release-key>;uwp=<uwp-insights-release-key>;ios=<ios-insights-release-key>")]
+    [AppInfo(Component = QuavenoPlatformComponent.LogbookMobile, InsightsDevKey = "android=<android-insights-dev-key>;uwp=<uwp-insights-dev-key>;ios=<ios-insights-dev-key>", InsightsReleaseKey = "android=<android-insights-release-key>;uwp=<uwp-insights-release-key>;ios=<ios-insights-release-key>")]
     public partial class App : Application<Bootstrapper>
     {
         /// <summary>

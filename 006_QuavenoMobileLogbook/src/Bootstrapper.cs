@@ -2,6 +2,7 @@ using Quaveno.Mobile.Logbook.ViewModels;
 using Quaveno.Mobile.Logbook.Views;
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Forms.Core.MVVM;
+using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.MVVM;
 using System.Threading.Tasks;
 
@@ -42,6 +43,14 @@ namespace Quaveno.Mobile.Logbook
         public override Task ResetToHomeAsync()
         {
             return ResetToAsync<HomeViewModel>();
+        }
+
+        protected override void ConfigureContainer(Shared.IoC.IContainer container)
+        {
+            base.ConfigureContainer(container);
+
+            // NewNoteCommand takes the current user, which the user settings are.
+            container.RegisterSingleton<Service.Shared.Configuration.IUser>(() => container.GetInstance<IUserSettings>());
         }
 
         protected override void RegisterServices(Shared.Core.IServiceManager manager)

@@ -13,7 +13,9 @@ using Xamarin.Forms;
 using Quaveno.Service.Shared;
 using Quaveno.Shared.Core.Analytics;
 using GalraTec;
+using Ralronix.Domain.Common;
 using Quaveno.Service.Shared.Sys;
+using static Ralronix.Domain.Common.Extensions.EnumExtensions;
 
 namespace Quaveno.Mobile.Logbook
 {
@@ -191,7 +193,7 @@ namespace Quaveno.Mobile.Logbook
                         header: update.MentionEditedByName,
                         username: update.MentionEditedByName,
                         content: content,
-                        timestamp: update.AttachmentTimestamp,
+                        timestamp: update.MentionTimestamp,
                         serverTimestamp: report.Timestamp);
                 }
 
@@ -218,7 +220,7 @@ namespace Quaveno.Mobile.Logbook
                         }
                         else
                         {
-                            reaction = $"{Strings.ReactedToYourPost}: {update.Reaction.GetDescription()}";
+                            reaction = $"{Strings.ReactedToYourPost}: {update.Reaction?.GetDescription()}";
                         }
 
                         list.Add((update.ReactionEditedByName, reaction));
@@ -242,7 +244,7 @@ namespace Quaveno.Mobile.Logbook
                     if (update.StatusUpdated == true && update.Status.HasValue && update.StatusUpdatedBy != userId)
                     {
                         var verb = isPostEditor ? Strings.UpdatedYourPostsStatus : "Updated the status";
-                        list.Add((update.StatusEditedByName, $"{verb}: {update.Status.GetDescription()}"));
+                        list.Add((update.StatusEditedByName, $"{verb}: {update.Status?.GetDescription()}"));
                     }
 
                     // Each line shows the actor's name in bold, then the action, one per line.
@@ -321,7 +323,7 @@ namespace Quaveno.Mobile.Logbook
                     }
                     else
                     {
-                        reaction = $"{Strings.ReactedToYourPost}: {update.Reaction.GetDescription()}";
+                        reaction = $"{Strings.ReactedToYourPost}: {update.Reaction?.GetDescription()}";
                     }
 
                     ShowDesktopAlert(
@@ -369,7 +371,7 @@ namespace Quaveno.Mobile.Logbook
                         ? Strings.UpdatedYourPostsStatus
                         : "Updated the status of a post";
 
-                    var content = $"{verb}: {update.Status.GetDescription()} - {update.StatusCommentEllipsified}";
+                    var content = $"{verb}: {update.Status?.GetDescription()} - {update.StatusCommentEllipsified}";
                     ShowDesktopAlert(
                         noteId: update.Id,
                         userId: update.StatusEditedBy,
@@ -396,10 +398,10 @@ namespace Quaveno.Mobile.Logbook
 
             FormattedString text = string.Empty;
 
-            // A Label's formatted text is kept, including its bold spans; any other content is
+            // Formatted text is kept, including its bold spans; any other content is
             // shown as its string form.
-            if (content is Label label && label.FormattedText != null)
-                text = label.FormattedText;
+            if (content is FormattedString formatted)
+                text = formatted;
             else
                 text = content.ToString();
 

@@ -4,14 +4,10 @@ using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Forms.Core.MVVM;
 using Quaveno.Mobile.Logbook;
 using Quaveno.Mobile.Platform.AugmentedReality;
-using Quaveno.Mobile.Platform.Core;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Shared.Core.MVVM;
-using Quaveno.Shared.Core.Settings;
+using static Quaveno.Shared.Core.Settings;
 using Quaveno.Shared.IoC;
-using Quaveno.Shared.Service.Clients.ProcessEquipment;
-using Quaveno.Shared.Service.Clients.TopConfiguration;
-using Quaveno.Shared.Service.Common.Services;
 using Xamarin.Forms;
 
 namespace Quaveno.Mobile.ProcessEquipment

@@ -15,9 +15,9 @@ namespace Quaveno.Mobile.ProcessEquipment
     /// </summary>
     public class EquipmentAttachmentsViewModel : DefaultAttachmentsViewModel
     {
-        public EquipmentAttachmentsViewModel(IAttachmentClient attachmentClient, IDialogService dialogService, IFileSystemProvider fileSystem, INetworkService networkService, IFileViewer fileViewer, IMediaService mediaPicker, IUserSettings setting, INavigator navigator) : base(attachmentClient, dialogService, fileSystem, networkService, fileViewer, mediaPicker, setting, navigator)
+        public EquipmentAttachmentsViewModel(IAttachmentClient attachmentClient, IDialogService dialogService, IFileSystemProvider fileSystem, INetworkService networkService, IFileViewer fileViewer, IMediaService mediaPicker, IUserSettings setting, INavigator navigator, IOfflineAttachmentsService offlineAttachmentsService, IEventStream eventStream) : base(attachmentClient, dialogService, fileSystem, networkService, fileViewer, mediaPicker, setting, navigator, offlineAttachmentsService, eventStream)
         {
-            SubjectType = AttachmentEntity.Equipment;
+            SubjectType = AttachmentEntity.ProcessEquipment;
         }
     }
 }

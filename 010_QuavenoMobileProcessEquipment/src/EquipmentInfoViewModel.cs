@@ -9,11 +9,9 @@ using GalraTec;
 using System.Linq;
 using System.Threading.Tasks;
 using Quaveno.Mobile.Platform.AugmentedReality;
-using Quaveno.Service.Shared.Common.I18N;
 using System;
 using Quaveno.Mobile.Logbook.ViewModels;
 using OxyPlot.Xamarin.Forms;
-using Quaveno.Mobile.Platform.Util;
 
 namespace Quaveno.Mobile.ProcessEquipment
 {
@@ -31,7 +29,7 @@ namespace Quaveno.Mobile.ProcessEquipment
             // Refresh can run only once Equipment is set, because the reload looks it up by its
             // ID. UpdateParts is appended so the enabled states follow the freshly loaded counts.
             RefreshCommand = AsyncCommand.Create("Load EquipmentInfo", LoadEquipment, () => Equipment != null)
-                .Append(UpdateParts, true);
+                .Append(UpdateParts);
             AugmentedRealityCommand = GetAugmentedRealityNavigationCommand();
             // Keywords is read when the command runs, so the news feed is filtered by the keywords
             // of the current Equipment, not those present at construction.
@@ -59,7 +57,7 @@ namespace Quaveno.Mobile.ProcessEquipment
             {
                     await navigator.PushAsync<DefaultAttachmentsEnlargedViewModel>(vm =>
                     {
-                        vm.SubjectType = AttachmentEntity.Equipment;
+                        vm.SubjectType = AttachmentEntity.ProcessEquipment;
                         vm.SelectedAttachment = selectedAttachment;
                         vm.Attachments = Equipment.AttachmentPreviews.ToObservableCollection();
                     }).IgnoreContext();

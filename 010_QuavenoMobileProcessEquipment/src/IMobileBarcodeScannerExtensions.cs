@@ -4,6 +4,7 @@ using ZXing;
 using ZXing.Mobile;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Shared.Core;
+using Result = ZXing.Result;
 
 namespace Quaveno.Mobile.ProcessEquipment
 {

@@ -7,6 +7,7 @@ using System.Net;
 using System.Threading.Tasks;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Shared.Core;
+using Ralronix.Domain.Common;
 using Quaveno.Shared.Core.Analytics;
 
 namespace Quaveno.Mobile.ProcessEquipment

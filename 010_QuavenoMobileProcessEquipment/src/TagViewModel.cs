@@ -157,7 +157,7 @@ namespace Quaveno.Mobile.ProcessEquipment
         /// </summary>
         private void InvalidatePlotModel(bool updateData = false)
         {
-            Platform.RunOnUiThread(() => Model.InvalidatePlot(updateData));
+            Ralronix.Domain.Common.Platform.RunOnUiThread(() => Model.InvalidatePlot(updateData));
         }
 	
         private bool _isHorizontal;

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.ProcessEquipment;
 using Quaveno.Shared.Core;
+using Ralronix.Domain.Common;
 #pragma warning disable 1591
 
 namespace Quaveno.Mobile.ProcessEquipment

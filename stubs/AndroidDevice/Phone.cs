@@ -111,7 +111,11 @@ namespace AndroidDevice
             }
             var info = PackageManager.Install(package, label ?? name, version);
             // Each app keeps its own local data (settings, caches) under its data folder, as on a phone.
-            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(info.ApplicationInfo.DataDir, "files"));
+            // Its personal folders sit in its files folder too (Pictures among them), as Xamarin.Android maps them.
+            var files = Path.Combine(info.ApplicationInfo.DataDir, "files");
+            Directory.CreateDirectory(Path.Combine(files, "Pictures"));
+            System.Environment.SetEnvironmentVariable("HOME", files);
+            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", files);
         }
 
         void Show(object dialog)

@@ -98,6 +98,8 @@ internal static partial class Api
         On("GET", "/api/logbook/notes/{id:int}/servicerequest", r => db.Find("servicerequests", r.Id(), "NoteID") is { } sr ? Json(Clone(sr, "NoteID")) : NotFound());
         On("PUT", "/api/logbook/notes/{id:int}/reactions", r => React(r, "note", "notes", "id"));
         On("GET", "/api/logbook/notes/{noteId:int}/reactionsummary", r => db.Find("notes", r.Id("noteId")) == null ? NotFound() : Json(Summary("note", r.Id("noteId"))));
+        On("POST", "/api/logbook/notesreactioncountsummaries", r => Json(new JsonArray((r.Body as JsonArray ?? new JsonArray())
+            .Select(i => (int)i).Where(id => db.Find("notes", id) != null).Select(id => (JsonNode)Summary("note", id)).ToArray())));
         On("GET", "/api/logbook/notes/{noteId:int}/reactions", r => db.Find("notes", r.Id("noteId")) == null ? NotFound() : Json(Details("note", r.Id("noteId"))));
         On("GET", "/api/logbook/groups", r => {
             var access = En("AccessType", r.Q("accesstype") ?? r.Q("accessType") ?? "Read");

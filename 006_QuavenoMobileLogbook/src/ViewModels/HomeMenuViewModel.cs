@@ -7,6 +7,7 @@ using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.Analytics;
 using Quaveno.Shared.Core.MVVM;
 using GalraTec;
+using Ralronix.Domain.Common;
 using Quaveno.Mobile.Forms.Core;
 
 namespace Quaveno.Mobile.Logbook.ViewModels

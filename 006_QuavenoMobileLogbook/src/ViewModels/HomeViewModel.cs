@@ -37,9 +37,9 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			// see a feed with the default query type.
 			recommendationNewsFeedViewModel.Query.QueryType = NoteQueryType.Recommended;
 			RecommendedNewsFeedViewModel = recommendationNewsFeedViewModel;
-			relevantNewsFeedViewModel.Query.QueryType = NoteQueryType.RelevantForUser;
+			relevantNewsFeedViewModel.Query.QueryType = NoteQueryType.PostRelevance;
 			RelevantNewsFeedViewModel = relevantNewsFeedViewModel;
-			topUsersNewsFeedViewModel.Query.QueryType = NoteQueryType.ByShakersInUserNetwork;
+			topUsersNewsFeedViewModel.Query.QueryType = NoteQueryType.TopUsers;
 			TopUsersNewsFeedViewModel = topUsersNewsFeedViewModel;
 			UserGroupsViewModel = userGroupsViewModel;
 			InfoViewModel = infoViewModel;

@@ -6,7 +6,6 @@ using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.Logbook;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.Analytics;
-using Quaveno.Shared.Core.Messaging;
 using Quaveno.Shared.Core.MVVM;
 using GalraTec;
 

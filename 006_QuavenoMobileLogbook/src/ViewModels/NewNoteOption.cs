@@ -1,18 +1,12 @@
-using Quaveno.Mobile.Forms.Collections;
 using Quaveno.Mobile.Forms.Core;
-using Quaveno.Mobile.Platform.Core;
 using Quaveno.Service.Shared;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Common;
-using Quaveno.Service.Shared.DataSource;
 using Quaveno.Service.Shared.Logbook;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.Extensions;
-using Quaveno.Shared.Core.Logging;
 using Quaveno.Shared.Core.MVVM;
-using Quaveno.Shared.Core.Tasks;
 using GalraTec;
-using Strings = GalraTec.Strings2Factory;
 
 namespace Quaveno.Mobile.Logbook.ViewModels
 {

@@ -412,6 +412,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			// FeedbackReactionOptionsAsync can reject it; own comments cannot be reacted to.
 			this.SelectFeedbackCommand = AsyncCommand.Create<FeedbackDTO>(this.NoteIdentifier, this.FeedbackReactionOptionsAsync, (feedback) => !feedback.UserOwns);
 			this.EditCommand = AsyncCommand.Create(this.NoteIdentifier + "Edit Note", EditNoteAsync, () => this.IsOwner);
+			this.LikeReactionCommand = AsyncCommand.Create(this.NoteIdentifier + " - Like", () => ReactPostInnerAsync(ReactionType.Facebook));
 
 			// Marked as seen before comments load, so the note's reaction is set before the list
 			// refresh starts.
@@ -523,7 +524,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			try
 			{
 				// if is liked again we send a Viewed state, instead of the like
-				reaction = reaction == feedback.ReactionType ? ReactionType.Viewed : reaction;
+				reaction = reaction == feedback.ReactionType ? ReactionType.Seen : reaction;
 				// Set before the request so the view shows the choice at once; the catch block
 				// restores oldReaction if any later step throws.
 				feedback.ReactionType = reaction;
@@ -557,7 +558,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			// Only notes with no reaction yet and not owned by the current user get a Viewed
 			// reaction, and errors from that call are ignored.
 			if (!this.NoteModel.Reaction.HasValue && !IsOwner)
-				await ReactPostInnerAsync(ReactionType.Viewed, true);
+				await ReactPostInnerAsync(ReactionType.Seen, true);
 		}
 
 		private async Task ReactPostInnerAsync(ReactionType reaction, bool ignoreError = false)
@@ -573,7 +574,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		private void SetupAttachmentsViewModel(DefaultAttachmentsViewModel vm)
 		{
 			vm.SubjectID = this.NoteModel.ID;
-			vm.SubjectType = AttachmentEntity.Note;
+			vm.SubjectType = AttachmentEntity.Logbook;
 			// The handler captures vm and writes its attachments back to the note on every save,
 			// keeping AttachmentCount equal to the list length.
 			vm.OnSaved += (e, s) =>

@@ -12,8 +12,12 @@ using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.Logbook;
 using Quaveno.Service.Shared.RiskBasedMaintenance;
 using Quaveno.Shared.Core;
+using Quaveno.Shared.Core.Analytics;
 using Quaveno.Shared.Core.MVVM;
 using GalraTec;
+using Ralronix.Domain.Common;
+using Ralronix.Domain.Interface;
+using InstallationLocal = Quaveno.Service.Shared.RiskBasedMaintenance.InstallationLocal;
 
 namespace Quaveno.Mobile.Logbook.ViewModels
 {
@@ -29,20 +33,20 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		public static readonly NoteType[] HighCriticalityTypes =
 		{
 			NoteType.Emergency,
-			NoteType.MaintenanceRequest,
-			NoteType.UnsafeSituation
+			NoteType.ServiceRequest,
+			NoteType.UnsafeAct
 		};
 
 		public static readonly NoteType[] AvailableNoteTypes =
 		{
-			NoteType.GeneralObservation,
-			NoteType.ProcessObservation,
-			NoteType.SafetyObservation,
-			NoteType.PerformanceObservationCustomer,
-			NoteType.PerformanceObservationProcess,
-			NoteType.Improvement,
-			NoteType.KnowledgeAndExperience,
-			NoteType.MaintenanceRequest,
+			NoteType.News,
+			NoteType.Notification,
+			NoteType.RiskCondition,
+			NoteType.Discussion,
+			NoteType.ProductionLosses,
+			NoteType.Idea,
+			NoteType.LessonLearned,
+			NoteType.ServiceRequest,
 			NoteType.Emergency,
 			NoteType.SparepartRequest
 		};
@@ -77,7 +81,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		bool popAfterSave;
 		int? templateId;
 		NoteDTO editedNote;
-		Task<NoteCreationOptions> optionsTask;
+		Task<NoteCreationOptionsDTO> optionsTask;
 		Task<ObservableCollection<GroupDTO>> availableGroupTask;
 		Task<Item[]> availableNotificationTypesTask;
 		Task<Item[]> availablePrioritiesTask;
@@ -123,7 +127,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		{
 			AttachmentsManager = attachmentManager;
 			NewNoteCommand = newNoteCommand;
-			AttachmentsManager.SubjectType = AttachmentEntity.Note;
+			AttachmentsManager.SubjectType = AttachmentEntity.Logbook;
 			_logbookClient = logbookClient;
 			_configurationClient = configurationClient;
 			_rbmClient = rbmClient;
@@ -367,7 +371,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			}
 		}
 
-		Task<NoteCreationOptions> OptionsTask
+		Task<NoteCreationOptionsDTO> OptionsTask
 		{
 			get => optionsTask;
 			set
@@ -404,12 +408,12 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 
 		public bool IsEditing => !IsNewNote;
 		public bool IsNewNote => EditedNote == null;
-		public bool IsServiceRequest => Type == NoteType.MaintenanceRequest;
+		public bool IsServiceRequest => Type == NoteType.ServiceRequest;
 		/// <summary>
 		/// Reading Result blocks until the options request finishes, and it rethrows that request's
 		/// failure wrapped in an AggregateException.
 		/// </summary>
-		public NoteCreationOptions Options => OptionsTask?.Result;
+		public NoteCreationOptionsDTO Options => OptionsTask?.Result;
 
 		public IEnumerable FilteredItemOptions
 		{
@@ -904,7 +908,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		/// location, work center, planning group and names that resolve to an ID of at least 1. An
 		/// unmatched name resolves to 0 through FirstOrDefault and fails the check.
 		/// </summary>
-		bool ServiceRequestRequirementsOk => Type != NoteType.MaintenanceRequest || (
+		bool ServiceRequestRequirementsOk => Type != NoteType.ServiceRequest || (
 			InstallationLocal != null &&
 			WorkCenter != null &&
 			PlanningGroup != null &&
@@ -952,7 +956,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 				// ServiceRequest is set only for maintenance requests. Missing location, work
 				// center or planning group are sent as ID 0; ServiceRequestRequirementsOk keeps
 				// those from reaching save through the command's guard.
-				if (noteEdit.Type == NoteType.MaintenanceRequest)
+				if (noteEdit.Type == NoteType.ServiceRequest)
 				{
 					noteEdit.ServiceRequest = new NoteServiceRequest
 					{
@@ -1069,11 +1073,11 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 				case NewNoteOption.SelectTrainingTemplates:
 					// The training and operation-and-maintenance options reuse the spare-part
 					// title and differ only in the type filter.
-					await HandleTemplateSelectionAsync(Strings.SparepartRequest, NoteType.TrainingRequest);
+					await HandleTemplateSelectionAsync(Strings.SparepartRequest, NoteType.Training);
 					break;
 
 				case NewNoteOption.SelectOperationAndMaintenanceTemplates:
-					await HandleTemplateSelectionAsync(Strings.SparepartRequest, NoteType.MaintenanceRequest);
+					await HandleTemplateSelectionAsync(Strings.SparepartRequest, NoteType.ServiceRequest);
 					break;
 
 				default:
@@ -1220,7 +1224,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		/// </summary>
 		async void LoadExtensions(NoteDTO note)
 		{
-			if (note.Type != NoteType.MaintenanceRequest)
+			if (note.Type != NoteType.ServiceRequest)
 			{
 				return;
 			}
@@ -1347,7 +1351,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 
 		async Task HandleTemplateSelectionAsync(string title, NoteType? type = null)
 		{
-			Analytics.AppInsights.Track("Note Creation From Template", new { type = type?.ToString() });
+			AppInsights.Track("Note Creation From Template", new { type = type?.ToString() });
 
 			var templates = await _logbookClient.GetTemplatesAsync(type);
 
@@ -1404,9 +1408,10 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 
 			CategorySelectionActive = false;
 
-			// Option is always CreateNote here, so none of the switch cases below run; the type
-			// comes from the loaded note or template.
-			var option = NewNoteOption = NewNoteOption.CreateNote;
+			// The chosen option is read before it is reset, so the switch below sets the type of
+			// the template kind picked.
+			var option = NewNoteOption;
+			NewNoteOption = NewNoteOption.None;
 
 			if (templateDetail != null)
 			{
@@ -1447,12 +1452,12 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 					break;
 
 				case NewNoteOption.SelectTrainingTemplates:
-					Type = NoteType.TrainingRequest;
+					Type = NoteType.Training;
 
 					break;
 
 				case NewNoteOption.SelectOperationAndMaintenanceTemplates:
-					Type = NoteType.MaintenanceRequest;
+					Type = NoteType.ServiceRequest;
 
 					break;
 			}
@@ -1539,7 +1544,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 
 			switch (note.Type)
 			{
-				case NoteType.MaintenanceRequest:
+				case NoteType.ServiceRequest:
 					message = IsEditing ?
 						Strings.RequestUpdated :
 						Strings.RequestSent;
@@ -1612,5 +1617,9 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		{
 			return ShowPicker(items, AsyncCommand.CreateFromAction(onSelected));
 		}
+
+		// The property setters above use these names for PropertyChangedNotifier's SetProperty and OnPropertyChanged.
+		bool Set<T>(string propertyName, ref T field, T value) => SetProperty(ref field, value, propertyName);
+		void RaisePropertyChanged(string propertyName) => OnPropertyChanged(propertyName);
 	}
 }

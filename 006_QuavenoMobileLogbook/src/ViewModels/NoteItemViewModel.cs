@@ -9,6 +9,7 @@ using Quaveno.Service.Shared.Logbook;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.MVVM;
 using GalraTec;
+using EnumExtensions = Ralronix.Domain.Common.Extensions.EnumExtensions;
 using Xamarin.Forms;
 
 namespace Quaveno.Mobile.Logbook.ViewModels
@@ -29,7 +30,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
                     ReactionOptionsMapping = new Dictionary<string, ReactionType>
                     {
                         { EnumExtensions.GetDescription(ReactionType.Facebook), ReactionType.Facebook },
-                        { EnumExtensions.GetDescription(ReactionType.Favorite), ReactionType.Favorite },
+                        { EnumExtensions.GetDescription(ReactionType.TopFavorite), ReactionType.TopFavorite },
                         { EnumExtensions.GetDescription(ReactionType.Insight), ReactionType.Insight },
                         { EnumExtensions.GetDescription(ReactionType.GetThingsDone), ReactionType.GetThingsDone },
                         { EnumExtensions.GetDescription(ReactionType.ReadLater), ReactionType.ReadLater }
@@ -39,7 +40,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
                     FeedbackOptionsMapping = new Dictionary<string, ReactionType>
                     {
                         { EnumExtensions.GetDescription(ReactionType.Facebook), ReactionType.Facebook },
-                        { EnumExtensions.GetDescription(ReactionType.Favorite), ReactionType.Favorite },
+                        { EnumExtensions.GetDescription(ReactionType.TopFavorite), ReactionType.TopFavorite },
                         { EnumExtensions.GetDescription(ReactionType.Insight), ReactionType.Insight },
                         { EnumExtensions.GetDescription(ReactionType.GetThingsDone), ReactionType.GetThingsDone }
                     }.AsReadOnly();
@@ -72,10 +73,10 @@ namespace Quaveno.Mobile.Logbook.ViewModels
                     // The All entry maps to null, meaning no status filter.
                     StatusOptionsMapping = new Dictionary<string, NoteStatusType?>
                     {
-                        { Strings.OpenStatus, NoteStatusType.Awaiting },
+                        { Strings.OpenStatus, NoteStatusType.Open },
                         { Strings.Approved, NoteStatusType.Approved },
-                        { Strings.Implementing, NoteStatusType.Implementing },
-                        { Strings.Done, NoteStatusType.Completed },
+                        { Strings.Implementing, NoteStatusType.Implementation },
+                        { Strings.Done, NoteStatusType.Done },
                         { Strings.Closed, NoteStatusType.Closed},
                         { Strings.All, default(NoteStatusType?) }
                     }.AsReadOnly();
@@ -186,7 +187,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
             {
                 await navigator.PushAsync<DefaultAttachmentsEnlargedViewModel>(vm =>
                 {
-                    vm.SubjectType = AttachmentEntity.Note;
+                    vm.SubjectType = AttachmentEntity.Logbook;
                     vm.SelectedAttachment = selectedAttachment;
                     // Model is read when the command runs, so the enlarged view shows the previews
                     // of the current model, not the one present at construction.

@@ -130,7 +130,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
                 LikeReactions = lookup[ReactionType.Facebook].ToList();
                 GetThingsDoneReactions = lookup[ReactionType.GetThingsDone].ToList();
                 InsightReactions = lookup[ReactionType.Insight].ToList();
-                FavoriteReactions = lookup[ReactionType.Favorite].ToList();
+                FavoriteReactions = lookup[ReactionType.TopFavorite].ToList();
                 ReadLaterReactions = lookup[ReactionType.ReadLater].ToList();
             }
         }

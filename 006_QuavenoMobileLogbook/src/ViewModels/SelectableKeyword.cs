@@ -10,7 +10,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
     /// </summary>
     public class SelectableKeyword : KeywordDTO, ISelectable
     {
-        public SelectableKeyword(KeywordDTO dto)
+        public SelectableKeyword(SimpleKeyword dto)
         {
             ID = dto.ID;
             Name = dto.Name;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using Quaveno.Mobile.Forms.Core;
-using Quaveno.Mobile.Platform.Core;
 using Quaveno.Service.Shared;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Common;
@@ -12,6 +11,7 @@ using Quaveno.Shared.Core.Analytics;
 using Quaveno.Shared.Core.Extensions;
 using Quaveno.Shared.Core.MVVM;
 using GalraTec;
+using Ralronix.Domain.Common;
 
 namespace Quaveno.Mobile.Logbook.ViewModels
 {

@@ -5,10 +5,6 @@ namespace Quaveno.Mobile.Logbook.Views
 {
     public partial class NoteEditorView : ContentPage
     {
-        private Quaveno.Mobile.Forms.Core.SearchBar Search;
-        private DefaultAttachmentsTemplate ParentControl;
-        private Quaveno.Mobile.Forms.Core.ListView Templates;
-
         private DataTemplate CreateRatedItemTemplate()
         {
             return new DataTemplate(() =>

@@ -1,7 +1,9 @@
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace Quaveno.Mobile.Logbook.Views
 {
+  [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class NoteEditorView : ContentPage
   {
     /// <summary>
@@ -11,6 +13,9 @@ namespace Quaveno.Mobile.Logbook.Views
     {
       // Creates the XAML-declared controls; they are null before this call.
       InitializeComponent();
+      // The row templates are built in code (NoteEditorView.2.xaml.cs); Templates is set by now, as the button template needs.
+      Templates.ItemTemplate = CreateCategoryButtonTemplate();
+      Options.ItemTemplate = CreateRatedItemTemplate();
     }
   }
 }

@@ -1,11 +1,5 @@
 using Xamarin.Forms;
 
-using Quaveno.Service.Shared.Facades;
-using Quaveno.Shared.ViewModels;
-using Quaveno.Mobile.Platform.Core.Helpers;
-using Quaveno.Mobile.Platform.Core.Providers.Facade;
-using Quaveno.Mobile.Platform.Core.ViewModels;
-using Quaveno.Mobile.Forms.Core.ViewModels;
 using Quaveno.Mobile.Logbook.ViewModels;
 
 namespace Quaveno.Mobile.Logbook.Views

@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Quaveno.Mobile.Forms.Core;
 using GalraTec;
-using Quaveno.Mobile.Forms.Core.FormsControls;
 
 namespace Quaveno.Mobile.ProcessEquipment.Views
 {

@@ -58,11 +58,7 @@ namespace Quaveno.Mobile.ProcessEquipment.Views
 			Resources = resourceDictionary;
 
 			global::Xamarin.Forms.DataTemplate equipmentHeaderTemplate = new global::Xamarin.Forms.DataTemplate();
-			((IDataTemplate)equipmentHeaderTemplate).LoadTemplate = new db
-			{
-				parentValues = new object[] { equipmentHeaderTemplate, resourceDictionary, this },
-				root = this
-			}.LoadDataTemplate;
+			((IDataTemplate)equipmentHeaderTemplate).LoadTemplate = LoadEquipmentInfoTemplate;
 			resourceDictionary.Add("EquipmentHeaderTemplate", equipmentHeaderTemplate);
 
 			global::Xamarin.Forms.Style frameStyle = new global::Xamarin.Forms.Style(typeof(global::Xamarin.Forms.Frame));
@@ -85,11 +81,7 @@ namespace Quaveno.Mobile.ProcessEquipment.Views
 			resourceDictionary.Add(frameStyle);
 
 			global::Xamarin.Forms.DataTemplate attachmentTemplate = new global::Xamarin.Forms.DataTemplate();
-			((IDataTemplate)attachmentTemplate).LoadTemplate = new dc
-			{
-				parentValues = new object[] { attachmentTemplate, resourceDictionary, this },
-				root = this
-			}.LoadDataTemplate;
+			((IDataTemplate)attachmentTemplate).LoadTemplate = LoadAttachmentTemplate;
 			resourceDictionary.Add("AttachmentTemplate", attachmentTemplate);
 
 			global::Xamarin.Forms.Style propertyContainerFrameStyle = new global::Xamarin.Forms.Style(typeof(global::Xamarin.Forms.Frame));
@@ -197,7 +189,7 @@ namespace Quaveno.Mobile.ProcessEquipment.Views
 
 			ToolbarItem toolbarItem = new ToolbarItem();
 			toolbarItem.SetValue(global::Xamarin.Forms.MenuItem.TextProperty, Strings.Refresh);
-			toolbarItem.Icon = (FileImageSource)((IMarkupExtension)new IconExtension
+			toolbarItem.Icon = (string)((IMarkupExtension)new IconExtension
 			{
 				Source = "autorenew_white"
 			}).ProvideValue(null);

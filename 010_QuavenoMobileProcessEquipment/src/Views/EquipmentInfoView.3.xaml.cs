@@ -4,11 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace Quaveno.Mobile.ProcessEquipment.Views
 {
-    [XamlFilePath("Views\\EquipmentInfoView.xaml")]
     public partial class EquipmentInfoView : ContentPage
     {
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private global::Quaveno.Mobile.Forms.Core.ListView EquipmentsList;
               
               private void __InitComponentRuntime()
         {

@@ -1,14 +1,4 @@
-using Quaveno.Shared.Service.Clients.EntityHistory;
-using Quaveno.Mobile.Platform.Core.CommandMessages;
-using Quaveno.Shared.Core.Entities.Query;
-using Quaveno.Mobile.Logbook.Platform;
-using Quaveno.Mobile.Forms.Core.Style;
-using Quaveno.Mobile.Forms.Core.ViewModels;
-using Quaveno.Mobile.Forms.Core.Views;
-using Quaveno.Shared.Core.Collections;
-using Quaveno.Mobile.Platform.Core;
 using ZXing.Net.Mobile.Forms;
-using Quaveno.Shared.Core.Common;
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Forms.Core.MarkupExtensions;
 using GalraTec;
@@ -16,7 +6,7 @@ using Quaveno.Mobile.Logbook.Views;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Quaveno.Shared.Entities;
+using Image = Xamarin.Forms.Image;
 using Quaveno.Mobile.Logbook;
 using Quaveno.Mobile.Logbook.ViewModels;
 using Quaveno.Mobile.Logbook.Views.Templates;
@@ -25,11 +15,6 @@ namespace Quaveno.Mobile.ProcessEquipment.Views
 {
     public partial class EquipmentInfoView : ContentPage
     {
-        public EquipmentInfoView()
-        {
-            InitializeComponent();
-        }
-
         private object LoadEquipmentInfoTemplate()
         {
             // The 200 bottom padding leaves scroll room below the last row of content.
@@ -86,7 +71,7 @@ namespace Quaveno.Mobile.ProcessEquipment.Views
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
                 VerticalOptions = LayoutOptions.CenterAndExpand
             };
-            iconLayout.Children.Add(new Image
+            ((System.Collections.Generic.ICollection<View>)iconLayout.Children).Add(new Image
             {
                 Source = ImageSources.AR,
                 Style = FindResource<Style>("PropertyIconStyle")
@@ -99,7 +84,7 @@ namespace Quaveno.Mobile.ProcessEquipment.Views
             // The indicator is enabled and running only while the command reports IsRunning.
             busyIndicator.SetBinding(VisualElement.IsEnabledProperty, "AugmentedRealityCommand.IsRunning");
             busyIndicator.SetBinding(ActivityIndicator.IsRunningProperty, "AugmentedRealityCommand.IsRunning");
-            iconLayout.Children.Add(busyIndicator);
+            ((System.Collections.Generic.ICollection<View>)iconLayout.Children).Add(busyIndicator);
             container.Children.Add(iconLayout);
 
             container.Children.Add(new Label

@@ -1,20 +1,12 @@
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using RalronixPlatform.Services.ProcessEquipment;
-using Quaveno.Mobile.Forms.Core.Behaviors;
-using Quaveno.Mobile.Logbook.Screens;
-using Quaveno.Mobile.Platform.Core.Extensions;
-using Quaveno.Mobile.ProcessEquipment.Screens;
-using Quaveno.Mobile.ProcessEquipment.ViewModels;
 using GalraTec;
-using Quaveno.Shared.Service.Contracts.v1.DataTypes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ProfileImage = Quaveno.Mobile.Forms.Core.Image;
 
 namespace Quaveno.Mobile.ProcessEquipment.Views
 {
-    [XamlFilePath("Views\\EquipmentInfoView.xaml")]
     public partial class EquipmentInfoView : ContentPage
     {
         /// <summary>

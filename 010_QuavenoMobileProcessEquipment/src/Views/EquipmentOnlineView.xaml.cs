@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Quaveno.Mobile.ProcessEquipment.Views
 {
-    [XamlFilePath("Views\\EquipmentOnlineView.xaml")]
     public partial class EquipmentOnlineView
     {
         /// <summary>

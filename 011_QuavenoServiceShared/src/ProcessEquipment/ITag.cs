@@ -9,6 +9,16 @@ namespace Quaveno.Service.Shared.ProcessEquipment
     /// </summary>
     public interface ITag : IItemInfo, IDescribedItem, IItem, IEntity, IEntity<int>, IName
     {
+        /// <summary>
+        /// The ID of the tag (IItem and IEntity&lt;int&gt; both declare it)
+        /// </summary>
+        new int ID { get; set; }
+
+        /// <summary>
+        /// The name of the tag (IItem and IName both declare it)
+        /// </summary>
+        new string Name { get; set; }
+
         string Unit { get; set; }
 
         double Value { get; set; }

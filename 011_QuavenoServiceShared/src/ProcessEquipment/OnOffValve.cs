@@ -9,9 +9,9 @@ namespace Quaveno.Service.Shared.ProcessEquipment
     [DataContract]
     public class OnOffValve : ItemInfo
     {
-        [DataMember] public int? CommandID { get; set; }
-        [DataMember] public int? OpenedSensorID { get; set; }
-        [DataMember] public int? ClosedSensorID { get; set; }
+        [DataMember] public int CommandID { get; set; }
+        [DataMember] public int OpenedSensorID { get; set; }
+        [DataMember] public int ClosedSensorID { get; set; }
         [DataMember] public bool IsDirectCommand { get; set; }
     }
 }

@@ -1,12 +1,6 @@
 using System;
-using MvvmHelpers;
-using Quaveno.Mobile.Platform.Core;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Twitter;
 using Quaveno.Shared.Service.Clients;
-using Quaveno.Shared.Service.Clients.Interfaces;
-using Quaveno.Shared.Service.Clients.Interfaces.Nodes;
-using Quaveno.Shared.Service.Models;
 using Xamarin.Forms;
 
 namespace Quaveno.Mobile.Logbook.Code.EvolutionModel

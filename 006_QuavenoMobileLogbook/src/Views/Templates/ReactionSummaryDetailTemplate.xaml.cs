@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Quaveno.Mobile.Logbook.Views.Templates
 {
-    [XamlFilePath("Views\\Templates\\ReactionSummaryDetailTemplate.xaml")]
     public partial class ReactionSummaryDetailTemplate : StackLayout
     {
         /// <summary>

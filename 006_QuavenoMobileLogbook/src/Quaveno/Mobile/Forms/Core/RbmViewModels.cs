@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Quaveno.Service.Shared.RiskBasedMaintenance;
 using Quaveno.Shared.Core;
@@ -33,7 +34,9 @@ namespace Quaveno.Mobile.Forms.Core
         /// </summary>
         protected override async Task<IList<InstallationLocal>> GetItemsAsync()
         {
-            return await _rbmClient.GetSimpleInstallationLocalsAsync();
+            // The service lists installation locations only through their descriptions.
+            return (await _rbmClient.GetInstallationLocalDescriptionsAsync())
+                .Select(i => new InstallationLocal { ID = i.ID, Name = ((Ralronix.Domain.Interface.IItem)i).Name, Description = i.Description }).ToList();
         }
     }
 
