@@ -1,0 +1,157 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Quaveno.Mobile.Forms.Core;
+using Quaveno.Service.Shared.Configuration;
+using Quaveno.Shared.Core;
+using Xunit;
+using static Quaveno.Tests.FormsCore.FormsCoreApp;
+
+namespace Quaveno.Tests.FormsCore
+{
+    /// <summary>
+    /// The shared screens' jobs, each through the view model the framework puts on screen, against the
+    /// server stand-in. One collection with the other tests that set Settings, since the app's statics
+    /// live per process.
+    /// </summary>
+    [Collection("Settings")]
+    public class SharedScreensTests
+    {
+        [Fact]
+        public async Task WelcomeRecordsPrivacyAcceptanceAndMovesOnToLogin()
+        {
+            await Get();
+            Settings.UserSettings.ClearAuthenticationInfo();
+            Settings.UserSettings.PrivacyTimestamp = null;
+            await Bootstrapper.Run();
+
+            var welcome = await Screen<WelcomeViewModel>();
+            await welcome.PrivacyAcceptanceCommand.TryExecuteAsync();
+            await welcome.DoneCommand.TryExecuteAsync();
+
+            Assert.Equal(DefaultPrivacyViewModel.LastUpdate, Settings.UserSettings.PrivacyTimestamp);
+            await Screen<DefaultLoginViewModel>();
+        }
+
+        [Fact]
+        public async Task LoginWithTheRightPasswordOpensHome()
+        {
+            var app = await Get();
+            var login = await app.LogIn("ana", "ana123");
+
+            Assert.True(Settings.UserSettings.IsAuthenticated);
+            Assert.Equal("ana@plant.example", Settings.UserSettings.Email);
+            await Screen<DefaultAboutViewModel>();
+        }
+
+        [Fact]
+        public async Task LoginWithAWrongPasswordReportsTheErrorAndStaysSignedOut()
+        {
+            var app = await Get();
+            await Bootstrapper.ResetToAuthenticationViewAsync();
+            var login = await Screen<DefaultLoginViewModel>();
+            Exception error = null;
+            login.Error += (_, e) => error = e;
+            login.ServerEndpoint = app.ServerUrl;
+            login.UsernameOrEmail = "ana";
+            login.Password = "wrong";
+
+            await login.LoginCommand.TryExecuteAsync();
+
+            Assert.NotNull(error);
+            Assert.False(Settings.UserSettings.IsAuthenticated);
+            Assert.Same(login, await Screen<DefaultLoginViewModel>());
+        }
+
+        [Fact]
+        public async Task AboutShowsTheServerInfo()
+        {
+            var app = await Get();
+            await app.LogIn("ana", "ana123");
+            var about = await Screen<DefaultAboutViewModel>();
+
+            await Appear();
+
+            await Until(() => about.ServerInfo != null);
+            Assert.Equal("1.0.0-stand-in", about.ServerInfo.Version);
+        }
+
+        [Fact]
+        public async Task RecoveryCodeFlowSetsANewPassword()
+        {
+            var app = await Get();
+            await Bootstrapper.ResetToAuthenticationViewAsync();
+            var login = await Screen<DefaultLoginViewModel>();
+            login.ServerEndpoint = app.ServerUrl;
+            await login.RecoverPasswordCommand.TryExecuteAsync();
+
+            var recovery = await Screen<DefaultAccountRecoveryViewModel>();
+            recovery.Email = "bruno@plant.example";
+            await recovery.AccountVerificationCodeRequestCommand.TryExecuteAsync();
+            var code = await Screen<DefaultAccessCodeVerificationViewModel>();
+            code.VerificationCode = app.MailedCode("bruno@plant.example");
+            await code.ConfirmVerificationCodeCommand.TryExecuteAsync();
+
+            var credentials = await Screen<DefaultAccountRecoveryCredentialsUpdateViewModel>();
+            await Appear();
+            await Until(() => credentials.Name == "bruno");
+            credentials.Password = credentials.PasswordConfirmation = "bruno-new";
+            await credentials.UpdateCredentialsCommand.TryExecuteAsync();
+
+            Assert.True(Settings.UserSettings.IsAuthenticated);
+            await app.LogIn("bruno", "bruno-new");
+            Assert.True(Settings.UserSettings.IsAuthenticated);
+        }
+
+        [Fact]
+        public async Task ChoosingAMillThroughCountriesSavesTheUsersPreference()
+        {
+            var app = await Get();
+            await app.LogIn("ana", "ana123");
+            await Navigator().ResetToAsync<CurrentUserProfileViewModel>();
+            var profile = await Screen<CurrentUserProfileViewModel>();
+
+            await profile.SelectMillCommand.TryExecuteAsync();
+            var countries = await Screen<CountriesViewModel>();
+            await Appear();
+            await Until(() => countries.Items?.Count() > 0);
+            countries.SelectedItem = countries.Items.First(c => c.Name == "Finland");
+            await countries.SelectCommand.TryExecuteAsync();
+            var mills = await Screen<MillsViewModel>();
+            await Appear();
+            await Until(() => mills.Items?.Count() > 0);
+            await mills.SelectCommand.TryExecuteAsync(mills.Items.Single());
+
+            await Until(() => Settings.UserSettings.MillId == 3);
+            Assert.Equal("Lakeside Mill", profile.PreferedMill.Name);
+        }
+
+        [Fact]
+        public async Task CredentialsUpdateChangesThePassword()
+        {
+            var app = await Get();
+            await app.LogIn("ana", "ana123");
+            await Navigator().ResetToAsync<CurrentUserProfileViewModel>();
+            var profile = await Screen<CurrentUserProfileViewModel>();
+
+            try
+            {
+                await profile.ChangePasswordCommand.TryExecuteAsync();
+                var update = await Screen<CredentialsUpdateViewModel>();
+                update.CurrentPassword = "ana123";
+                update.NewPassword = update.PasswordConfirmation = "ana456";
+                await update.SaveCommand.TryExecuteAsync();
+
+                await app.LogIn("ana", "ana456");
+                Assert.True(Settings.UserSettings.IsAuthenticated);
+            }
+            finally
+            {
+                await Quaveno.Shared.IoC.Container.Default.GetInstance<IAuthenticationManager>()
+                    .UpdateCredentials(new Quaveno.Service.Shared.Account.CredentialsUpdate { CurrentPassword = "ana456", NewPassword = "ana123" });
+            }
+        }
+
+        static INavigator Navigator() => Quaveno.Shared.IoC.Container.Default.GetInstance<INavigator>();
+    }
+}
