@@ -86,7 +86,7 @@ namespace Quaveno.Mobile.Platform
 
             // The file is looked up again so the write goes to the same relative path that was
             // checked above.
-            await (await CacheDirectory.GetFileAsync(relativePath)).WriteAllAsync(downloadedImageData);
+            await (await CacheDirectory.GetFileAsync(relativePath, true)).WriteAllAsync(downloadedImageData);
 
             return pathOnDisk;
         }

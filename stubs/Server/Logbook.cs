@@ -99,7 +99,8 @@ internal static partial class Api
         On("PUT", "/api/logbook/notes/{id:int}/reactions", r => React(r, "note", "notes", "id"));
         On("GET", "/api/logbook/notes/{noteId:int}/reactionsummary", r => db.Find("notes", r.Id("noteId")) == null ? NotFound() : Json(Summary("note", r.Id("noteId"))));
         On("POST", "/api/logbook/notesreactioncountsummaries", r => Json(new JsonArray((r.Body as JsonArray ?? new JsonArray())
-            .Select(i => (int)i).Where(id => db.Find("notes", id) != null).Select(id => (JsonNode)Summary("note", id)).ToArray())));
+            .Select(i => (int)i).Where(id => db.Find("notes", id) != null).Select(id => (JsonNode)new JsonObject { ["ID"] = id, ["Count"] = Reactions("note", id).Count(),
+                ["Reactions"] = Reactions("note", id).Select(x => I(x, "ReactionType")).Where(t => t <= ReadLater).Aggregate(0, (f, t) => f | 1 << (t + 1)) }).ToArray())));
         On("GET", "/api/logbook/notes/{noteId:int}/reactions", r => db.Find("notes", r.Id("noteId")) == null ? NotFound() : Json(Details("note", r.Id("noteId"))));
         On("GET", "/api/logbook/groups", r => {
             var access = En("AccessType", r.Q("accesstype") ?? r.Q("accessType") ?? "Read");

@@ -56,6 +56,11 @@ namespace Quaveno.Tests.MobilePlatform
 
         public PlatformServicesTests()
         {
+            // Installed as the device runner installs a head, so the Android services have their data folders.
+            if (System.Environment.GetEnvironmentVariable("ANDROID_DEVICE_ROOT") == null)
+                System.Environment.SetEnvironmentVariable("ANDROID_DEVICE_ROOT", Directory.CreateTempSubdirectory("device").FullName);
+            typeof(Android.Content.PM.PackageManager).GetMethod("Install", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { "quaveno.tests.formscore", "Forms Core", "1.0" });
             Forms.Init(null, null);
             if (DependencyService.Get<IFileSystemProvider>() == null)
                 DependencyService.RegisterSingleton(DiskProxy.For<IFileSystemProvider>(Root));

@@ -1,0 +1,190 @@
+extern alias Platform007;
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Loader;
+using System.Threading.Tasks;
+using Android.App;
+using AndroidDevice;
+using Microsoft.AspNetCore.Builder;
+using Quaveno.Mobile.Forms.Core;
+using Quaveno.Mobile.Logbook.ViewModels;
+using Quaveno.Mobile.ProcessEquipment;
+using Quaveno.Service.Shared.ProcessEquipment;
+using Quaveno.Shared.Core;
+using Xamarin.Forms;
+using Xunit;
+using Container = Quaveno.Shared.IoC.Container;
+
+namespace Quaveno.Tests.ProcessEquipment
+{
+    /// <summary>
+    /// An app on DefaultProcessEquipmentBootstrapper (the base of the DataAnalytics and ProcessDisplay apps), started
+    /// on the device runner against the server stand-in, logged in, in a load context of its own (its statics hold one
+    /// app per context); its screens are opened through INavigator as the program opens them.
+    /// </summary>
+    public sealed class EquipmentApp : IDisposable
+    {
+        sealed class Context : AssemblyLoadContext
+        {
+            public Context() : base("ProcessEquipment") { }
+            protected override Assembly Load(AssemblyName name)
+            {
+                var path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
+                return name.Name.StartsWith("xunit") || !File.Exists(path) ? null : LoadFromAssemblyPath(path);
+            }
+        }
+
+        readonly WebApplication server;
+        readonly Context context = new Context();
+        readonly Type driver;
+
+        public EquipmentApp()
+        {
+            var seed = Path.Combine(AppContext.BaseDirectory, "../../../ProcessEquipment/equipment-seed.json");
+            server = Quaveno.Stubs.Server.StubServer.StartAsync(seed, 0, 0.3).GetAwaiter().GetResult();
+            driver = context.LoadFromAssemblyPath(typeof(EquipmentDriver).Assembly.Location).GetType(typeof(EquipmentDriver).FullName);
+            Run(nameof(EquipmentDriver.Start), server.Urls.First()).GetAwaiter().GetResult();
+        }
+
+        public Task Run(string step, params object[] args)
+        {
+            using (context.EnterContextualReflection())
+                return (Task)driver.GetMethod(step).Invoke(null, args);
+        }
+
+        public void Dispose() => server.StopAsync().GetAwaiter().GetResult();
+    }
+
+    public class EquipmentTestApp : Application<DefaultProcessEquipmentBootstrapper> { }
+
+    /// <summary>The app head, as 004's: the [Application] class and the launcher activity on 007's wrappers.</summary>
+    [Activity(Label = "ProcessEquipment", MainLauncher = true)]
+    public class EquipmentLaunchActivity : Platform007::Quaveno.Mobile.Platform.DefaultNativeAppWrapper<EquipmentTestApp, DefaultProcessEquipmentBootstrapper> { }
+
+    [Application]
+    public class EquipmentAndroidApp : Platform007::Quaveno.Mobile.Platform.ApplicationBase<EquipmentTestApp, DefaultProcessEquipmentBootstrapper> { }
+
+    /// <summary>The steps, run in the app's load context; a check that fails throws with the screen as the phone shows it.</summary>
+    public static class EquipmentDriver
+    {
+        static Phone phone;
+
+        static INavigator Navigator => Container.Default.GetInstance<INavigator>();
+
+        static T Top<T>() where T : class
+        {
+            var page = Xamarin.Forms.Application.Current.MainPage;
+            while (true)
+            {
+                if (page.Navigation.ModalStack.LastOrDefault() is Page modal) page = modal;
+                else if (page is MasterDetailPage md) page = md.Detail;
+                else if (page is NavigationPage nav && nav.CurrentPage != null) page = nav.CurrentPage;
+                else return page.BindingContext as T;
+            }
+        }
+
+        static async Task<T> Until<T>(Func<T> read, Func<T, bool> done, int seconds = 20)
+        {
+            for (var end = DateTime.Now.AddSeconds(seconds); ; await Task.Delay(100))
+            {
+                phone.Update();
+                var value = read();
+                if (value != null && done(value)) return value;
+                if (DateTime.Now > end) throw new TimeoutException(phone.Text);
+            }
+        }
+
+        public static async Task Start(string server)
+        {
+            typeof(Wikitude.WikitudeSupportService).Assembly.GetName(); // loaded, as the device loads the head's assemblies, for DependencyService
+            Plugin.Settings.CrossSettings.Current.Clear(); // a fresh install
+            phone = Phone.Launch(typeof(EquipmentLaunchActivity).Assembly, "ProcessEquipment");
+            // Privacy declaration, then home, which sends an unknown user to the login screen.
+            await Until(() => Top<HomeViewModel>() is { IsActivated: true } home && Settings.UserSettings.IsAuthenticated ? home : Step(server), vm => true, 60);
+        }
+
+        static HomeViewModel Step(string server)
+        {
+            if (Top<DefaultLoginViewModel>() is { } login && !login.LoginCommand.IsRunning)
+            {
+                login.ServerEndpoint = server + "/";
+                login.UsernameOrEmail = "ana";
+                login.Password = "ana123";
+                login.LoginCommand.Execute(null);
+            }
+            else if (phone.Text.Contains("<ACCEPT>")) phone.Send("tap ACCEPT");
+            return null;
+        }
+
+        static async Task<RealTimeTagValuesViewModel> LiveValues()
+        {
+            await Navigator.PushAsync<RealTimeTagValuesViewModel>(vm => vm.TagIDs = new[] { 1, 2 });
+            return await Until(() => Top<RealTimeTagValuesViewModel>(), vm => vm.Tags.Count == 2);
+        }
+
+        static async Task Back<T>() where T : class
+        {
+            await Navigator.PopAsync(false, true);
+            await Until(() => Top<T>(), vm => true);
+        }
+
+        public static async Task LiveValuesUpdate()
+        {
+            var tag = (await LiveValues()).Tags.First(t => t.ID == 2);
+            var loaded = tag.Value;
+            await Until(() => tag, t => t.Value != loaded);
+            await Back<HomeViewModel>();
+        }
+
+        public static async Task AdditionalDetails()
+        {
+            var live = await LiveValues();
+            await live.SelectCommand.ExecuteAsync(live.Tags.First(t => t.ID == 2));
+            await live.MoreDetailsCommand.ExecuteAsync();
+            await Until(() => Top<TagExtendedViewModel>(), vm => vm.Tag?.Unit == "degC");
+            await Until(() => phone.Text, text => text.Contains("Digester temperature") && text.Contains("108 / 172"));
+            await Back<RealTimeTagValuesViewModel>();
+            await Back<HomeViewModel>();
+        }
+
+        public static async Task EquipmentCard()
+        {
+            await Navigator.PushAsync<EquipmentInfoViewModel>(vm => vm.Equipment = new EquipmentDetail { ID = 1 });
+            var card = await Until(() => Top<EquipmentInfoViewModel>(), vm => vm.Equipment.Identifier == "P-101" && vm.MotorsCommand.IsEnabled);
+            async Task Opens<T>(ICommandEx command, Func<T, bool> loaded) where T : class
+            {
+                await command.ExecuteAsync();
+                await Until(() => Top<T>(), loaded);
+                await Back<EquipmentInfoViewModel>();
+            }
+            await Opens<RealTimeEquipmentTagValuesViewModel>(card.VariablesCommand, vm => vm.Tags.Count == 4);
+            await Opens<ControlValvesViewModel>(card.ControlValvesCommand, vm => vm.TagAggregates?.Count == 1);
+            await Opens<OnOffValvesViewModel>(card.OnOffValvesCommand, vm => vm.TagAggregates?.Count == 1);
+            await Opens<MotorsViewModel>(card.MotorsCommand, vm => vm.TagAggregates?.Count == 1);
+            await Opens<NewsFeedViewModel>(card.RelatedPostsCommand, vm => vm.Items?.Count > 0);
+            await Opens<EquipmentAttachmentsViewModel>(card.AttachmentsCommand, vm => vm.SavedAttachments.Count == 1);
+            await Back<HomeViewModel>();
+        }
+    }
+
+    [CollectionDefinition("EquipmentApp")]
+    public class EquipmentAppCollection : ICollectionFixture<EquipmentApp> { }
+
+    [Collection("EquipmentApp")]
+    public class ProcessEquipmentTests
+    {
+        readonly EquipmentApp app;
+        public ProcessEquipmentTests(EquipmentApp app) => this.app = app;
+
+        [Fact]
+        public Task LiveValuesFollowTheServersPushes() => app.Run(nameof(EquipmentDriver.LiveValuesUpdate));
+
+        [Fact]
+        public Task AdditionalDetailsShowTheTag() => app.Run(nameof(EquipmentDriver.AdditionalDetails));
+
+        [Fact]
+        public Task EquipmentCardAndEachScreenItOpensLoad() => app.Run(nameof(EquipmentDriver.EquipmentCard));
+    }
+}

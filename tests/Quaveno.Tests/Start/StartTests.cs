@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Quaveno.Tests.Start
+{
+    /// <summary>
+    /// The start of each app head as the README runs it: the device runner launches the head (its [Application] and
+    /// launcher activity) in a process of its own, against the server stand-in started here, and a typed script moves
+    /// through the first screen. A process per head, since an app's statics (container, settings, Forms) live per process.
+    /// </summary>
+    [Collection("device")]
+    public class StartTests
+    {
+        /// <summary>The seed the README starts the server with (stubs/Server/seed.json), found from this file.</summary>
+        static string Seed([CallerFilePath] string here = null) => Path.Combine(Path.GetDirectoryName(here), "../../../stubs/Server/seed.json");
+
+        [Theory]
+        [InlineData("Logbook")]
+        // [InlineData("DataAnalytics")] and [InlineData("ProcessDisplay")] join when the runner references their heads.
+        public async Task Head_starts_on_the_privacy_page_and_accepting_it_opens_the_login(string app)
+        {
+            var screen = await Run(app, "tap ACCEPT", "type ServerAddress = {server}");
+
+            var first = screen.IndexOf("DataProtection", StringComparison.Ordinal);
+            Assert.True(first >= 0, screen);
+            Assert.Contains("<ACCEPT>", screen.Substring(first));
+            Assert.Contains("== LoginPage ==", screen.Substring(first));
+            Assert.Contains("[ServerAddress: http://127.0.0.1:", screen);
+        }
+
+        /// <summary>Runs the app on the device runner with the script on its input; returns what it printed.</summary>
+        static async Task<string> Run(string app, params string[] script)
+        {
+            await using var server = await Quaveno.Stubs.Server.StubServer.StartAsync(Seed(), 0);
+            var runner = Path.Combine(AppContext.BaseDirectory, "AndroidDevice.dll");
+            var start = new ProcessStartInfo("dotnet", $"\"{runner}\" {app}") { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
+            // A fresh phone: its storage and the app's settings in a new folder.
+            var device = Directory.CreateTempSubdirectory("device").FullName;
+            start.Environment["ANDROID_DEVICE_ROOT"] = start.Environment["XDG_DATA_HOME"] = device;
+            using var phone = Process.Start(start);
+            var output = phone.StandardOutput.ReadToEndAsync();
+            var errors = phone.StandardError.ReadToEndAsync();
+            foreach (var line in script.Append("quit"))
+                await phone.StandardInput.WriteLineAsync(line.Replace("{server}", server.Urls.First()));
+            phone.StandardInput.Close();
+            if (!phone.WaitForExit(180000)) phone.Kill(true);
+            return await output + await errors;
+        }
+    }
+}
