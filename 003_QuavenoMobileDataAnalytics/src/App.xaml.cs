@@ -2,12 +2,12 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Quaveno.Service.Shared;
 using Quaveno.Mobile.Forms.Core;
-using Quaveno.Service.Shared.Configuration;
+using Ralronix.Domain.Common.Entities;
 
 namespace Quaveno.Mobile.DataAnalytics
 {
     [AppInfo(
-        Component = QuavenoPlatformComponent.DataAnalytics,
+        Component = QuavenoPlatformComponent.DataAnalyticsMobile,
         InsightsDevKey = "android=<android-dev-app-secret>;uwp=<uwp-dev-app-secret>;ios=<ios-dev-app-secret>",
         InsightsReleaseKey = "android=<android-release-app-secret>;uwp=<uwp-release-app-secret>;ios=<ios-release-app-secret>")]
     public partial class App : Mobile.Forms.Core.Application<Bootstrapper>

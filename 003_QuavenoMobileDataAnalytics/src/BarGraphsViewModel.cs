@@ -45,15 +45,7 @@ namespace Quaveno.Mobile.DataAnalytics
 
         #endregion
 
-        #region Protected Properties
-
-        protected Quaveno.Mobile.Platform.Net.INetworkService NetworkService { get; }
-
-        #endregion
-               
         #region Public Properties
-
-        public ProcessEquipment.TagValuesClient TagValuesClient { get; }
 
         public RealTimeUpdateTags UpdateService
         {

@@ -6,7 +6,6 @@ using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.MVVM;
 using TagListView = Quaveno.Mobile.DataAnalytics.TagListView;
 using Quaveno.Service.Shared.DataAnalysis;
-using Tag = Quaveno.Mobile.ProcessEquipment.TagSearchView;
 using Xamarin.Forms;
 
 namespace Quaveno.Mobile.DataAnalytics

@@ -20,7 +20,7 @@ namespace Quaveno.Mobile.DataAnalytics
             // The context string labels this push. The menu also reaches the about screen, through
             // its own command.
             AboutCommand = navigator
-                                .PushCommandFor<DefaultAboutViewModel>(context: "Home -> About");
+                                .PushCommandFor<DefaultAboutViewModel>(name: "Home -> About");
             MenuViewModel = homeMenuViewModel;
             // Menu and detail are fixed at construction. Their setters are private, so only this
             // class can swap them.

@@ -59,7 +59,7 @@ namespace Quaveno.Mobile.DataAnalytics
             TagAttachmentsViewModel = attachmentsViewModel;
             // Attachments are scoped to tags here. The subject ID is filled in by OnInit once the
             // tag is known.
-            TagAttachmentsViewModel.SubjectType = Service.Shared.Common.AttachmentEntity.Tags;
+            TagAttachmentsViewModel.SubjectType = Service.Shared.Common.AttachmentEntity.Tag;
             
             // Titles are set before Items is built, so every part carries its name from the start.
             UpdatePartNames();

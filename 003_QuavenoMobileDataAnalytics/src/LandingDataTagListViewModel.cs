@@ -3,11 +3,9 @@ using Quaveno.Mobile.ProcessEquipment;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.DataAnalysis;
-using Quaveno.Service.Shared.Historian;
 using Quaveno.Service.Shared.Notification;
 using Quaveno.Service.Shared.ProcessEquipment;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Data.SignalR.Connection;
 using Quaveno.Shared.Core.MVVM;
 using GalraTec;
 using System;
@@ -119,7 +117,7 @@ namespace Quaveno.Mobile.DataAnalytics
             SelectedItems = await LoadTags();
             // Both views share one TagList reference and one data collection. A change made
             // through either view shows in the other.
-            DashBoardDetailsViewModel.TagList = BarGraphDetailsViewModel.TagList = TagList;
+            DashBoardDetailsViewModel.TagList = BarGraphDetailsViewModel.TagList = TrendsViewModel.TagList = TagList;
             ICollection<TagValueItem> data = MakeData(SelectedItems);
             BarGraphDetailsViewModel.BarGraphItems = data;
             DashBoardDetailsViewModel.DashBoardItems = data;
@@ -132,11 +130,12 @@ namespace Quaveno.Mobile.DataAnalytics
             // dereference below throws.
             if (TagList?.ID <= 0)
             {
-                return null;
+                InfoTagItems = new TagInfo[0];
+                return new TagViewModel[0];
             }
             // Records the visit before loading, so the list appears among recent tag lists even if
             // a later call fails.
-            await _dataAnalyticsClient.SaveTagListLogAsync(TagList.ID, ViewTypeLog.DataAnalytics);
+            await _dataAnalyticsClient.SaveTagListLogAsync(TagList.ID, ViewTypeLog.MobileDataAnalytics);
 
             InfoTagItems = await _dataAnalyticsClient.GetTagListsItemsAsync(TagList.ID);
             var tagsViewModel = new List<TagViewModel>();

@@ -305,12 +305,12 @@ namespace Quaveno.Mobile.DataAnalytics
         public async Task RefreshAsync()
         {
             RecentTagLists =
-                await _dataAnalyticsClient.GetRecentTagLists(ViewTypeLog.DataAnalytics);
+                await _dataAnalyticsClient.GetRecentTagLists(ViewTypeLog.MobileDataAnalytics);
             FavoriteTagLists =
                 await _dataAnalyticsClient.GetFavoriteTagLists();
 
             RecentTags =
-                await _dataAnalyticsClient.GetRecentTags(ViewTypeLog.DataAnalytics);
+                await _dataAnalyticsClient.GetRecentTags(ViewTypeLog.MobileDataAnalytics);
             FavoriteTags =
                 await _dataAnalyticsClient.GetFavoriteTags();
         }

@@ -2,7 +2,6 @@ using Quaveno.Mobile.Platform.Net;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.DataAnalysis;
-using Quaveno.Service.Shared.Historian;
 using Quaveno.Shared.Core;
 using GalraTec;
 using System;
@@ -13,6 +12,7 @@ using System.Threading.Tasks;
 using Strings = GalraTec.Strings;
 using Quaveno.Mobile.ProcessEquipment;
 using Telerik.XamarinForms.Chart;
+using DataPoint = Telerik.XamarinForms.Chart.DataPoint;
 
 namespace Quaveno.Mobile.DataAnalytics
 {
@@ -42,9 +42,6 @@ namespace Quaveno.Mobile.DataAnalytics
 			// Starting height of the info grid.
 			InfoGridHeight = 50;
 		}
-
-		protected INetworkService NetworkService { get; }
-		public TagValuesClient TagValuesClient { get; }
 
 		private int _InfoGridHeight;
 		public int InfoGridHeight
@@ -140,8 +137,6 @@ namespace Quaveno.Mobile.DataAnalytics
 				OnPropertyChanged();
 			}
 		}
-
-		public ICommandEx RefreshCommand { get; }
 
 		private ICollection<TagInfo> _InfoTagItems;
 		private TagList _TagList;

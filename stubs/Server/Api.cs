@@ -148,7 +148,7 @@ internal static partial class Api
             result["UpdateAvailable"] = !Version.TryParse(S(r.Body, "Version"), out var v) || Version.Parse(S(latest, "Version")) > v;
             return Json(result);
         });
-        foreach (var (route, collection) in new[] { ("workcenters", "workcenters"), ("notificationtypes", "notificationtypes"), ("priorities/simple", "priorities"), ("planninggroups", "planninggroups") })
+        foreach (var (route, collection) in new[] { ("workcenters", "workcenters"), ("notificationtypes", "notificationtypes"), ("priorities/simple", "priorities"), ("planninggroups", "planninggroups"), ("installationlocals/descriptions", "installationlocals") })
             On("GET", "/api/rbm/" + route, r => Json(db.All(collection)));
 
         Logbook(On, db, NameOf);

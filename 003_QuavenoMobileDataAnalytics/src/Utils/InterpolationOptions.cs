@@ -17,7 +17,7 @@ namespace Quaveno.Mobile.DataAnalytics.Utils
             Options = Enum.GetValues(typeof(InterpolationOption)).Cast<InterpolationOption>().ToArray();
             // Defaults to Half; if that value were absent from the enum, this would fall back to
             // the enum's default value.
-            SelectedOption = Options.FirstOrDefault(o => o == InterpolationOption.Half);
+            SelectedOption = Options.FirstOrDefault(o => o == InterpolationOption.Auto360);
         }
         
         public InterpolationOption SelectedOption
@@ -61,23 +61,23 @@ namespace Quaveno.Mobile.DataAnalytics.Utils
         {
             switch (option)
             {
-                case InterpolationOption.Variable:
+                case InterpolationOption.TagList:
                     resolution = ticks;
                     type = InterpolationResolutionType.Ticks;
                     break;
-                case InterpolationOption.Quarter:
+                case InterpolationOption.Auto180:
                     resolution = 180;
-                    type = InterpolationResolutionType.Count;
+                    type = InterpolationResolutionType.Points;
                     break;
-                case InterpolationOption.Half:
+                case InterpolationOption.Auto360:
                     resolution = 360;
-                    type = InterpolationResolutionType.Count;
+                    type = InterpolationResolutionType.Points;
                     break;
                 // Every option not matched above, including values added to the enum later, gets a
                 // count of 1080.
                 default:
                     resolution = 1080;
-                    type = InterpolationResolutionType.Count;
+                    type = InterpolationResolutionType.Points;
                     break;
             }
         }

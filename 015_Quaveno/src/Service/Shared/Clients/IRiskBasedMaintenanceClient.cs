@@ -11,12 +11,8 @@ namespace Quaveno.Service.Shared.Clients
     [Api("api/rbm")]
     public interface IRiskBasedMaintenanceClient
     {
-        /// <summary>
-        /// The element type is an interface, so the JSON deserializer needs a way to pick a
-        /// concrete type.
-        /// </summary>
         [Get("/installationlocals/descriptions")]
-        Task<IList<IDescribedItem>> GetInstallationLocalDescriptionsAsync(CancellationToken token = default);
+        Task<IList<DescribedItem>> GetInstallationLocalDescriptionsAsync(CancellationToken token = default);
 
         /// <summary>
         /// Work centers come back as an array of their own type rather than the generic Item.
