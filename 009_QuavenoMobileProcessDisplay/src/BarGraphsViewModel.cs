@@ -5,13 +5,9 @@ using Quaveno.Mobile.ProcessEquipment;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.DataAnalysis;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Settings;
 using GalraTec;
-using GalraTec.Extensions;
-using Telerik.XamarinForms.ChartControl;
 using Xamarin.Forms;
 using OxyPlot;
-using Quaveno.Mobile.ProcessDisplay.Services;
 
 namespace Quaveno.Mobile.ProcessDisplay
 {

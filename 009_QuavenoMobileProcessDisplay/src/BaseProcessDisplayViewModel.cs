@@ -5,10 +5,8 @@ using Quaveno.Service.Shared.Clients;
 using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.MVVM;
 using System.Threading.Tasks;
-using GalraTec.Extensions;
 using Quaveno.Service.Shared.Logbook;
 using Quaveno.Mobile.ProcessEquipment;
-using Quaveno.Mobile.ProcessEquipment.Settings.Resources.Extensions;
 
 namespace Quaveno.Mobile.ProcessDisplay
 {

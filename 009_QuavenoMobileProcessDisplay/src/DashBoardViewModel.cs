@@ -7,10 +7,7 @@ using Quaveno.Mobile.ProcessEquipment;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.DataAnalysis;
 using Quaveno.Shared.Core;
-using Quaveno.Shared.Core.Settings;
 using GalraTec;
-using GalraTec.Extensions;
-using Telerik.XamarinForms.ChartControl;
 using Xamarin.Forms;
 
 namespace Quaveno.Mobile.ProcessDisplay

@@ -1,9 +1,9 @@
+using System.Threading.Tasks;
 using Quaveno.Shared.Core.MVVM;
 
 namespace Quaveno.Mobile.ProcessDisplay
 {
     using Quaveno.Service.Shared.Clients;
-    using GalraTec.Extensions;
     using Quaveno.Shared.Core;
     using Service.Shared.Logbook;
     using Xamarin.Forms;
@@ -35,6 +35,27 @@ namespace Quaveno.Mobile.ProcessDisplay
             // the about page.
             AboutNavigationCommand = aboutNavigationCommand.Append(() => IsDisplaying = false);
             UserSettings = userSettings;
+            // The menu shows the user's points of the month's contribution summary.
+            RefreshCommand = AsyncCommand.Create("GetTopContributors", async () => ContributionSummary = await _logbookClient.TopContributorsMonthAsync(20));
+        }
+
+        protected override async Task OnFirstActivation()
+        {
+            await base.OnFirstActivation();
+            await RefreshCommand.TryExecuteAsync();
+        }
+
+        ContributionSummary contributionSummary;
+        public ContributionSummary ContributionSummary
+        {
+            get => contributionSummary;
+            private set
+            {
+                if (Equals(contributionSummary, value))
+                    return;
+                contributionSummary = value;
+                OnPropertyChanged(nameof(ContributionSummary));
+            }
         }
 
         bool isDisplaying;

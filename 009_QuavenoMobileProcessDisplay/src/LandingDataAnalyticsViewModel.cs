@@ -11,9 +11,6 @@ using Quaveno.Shared.Core;
 using Quaveno.Shared.Core.MVVM;
 using System.Net.Http;
 using GalraTec;
-using GalraTec.Extensions;
-using Quaveno.Service.Shared.Equipments;
-using Quaveno.Mobile.ProcessDisplay.Services;
 using Quaveno.Service.Shared.Logbook;
 
 namespace Quaveno.Mobile.ProcessDisplay
@@ -59,7 +56,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             TagAttachmentsViewModel = attachmentsViewModel;
             // Attachments are requested for the tag search item entity type, so the subject ID set
             // in OnInit has to be a tag ID.
-            TagAttachmentsViewModel.SubjectType = AttachmentEntity.TagSearchItemResult;
+            TagAttachmentsViewModel.SubjectType = AttachmentEntity.Tag;
 
             // Titles are set before Items is built, so the parts already have their titles when
             // the view first binds.
@@ -87,7 +84,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             await base.OnInit();
             // The view is logged first, so if the log call throws, the parts are not given the
             // tag.
-            await _dataAnalyticsClient.SaveTagInfoLogAsync(TagSelected.ID, ViewTypeLog.TagInfo);
+            await _dataAnalyticsClient.SaveTagInfoLogAsync(TagSelected.ID, ViewTypeLog.LastValueView);
             // The real-time part takes an array of IDs, and here it always holds just the one
             // selected tag.
             TagRealTimeValueViewModel.TagIDs = new[] { TagSelected.ID };

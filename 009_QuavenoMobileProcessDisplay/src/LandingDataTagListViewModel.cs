@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using Quaveno.Shared.Core.MVVM;
 using Quaveno.Shared.Core;
 using Quaveno.Service.Shared.Common;
-using Quaveno.Service.Shared.Historian;
+using TrendValuesParameters = Quaveno.Service.Shared.DataAnalysis.TrendValuesParameters;
 using System.Linq;
 using Quaveno.Service.Shared.ProcessEquipment;
 using Quaveno.Mobile.ProcessDisplay.Utils;
@@ -109,9 +109,9 @@ namespace Quaveno.Mobile.ProcessDisplay
 
         private void UpdatePartNames()
         {
-            BarGraphDetailsViewModel.Title = Shared.Resources.Strings.Bargraph;
-            DashBoardDetailsViewModel.Title = Shared.Resources.Strings.Dashboards;
-            TrendsViewModel.Title = Shared.Resources.Strings.Trends;
+            BarGraphDetailsViewModel.Title = GalraTec.Strings.Bargraph;
+            DashBoardDetailsViewModel.Title = GalraTec.Strings.Dashboards;
+            TrendsViewModel.Title = GalraTec.Strings.Trends;
         }
 
         /// <summary>
@@ -121,9 +121,9 @@ namespace Quaveno.Mobile.ProcessDisplay
         protected override async Task OnInit()
         {
             await base.OnInit();
-            Title = Shared.Resources.Strings.TagLists;
+            Title = GalraTec.Strings.TagLists;
             SelectedItems = await LoadTags();
-            DashBoardDetailsViewModel.TagList = BarGraphDetailsViewModel.TagList = TagList;
+            DashBoardDetailsViewModel.TagList = BarGraphDetailsViewModel.TagList = TrendsViewModel.TagList = TagList;
             // The same collection is given to both views, so an update to one item shows in both.
             var averageData = MakeData(SelectedItems);
             BarGraphDetailsViewModel.BarGraphItems = averageData;

@@ -4,9 +4,7 @@ using Quaveno.Service.Shared.Clients;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using Quaveno.Shared.Core.Abstractions;
 using Quaveno.Service.Shared.ProcessDisplay;
-using Quaveno.Service.Shared.Messaging;
 
 namespace Quaveno.Mobile.ProcessDisplay
 {

@@ -3,10 +3,9 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Quaveno.Mobile.Forms.Core;
 using Telerik.XamarinForms.DataControls.ListView;
-using Quaveno.Shared.Core.ViewModels;
 using Quaveno.Service.Shared.ProcessDisplay;
-using Quaveno.Service.Shared.FlowSheet;
 using Telerik.XamarinForms.Common;
+using Orientation = Telerik.XamarinForms.Common.Orientation;
 
 namespace Quaveno.Mobile.ProcessDisplay
 {

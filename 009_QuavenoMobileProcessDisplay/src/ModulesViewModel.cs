@@ -4,7 +4,6 @@ using Quaveno.Shared.Core;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using System.Threading.Tasks;
-using Quaveno.Service.Shared.Messaging;
 using Quaveno.Shared.Core.MVVM;
 using System.IO;
 using System;

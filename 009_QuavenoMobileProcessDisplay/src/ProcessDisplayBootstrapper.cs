@@ -10,6 +10,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 	using Forms.Core;
 	using ProcessEquipment;
 	using Service.Shared.Configuration;
+	using DataAnalytics;
 
 	public class ProcessDisplayBootstrapper : DefaultProcessEquipmentBootstrapper
 	{

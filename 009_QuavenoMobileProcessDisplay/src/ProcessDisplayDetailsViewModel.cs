@@ -23,7 +23,7 @@ namespace Quaveno.Mobile.ProcessDisplay
         /// Binding wrapper for one diagram element. Every setter returns early when the value is
         /// unchanged, so bound views only get a change notification on a real change.
         /// </summary>
-        public class ComponentContainerViewModel : Quaveno.Service.Shared.Common.PropertyChangedNotifier
+        public class ComponentContainerViewModel : Ralronix.Domain.Common.PropertyChangedNotifier
         {
             private int _iD;
             private Xamarin.Forms.Rectangle _rectPosition;
@@ -815,7 +815,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 
                     if (selectedObject == null)
                     {
-                        break;
+                        continue;
                     }
 
                     if (selectedObject is Quaveno.Service.Shared.ProcessDisplay.Tag tag)

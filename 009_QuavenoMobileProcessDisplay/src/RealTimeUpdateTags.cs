@@ -71,9 +71,8 @@ namespace Quaveno.Mobile.ProcessDisplay
 				try
 				{
 					await TargetViewModel.TagValuesClient.Restart();
-					using (await TargetViewModel.TagValuesClient.Subscribe(Tags.Select(o => o.ID).ToArray(), UpdateTagValues))
-					{
-					}
+					// The handle is kept, not disposed: disposing it would end the subscription at once.
+					var _ = await TargetViewModel.TagValuesClient.Subscribe(Tags.Select(o => o.ID).ToArray(), UpdateTagValues);
 				}
 				catch (Exception ex) { ex.Report(); } ///This happens when connection fails somehow.
 			});
@@ -114,8 +113,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 				}
 				while (!ct.IsCancellationRequested);
 			}
-			catch (TaskCanceledException) { throw; }
-			catch (Exception e) { e.Report(title); }
+			catch (Exception e) when (!(e is TaskCanceledException)) { e.Report(title); }
 		}
 
 		protected virtual void UpdateTagValues(IEnumerable<Proxy.TagValue> tagValues)

@@ -3,17 +3,16 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using Quaveno.Mobile.Forms.Services;
 using Quaveno.Mobile.Platform.Net;
 using Quaveno.Mobile.ProcessEquipment;
 using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.DataAnalysis;
-using Quaveno.Service.Shared.Historian;
-using Quaveno.Service.Shared.Resources;
+using TrendValuesParameters = Quaveno.Service.Shared.DataAnalysis.TrendValuesParameters;
 using Quaveno.Shared.Core;
 using GalraTec;
 using Telerik.XamarinForms.Chart;
+using DataPoint = Telerik.XamarinForms.Chart.DataPoint;
 
 namespace Quaveno.Mobile.ProcessDisplay
 {

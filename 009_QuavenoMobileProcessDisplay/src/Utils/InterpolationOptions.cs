@@ -14,7 +14,7 @@ namespace Quaveno.Mobile.ProcessDisplay.Utils
             // Every value of the enum is offered as a choice, in declaration order.
             Options = Enum.GetValues(typeof(InterpolationOption)).Cast<InterpolationOption>().ToArray();
             // Default value
-            SelectedOption = Options.FirstOrDefault(o => o == InterpolationOption.OneSample);
+            SelectedOption = Options.FirstOrDefault(o => o == InterpolationOption.Auto360);
         }
 
         InterpolationOption _selectedOption;
@@ -55,23 +55,23 @@ namespace Quaveno.Mobile.ProcessDisplay.Utils
         {
             switch (option)
             {
-                case InterpolationOption.Defaults:
+                case InterpolationOption.TagList:
                     resolution = ticks;
                     type = InterpolationResolutionType.Ticks;
                     break;
-                case InterpolationOption.EnvelopeWhisker:
+                case InterpolationOption.Auto180:
                     resolution = 180;
-                    type = InterpolationResolutionType.Pixels;
+                    type = InterpolationResolutionType.Points;
                     break;
-                case InterpolationOption.OneSample:
+                case InterpolationOption.Auto360:
                     resolution = 360;
-                    type = InterpolationResolutionType.Pixels;
+                    type = InterpolationResolutionType.Points;
                     break;
                 // Any option not listed here, including values added to the enum later, falls back
                 // to 1080 pixels.
                 default:
                     resolution = 1080;
-                    type = InterpolationResolutionType.Pixels;
+                    type = InterpolationResolutionType.Points;
                     break;
             }
         }

@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 	public abstract class PropertyChangedBaseObject<T> : BaseObject<T> where T: INotifyPropertyChanged
 	{
 		[DataMember]
-		public override T Data => base.Data;
+		public override T Data { get => base.Data; set => base.Data = value; }
 
 		protected override void OnDataChanging()
 		{

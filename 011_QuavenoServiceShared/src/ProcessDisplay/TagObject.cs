@@ -34,7 +34,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
         [DataMember]
         [Display(Name = "Tag", GroupName = "Data", Order = -1)]
-        public override Tag Data => base.Data;
+        public override Tag Data { get => base.Data; set => base.Data = value; }
 
         [DataMember]
         [Display(GroupName = "Layout")]
@@ -155,7 +155,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         [DataMember]
         [Display(AutoGenerateField = false)]
-        public override Quaveno.Service.Shared.DataAnalysis.TagList Data => base.Data;
+        public override Quaveno.Service.Shared.DataAnalysis.TagList Data { get => base.Data; set => base.Data = value; }
 
         [IgnoreDataMember]
         [Display(Name = "TagList", GroupName = "Data", Order = -1)]

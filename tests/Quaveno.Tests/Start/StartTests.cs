@@ -21,7 +21,8 @@ namespace Quaveno.Tests.Start
 
         [Theory]
         [InlineData("Logbook")]
-        // [InlineData("DataAnalytics")] and [InlineData("ProcessDisplay")] join when the runner references their heads.
+        [InlineData("DataAnalytics")]
+        [InlineData("ProcessDisplay")]
         public async Task Head_starts_on_the_privacy_page_and_accepting_it_opens_the_login(string app)
         {
             var screen = await Run(app, "tap ACCEPT", "type ServerAddress = {server}");

@@ -52,7 +52,8 @@ namespace Quaveno.Shared.Service.Clients {
                 MissingMemberHandling = MissingMemberHandling.Ignore,
                 DateFormatHandling = DateFormatHandling.IsoDateFormat,
                 DateTimeZoneHandling = DateTimeZoneHandling.Local,
-                Formatting = Formatting.None
+                Formatting = Formatting.None,
+                Converters = { new Quaveno.Service.Shared.ProcessDisplay.ObjectTypeJsonConverter() }
             };
             // Replaces the process-wide Newtonsoft default, so any JsonConvert call made without
             // its own settings uses these too.
