@@ -105,11 +105,13 @@ namespace Quaveno.Tests.ProcessDisplay
     [Collection("Settings")]
     public class ProcessDisplayTests
     {
+        /// <summary>One app per context, so the menus job runs first and the diagram job goes on from its screen.</summary>
         [Fact]
-        public Task Menus_list_their_displays_and_filter_by_name() => ProcessDisplayContext.Run(nameof(ProcessDisplayJobs.MenusAndFilter));
-
-        [Fact]
-        public Task A_diagram_shows_live_objects_and_a_tap_opens_the_tag() => ProcessDisplayContext.Run(nameof(ProcessDisplayJobs.DiagramAndTap));
+        public async Task Menus_filter_then_a_diagram_shows_live_objects_and_a_tap_opens_the_tag()
+        {
+            await ProcessDisplayContext.Run(nameof(ProcessDisplayJobs.MenusAndFilter));
+            await ProcessDisplayContext.Run(nameof(ProcessDisplayJobs.DiagramAndTap));
+        }
     }
 
     public static class ProcessDisplayJobs
