@@ -18,11 +18,11 @@ namespace AndroidDevice
 {
     /// <summary>
     /// One app on the device. <see cref="Launch(string, TextWriter)"/> starts it; <see cref="Send"/> runs a command
-    /// (tap/type/choose/back/wait/show/quit) and returns the screen once it has settled. One phone per process at a time.
+    /// (tap/type/choose/pick/back/wait/show/quit) and returns the screen once it has settled. One phone per process at a time.
     /// </summary>
     public sealed class Phone : IDisposable
     {
-        public const string Help = "commands: tap <text> | type <field> = <text> | choose <answer> | back | wait <text> | show | quit";
+        public const string Help = "commands: tap <text> | type <field> = <text> | choose <answer> | pick <file> | back | wait <text> | show | quit";
 
         /// <summary>App name -> head assembly; other heads are found by their launcher activity's Label.</summary>
         public static readonly Dictionary<string, string> Heads = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -199,8 +199,13 @@ namespace AndroidDevice
                 case "choose":
                     Choose(rest);
                     break;
+                case "pick":
+                    if (!FilePicker.IsOpen) output.WriteLine("(no file picker open)");
+                    else if (!File.Exists(rest)) output.WriteLine($"(no such file: {rest})");
+                    else OnMain(() => FilePicker.Close(Path.GetFullPath(rest)));
+                    break;
                 case "back":
-                    OnMain(() => activity.OnBackPressed());
+                    OnMain(() => { if (FilePicker.IsOpen) FilePicker.Close(null); else activity.OnBackPressed(); });
                     break;
                 case "wait":
                     if (!WaitFor(rest)) output.WriteLine($"(not on screen: {rest})");

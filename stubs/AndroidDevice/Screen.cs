@@ -87,6 +87,7 @@ namespace AndroidDevice
                 else s.Walk(leaf, 0);
             }
             foreach (var d in dialogs) s.lines.AddRange(Describe(d));
+            if (Android.App.FilePicker.IsOpen) s.lines.Add("-- files: pick <file> | back");
             return s;
         }
 

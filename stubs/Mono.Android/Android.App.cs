@@ -75,10 +75,12 @@ namespace Android.App
         public virtual void SetTheme(int resid) => ThemeResId = resid;
         public virtual void OnBackPressed() => Finish();
 
-        /// <summary>Starts the intent, or answers Canceled when no app handles it.</summary>
+        /// <summary>Starts the intent (a file pick opens the device's picker), or answers Canceled when no app handles it.</summary>
         public virtual void StartActivityForResult(Intent intent, int requestCode)
         {
-            if (intent.ResolveActivity(PackageManager) != null)
+            if (FilePicker.Handles(intent))
+                FilePicker.Open(this, requestCode);
+            else if (intent.ResolveActivity(PackageManager) != null)
                 StartActivity(intent);
             else
                 new Handler(Looper.MainLooper).Post(() => OnActivityResult(requestCode, Result.Canceled, null));
@@ -137,6 +139,33 @@ namespace Android.App
 
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
         internal void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
+    }
+
+    /// <summary>
+    /// The device's file picker (what the system Files app does for GET_CONTENT): the request waits here until the
+    /// runner picks a file, answered Ok with its file: uri, or goes back, answered Canceled.
+    /// </summary>
+    internal static class FilePicker
+    {
+        static Activity caller;
+        static int pendingRequest;
+
+        internal static readonly ComponentName Component = new ComponentName("com.android.documentsui", typeof(FilePicker));
+        internal static bool IsOpen => caller != null;
+
+        internal static bool Handles(Intent intent) =>
+            (intent.Action == Intent.ActionChooser ? intent.Extras?.Get(Intent.ExtraIntent) as Intent : intent)?.Action == Intent.ActionGetContent;
+
+        internal static void Open(Activity activity, int requestCode) { caller = activity; pendingRequest = requestCode; }
+
+        /// <summary>Answers the waiting activity with the file at the path, or with none (null), as back does.</summary>
+        internal static void Close(string path)
+        {
+            var activity = caller;
+            caller = null;
+            activity?.PerformActivityResult(pendingRequest, path == null ? Result.Canceled : Result.Ok,
+                path == null ? null : new Intent().SetData(global::Android.Net.Uri.FromFile(new Java.IO.File(path))));
+        }
     }
 
     public enum StartCommandResult { NotSticky = 2, Sticky = 1, RedeliverIntent = 3 }

@@ -157,9 +157,9 @@ namespace Android.Content
         public Intent PutExtra(string name, Java.Lang.Object value) { ExtrasOrNew.PutParcelable(name, value); return this; }
         public Intent PutExtras(Bundle extras) { ExtrasOrNew.PutAll(extras); return this; }
 
-        /// <summary>Only this app's own components are installed, so only an intent naming one resolves.</summary>
+        /// <summary>Only this app's own components and the file picker are installed, so only an intent naming one, or a file pick, resolves.</summary>
         public ComponentName ResolveActivity(PackageManager packageManager) =>
-            Component?.Type != null && typeof(Activity).IsAssignableFrom(Component.Type) ? Component : null;
+            Component?.Type != null && typeof(Activity).IsAssignableFrom(Component.Type) ? Component : FilePicker.Handles(this) ? FilePicker.Component : null;
 
         public static Intent CreateChooser(Intent target, string title) =>
             new Intent(ActionChooser).PutExtra(ExtraIntent, target).PutExtra(ExtraTitle, title);

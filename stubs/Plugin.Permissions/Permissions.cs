@@ -1,6 +1,6 @@
 // Stands in for Plugin.Permissions (not served), as 005, 007 and 008 use it: CrossPermissions.Current answers
-// as this device does: it has no camera and no microphone, so those are Denied; everything else (storage,
-// phone, ...) is Granted. PermissionsImplementation.OnRequestPermissionsResult is the Android activity's hook;
+// as this device's user does: every permission asked for is Granted (with no camera or microphone on the device,
+// granting them still gives the app no camera or recorder). PermissionsImplementation.OnRequestPermissionsResult is the Android activity's hook;
 // requests here are answered at once, so it has nothing to complete.
 using System;
 using System.Collections.Generic;
@@ -32,8 +32,7 @@ namespace Plugin.Permissions
     {
         public static PermissionsImplementation Current { get; } = new PermissionsImplementation();
 
-        static PermissionStatus StatusOf(Permission permission) =>
-            permission == Permission.Camera || permission == Permission.Microphone ? PermissionStatus.Denied : PermissionStatus.Granted;
+        static PermissionStatus StatusOf(Permission permission) => PermissionStatus.Granted;
 
         public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission) => Task.FromResult(StatusOf(permission));
 

@@ -34,6 +34,24 @@ namespace Quaveno.Tests.Start
             Assert.Contains("[ServerAddress: http://127.0.0.1:", screen);
         }
 
+        [Fact]
+        public async Task A_picked_file_is_attached_to_a_tag_uploaded_and_deleted()
+        {
+            var file = Path.Combine(Directory.CreateTempSubdirectory("files").FullName, "pump_report.txt");
+            await File.WriteAllTextAsync(file, "Seal wear on P-101");
+
+            var screen = await Run("DataAnalytics", "tap ACCEPT", "type ServerAddress = {server}", "type mail = ana", "type Password = ana123",
+                "wait TT-102", "tap TT-102", "wait Attachments", "tap Attachments", "tap Add", "choose PickFile", "pick " + file,
+                "tap Salvar", "wait Ana Lima", "tap pump_report.txt", "choose Delete", "choose Yes",
+                "back", "wait TT-102", "tap TT-102", "wait Attachments", "tap Attachments", "show");
+
+            var saved = screen.Substring(screen.IndexOf("> tap Salvar", StringComparison.Ordinal));
+            Assert.Matches(@"pump_report\.txt\s+Ana Lima", saved);
+            var shown = screen.LastIndexOf("> show", StringComparison.Ordinal);
+            Assert.DoesNotContain("pump_report", screen.Substring(shown, screen.IndexOf("> quit", shown, StringComparison.Ordinal) - shown));
+            Assert.DoesNotContain("CouldNot", screen);
+        }
+
         /// <summary>Runs the app on the device runner with the script on its input; returns what it printed.</summary>
         static async Task<string> Run(string app, params string[] script)
         {
