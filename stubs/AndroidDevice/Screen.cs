@@ -131,6 +131,10 @@ namespace AndroidDevice
             if (e is VisualElement ve && !ve.IsVisible) return;
             switch (e)
             {
+                case Image im when im.Parent?.Parent is View holder && holder.GestureRecognizers.Count > 0:
+                    // A thumbnail (an image in a tappable holder): `tap thumb` taps the first one.
+                    Line(depth, "<thumb>"); TapText(im, "thumb");
+                    return;
                 case Label l:
                     var text = l.Text ?? l.FormattedText?.ToString();
                     if (string.IsNullOrWhiteSpace(text)) return;
