@@ -31,34 +31,18 @@ namespace Quaveno.Tests.DataAnalytics
     /// </summary>
     public sealed class DataAnalyticsApp : IDisposable
     {
-        sealed class Context : AssemblyLoadContext
-        {
-            public Context() : base("DataAnalytics") { }
-            protected override Assembly Load(AssemblyName name)
-            {
-                var path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
-                return name.Name.StartsWith("xunit") || !File.Exists(path) ? null : LoadFromAssemblyPath(path);
-            }
-        }
-
         readonly WebApplication server;
-        readonly Context context = new Context();
-        readonly Type driver;
+        readonly AppLoadContext context = new AppLoadContext("DataAnalytics");
 
         public DataAnalyticsApp()
         {
             var seed = Path.Combine(AppContext.BaseDirectory, "../../../DataAnalytics/dataanalytics-seed.json");
             server = Quaveno.Stubs.Server.StubServer.StartAsync(seed, 0, 0.3).GetAwaiter().GetResult();
-            driver = context.LoadFromAssemblyPath(typeof(Driver).Assembly.Location).GetType(typeof(Driver).FullName);
             Run(nameof(Driver.Start), server.Urls.First()).GetAwaiter().GetResult();
         }
 
         /// <summary>Runs a step of <see cref="Driver"/> inside the app's load context.</summary>
-        public Task Run(string step, params object[] args)
-        {
-            using (context.EnterContextualReflection())
-                return (Task)driver.GetMethod(step).Invoke(null, args);
-        }
+        public Task Run(string step, params object[] args) => context.Run(typeof(Driver), step, args);
 
         public void Dispose() => server.StopAsync().GetAwaiter().GetResult();
     }

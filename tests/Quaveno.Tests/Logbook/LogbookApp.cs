@@ -27,24 +27,11 @@ namespace Quaveno.Tests.Logbook
     /// The Logbook app's own load context: its statics (container, settings, Forms, main looper) hold one app per
     /// context, and the other apps' tests start theirs in this process. Each job runs in it.
     /// </summary>
-    sealed class LogbookContext : AssemblyLoadContext
+    static class LogbookContext
     {
-        static readonly Lazy<LogbookContext> context = new Lazy<LogbookContext>(() => new LogbookContext());
+        static readonly Lazy<AppLoadContext> context = new Lazy<AppLoadContext>(() => new AppLoadContext("Logbook"));
 
-        LogbookContext() : base("Logbook") { }
-
-        protected override Assembly Load(AssemblyName name)
-        {
-            var path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
-            return name.Name.StartsWith("xunit") || !File.Exists(path) ? null : LoadFromAssemblyPath(path);
-        }
-
-        public static Task Run(string job)
-        {
-            using (context.Value.EnterContextualReflection())
-                return (Task)context.Value.LoadFromAssemblyPath(typeof(LogbookJobs).Assembly.Location)
-                    .GetType(typeof(LogbookJobs).FullName).GetMethod(job).Invoke(null, null);
-        }
+        public static Task Run(string job) => context.Value.Run(typeof(LogbookJobs), job);
     }
 
     /// <summary>

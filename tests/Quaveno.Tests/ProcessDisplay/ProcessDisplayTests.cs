@@ -82,24 +82,11 @@ namespace Quaveno.Tests.ProcessDisplay
     }
 
     /// <summary>The app's own load context (as the Logbook tests do): its statics hold one app per context.</summary>
-    sealed class ProcessDisplayContext : AssemblyLoadContext
+    static class ProcessDisplayContext
     {
-        static readonly Lazy<ProcessDisplayContext> context = new Lazy<ProcessDisplayContext>(() => new ProcessDisplayContext());
+        static readonly Lazy<AppLoadContext> context = new Lazy<AppLoadContext>(() => new AppLoadContext("ProcessDisplay"));
 
-        ProcessDisplayContext() : base("ProcessDisplay") { }
-
-        protected override Assembly Load(AssemblyName name)
-        {
-            var path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
-            return name.Name.StartsWith("xunit") || !File.Exists(path) ? null : LoadFromAssemblyPath(path);
-        }
-
-        public static Task Run(string job)
-        {
-            using (context.Value.EnterContextualReflection())
-                return (Task)context.Value.LoadFromAssemblyPath(typeof(ProcessDisplayJobs).Assembly.Location)
-                    .GetType(typeof(ProcessDisplayJobs).FullName).GetMethod(job).Invoke(null, null);
-        }
+        public static Task Run(string job) => context.Value.Run(typeof(ProcessDisplayJobs), job);
     }
 
     [Collection("Settings")]

@@ -26,33 +26,17 @@ namespace Quaveno.Tests.ProcessEquipment
     /// </summary>
     public sealed class EquipmentApp : IDisposable
     {
-        sealed class Context : AssemblyLoadContext
-        {
-            public Context() : base("ProcessEquipment") { }
-            protected override Assembly Load(AssemblyName name)
-            {
-                var path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
-                return name.Name.StartsWith("xunit") || !File.Exists(path) ? null : LoadFromAssemblyPath(path);
-            }
-        }
-
         readonly WebApplication server;
-        readonly Context context = new Context();
-        readonly Type driver;
+        readonly AppLoadContext context = new AppLoadContext("ProcessEquipment");
 
         public EquipmentApp()
         {
             var seed = Path.Combine(AppContext.BaseDirectory, "../../../ProcessEquipment/equipment-seed.json");
             server = Quaveno.Stubs.Server.StubServer.StartAsync(seed, 0, 0.3).GetAwaiter().GetResult();
-            driver = context.LoadFromAssemblyPath(typeof(EquipmentDriver).Assembly.Location).GetType(typeof(EquipmentDriver).FullName);
             Run(nameof(EquipmentDriver.Start), server.Urls.First()).GetAwaiter().GetResult();
         }
 
-        public Task Run(string step, params object[] args)
-        {
-            using (context.EnterContextualReflection())
-                return (Task)driver.GetMethod(step).Invoke(null, args);
-        }
+        public Task Run(string step, params object[] args) => context.Run(typeof(EquipmentDriver), step, args);
 
         public void Dispose() => server.StopAsync().GetAwaiter().GetResult();
     }
