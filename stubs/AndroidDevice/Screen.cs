@@ -131,7 +131,7 @@ namespace AndroidDevice
             if (e is VisualElement ve && !ve.IsVisible) return;
             switch (e)
             {
-                case Image im when im.Parent?.Parent is View holder && holder.GestureRecognizers.Count > 0:
+                case Image im when new[] { im.Parent, im.Parent?.Parent }.OfType<View>().Any(v => v.GestureRecognizers.Count > 0):
                     // A thumbnail (an image in a tappable holder): `tap thumb` taps the first one.
                     Line(depth, "<thumb>"); TapText(im, "thumb");
                     return;

@@ -147,24 +147,26 @@ namespace Android.App
     /// </summary>
     internal static class FilePicker
     {
-        static Activity caller;
-        static int pendingRequest;
+        static Action<string> answer;
 
         internal static readonly ComponentName Component = new ComponentName("com.android.documentsui", typeof(FilePicker));
-        internal static bool IsOpen => caller != null;
+        internal static bool IsOpen => answer != null;
 
         internal static bool Handles(Intent intent) =>
             (intent.Action == Intent.ActionChooser ? intent.Extras?.Get(Intent.ExtraIntent) as Intent : intent)?.Action == Intent.ActionGetContent;
 
-        internal static void Open(Activity activity, int requestCode) { caller = activity; pendingRequest = requestCode; }
+        internal static void Open(Activity activity, int requestCode) => Open(path => activity.PerformActivityResult(requestCode,
+            path == null ? Result.Canceled : Result.Ok, path == null ? null : new Intent().SetData(global::Android.Net.Uri.FromFile(new Java.IO.File(path)))));
 
-        /// <summary>Answers the waiting activity with the file at the path, or with none (null), as back does.</summary>
+        /// <summary>Opens the picker for a caller that takes the picked path itself (the media plug-in's picker).</summary>
+        internal static void Open(Action<string> onPicked) => answer = onPicked;
+
+        /// <summary>Answers the waiting caller with the file at the path, or with none (null), as back does.</summary>
         internal static void Close(string path)
         {
-            var activity = caller;
-            caller = null;
-            activity?.PerformActivityResult(pendingRequest, path == null ? Result.Canceled : Result.Ok,
-                path == null ? null : new Intent().SetData(global::Android.Net.Uri.FromFile(new Java.IO.File(path))));
+            var waiting = answer;
+            answer = null;
+            waiting?.Invoke(path);
         }
     }
 

@@ -1,7 +1,7 @@
 // Stands in for Xam.Plugin.Media (Plugin.Media, not served), as 008 (MediaFile, and the media service built on
 // CrossMedia) uses it. This device has no camera, so taking a photo or video is not supported (false, and the
-// Take calls throw NotSupportedException as the plugin does); it has a gallery but no picker screen, so a pick
-// ends as one the user cancels: null.
+// Take calls throw NotSupportedException as the plugin does). A pick opens the device's file picker (the device
+// runner's `pick <file>`, or `back` for none: null); built portable (netstandard2.0) there is no device, so none.
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -88,8 +88,19 @@ namespace Plugin.Media
         public bool IsPickPhotoSupported => true;
         public bool IsTakeVideoSupported => false;
         public bool IsPickVideoSupported => true;
-        public Task<MediaFile> PickPhotoAsync(PickMediaOptions options = null) => Task.FromResult<MediaFile>(null);
-        public Task<MediaFile> PickVideoAsync() => Task.FromResult<MediaFile>(null);
+        public Task<MediaFile> PickPhotoAsync(PickMediaOptions options = null) => Pick();
+        public Task<MediaFile> PickVideoAsync() => Pick();
+
+        static Task<MediaFile> Pick()
+        {
+#if NET
+            var picked = new TaskCompletionSource<MediaFile>();
+            Android.App.FilePicker.Open(path => picked.TrySetResult(path == null ? null : new MediaFile(path, null)));
+            return picked.Task;
+#else
+            return Task.FromResult<MediaFile>(null);
+#endif
+        }
         public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options) => throw new NotSupportedException("This device has no camera.");
         public Task<MediaFile> TakeVideoAsync(StoreVideoOptions options) => throw new NotSupportedException("This device has no camera.");
     }

@@ -52,10 +52,30 @@ namespace Quaveno.Tests.Start
             Assert.DoesNotContain("CouldNot", screen);
         }
 
-        /// <summary>Runs the app on the device runner with the script on its input; returns what it printed.</summary>
+        [Fact]
+        public async Task A_picked_image_becomes_the_users_avatar()
+        {
+            var image = Path.Combine(Directory.CreateTempSubdirectory("files").FullName, "me.png");
+            await File.WriteAllBytesAsync(image, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAABAAAAAMCAIAAADkharWAAAAFUlEQVR4nGOIijpBEmIY1TCqATsCABD1HRBBEUlhAAAAAElFTkSuQmCC"));
+            await using var server = await Quaveno.Stubs.Server.StubServer.StartAsync(Seed(), 0);
+
+            await RunOn(server.Urls.First(), "Logbook", "tap ACCEPT", "type ServerAddress = {server}", "type mail = ana", "type Password = ana123",
+                "wait Novo", "tap menu", "tap thumb", "wait Change Password", "tap thumb", "choose PickImage", "pick " + image, "show");
+
+            using var http = new System.Net.Http.HttpClient();
+            Assert.Equal(await File.ReadAllBytesAsync(image), await http.GetByteArrayAsync(server.Urls.First() + "/api/configuration/users/1/avatar"));
+        }
+
+        /// <summary>Runs the app on the device runner with the script on its input, against a server of its own; returns what it printed.</summary>
         static async Task<string> Run(string app, params string[] script)
         {
             await using var server = await Quaveno.Stubs.Server.StubServer.StartAsync(Seed(), 0);
+            return await RunOn(server.Urls.First(), app, script);
+        }
+
+        /// <summary>The same against the server at <paramref name="serverUrl"/>.</summary>
+        static async Task<string> RunOn(string serverUrl, string app, params string[] script)
+        {
             var runner = Path.Combine(AppContext.BaseDirectory, "AndroidDevice.dll");
             var start = new ProcessStartInfo("dotnet", $"\"{runner}\" {app}") { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             // A fresh phone: its storage and the app's settings in a new folder.
@@ -65,7 +85,7 @@ namespace Quaveno.Tests.Start
             var output = phone.StandardOutput.ReadToEndAsync();
             var errors = phone.StandardError.ReadToEndAsync();
             foreach (var line in script.Append("quit"))
-                await phone.StandardInput.WriteLineAsync(line.Replace("{server}", server.Urls.First()));
+                await phone.StandardInput.WriteLineAsync(line.Replace("{server}", serverUrl));
             phone.StandardInput.Close();
             if (!phone.WaitForExit(180000)) phone.Kill(true);
             return await output + await errors;
