@@ -20,7 +20,11 @@ namespace Ralronix.Domain.Common
 
         protected bool HasPropertyChangeSubscription => PropertyChanged != null;
 
-        public virtual void OnPropertyChanged([CallerMemberName] string propertyName = null) => OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+        /// <summary>
+        /// Goes through InnerNotifyAllPropertiesChanged, so what a subclass does after notifying (a view model
+        /// re-evaluates its commands) follows each single change too.
+        /// </summary>
+        public virtual void OnPropertyChanged([CallerMemberName] string propertyName = null) => InnerNotifyAllPropertiesChanged(propertyName);
 
         /// <summary>
         /// While notifications are suspended nothing is raised; names are kept only when the
@@ -62,7 +66,7 @@ namespace Ralronix.Domain.Common
         protected virtual void InnerNotifyAllPropertiesChanged(params string[] properties)
         {
             foreach (var property in properties ?? new string[0])
-                OnPropertyChanged(property);
+                OnPropertyChanged(new PropertyChangedEventArgs(property));
         }
 
         /// <summary>

@@ -89,5 +89,26 @@ namespace Quaveno.Tests.SharedCore
 
             Assert.Equal(new[] { "work", "after", "before", "work" }, order);
         }
+    
+        sealed class GuardedViewModel : Quaveno.Shared.Core.MVVM.ViewModel
+        {
+            string _name;
+            public GuardedViewModel() => SaveCommand = AsyncCommand.Create("Save", () => Task.CompletedTask, () => !string.IsNullOrWhiteSpace(Name));
+            public ICommandEx SaveCommand { get; }
+            public string Name { get => _name; set { _name = value; OnPropertyChanged(); } }
+        }
+
+        /// <summary>A button bound to a conditional command enables as the property its condition reads changes.</summary>
+        [Fact]
+        public async Task ViewModel_PropertyChangeReevaluatesItsConditionalCommands()
+        {
+            var viewModel = new GuardedViewModel();
+            var reevaluated = new TaskCompletionSource<bool>();
+            viewModel.SaveCommand.CanExecuteChanged += (_, _) => reevaluated.TrySetResult(viewModel.SaveCommand.CanExecute(null));
+
+            viewModel.Name = "pump";
+
+            Assert.True(await reevaluated.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+        }
     }
 }
