@@ -2,11 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Loader;
 using System.Threading.Tasks;
 using System.Threading;
 using Android.OS;
-using Microsoft.AspNetCore.Builder;
 using Quaveno.Mobile.DataAnalytics;
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Platform;
@@ -29,22 +27,9 @@ namespace Quaveno.Tests.DataAnalytics
     /// container and navigator create. The app lives in a load context of its own, since its statics (container,
     /// settings, Forms) hold one app per context and the other apps' tests start theirs in this process.
     /// </summary>
-    public sealed class DataAnalyticsApp : IDisposable
+    public sealed class DataAnalyticsApp : ServedApp
     {
-        readonly WebApplication server;
-        readonly AppLoadContext context = new AppLoadContext("DataAnalytics");
-
-        public DataAnalyticsApp()
-        {
-            var seed = Path.Combine(AppContext.BaseDirectory, "../../../DataAnalytics/dataanalytics-seed.json");
-            server = Quaveno.Stubs.Server.StubServer.StartAsync(seed, 0, 0.3).GetAwaiter().GetResult();
-            Run(nameof(Driver.Start), server.Urls.First()).GetAwaiter().GetResult();
-        }
-
-        /// <summary>Runs a step of <see cref="Driver"/> inside the app's load context.</summary>
-        public Task Run(string step, params object[] args) => context.Run(typeof(Driver), step, args);
-
-        public void Dispose() => server.StopAsync().GetAwaiter().GetResult();
+        public DataAnalyticsApp() : base("DataAnalytics", "DataAnalytics/dataanalytics-seed.json", typeof(Driver)) { }
     }
 
     /// <summary>The steps, run in the app's load context: the app started as the device starts it (main looper, Forms.Init,

@@ -3,11 +3,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Loader;
 using System.Threading.Tasks;
 using Android.App;
 using AndroidDevice;
-using Microsoft.AspNetCore.Builder;
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Logbook.ViewModels;
 using Quaveno.Mobile.ProcessEquipment;
@@ -24,21 +22,9 @@ namespace Quaveno.Tests.ProcessEquipment
     /// on the device runner against the server stand-in, logged in, in a load context of its own (its statics hold one
     /// app per context); its screens are opened through INavigator as the program opens them.
     /// </summary>
-    public sealed class EquipmentApp : IDisposable
+    public sealed class EquipmentApp : ServedApp
     {
-        readonly WebApplication server;
-        readonly AppLoadContext context = new AppLoadContext("ProcessEquipment");
-
-        public EquipmentApp()
-        {
-            var seed = Path.Combine(AppContext.BaseDirectory, "../../../ProcessEquipment/equipment-seed.json");
-            server = Quaveno.Stubs.Server.StubServer.StartAsync(seed, 0, 0.3).GetAwaiter().GetResult();
-            Run(nameof(EquipmentDriver.Start), server.Urls.First()).GetAwaiter().GetResult();
-        }
-
-        public Task Run(string step, params object[] args) => context.Run(typeof(EquipmentDriver), step, args);
-
-        public void Dispose() => server.StopAsync().GetAwaiter().GetResult();
+        public EquipmentApp() : base("ProcessEquipment", "ProcessEquipment/equipment-seed.json", typeof(EquipmentDriver)) { }
     }
 
     public class EquipmentTestApp : Application<DefaultProcessEquipmentBootstrapper> { }
