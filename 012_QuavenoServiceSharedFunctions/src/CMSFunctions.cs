@@ -130,9 +130,8 @@ namespace Quaveno.Service.Shared.Functions
                 Horizontal = new float[length],
                 Vertical = new float[length]
             };
-            // Stops at length - 1, so the last element of each axis stays 0; hilbertWaveForm needs
-            // at least length - 1 samples.
-            for (int i = 0; i < length - 1; i++)
+            // hilbertWaveForm needs at least length samples.
+            for (int i = 0; i < length; i++)
             {
                 output.Axial[i] = (float)(Math.Sqrt(filteredWaveForm.Axial[i] + hilbertWaveForm.Axial[i]));
                 output.Horizontal[i] = (float)(Math.Sqrt(filteredWaveForm.Horizontal[i] + hilbertWaveForm.Horizontal[i]));
@@ -167,7 +166,7 @@ namespace Quaveno.Service.Shared.Functions
 
 
         /// <summary>
-        /// Needs at least 2 samples: with 0 or 1 samples, Signal[0] or Signal[mid] throws.
+        /// Needs at least 1 sample: with 0 samples, Signal[0] throws.
         /// MathNet's Fourier accepts any length, so no padding to a power of two is needed.
         /// </summary>
         private static float[] HilbertWithoutPower2Dependency(float[] orientation)
@@ -176,9 +175,9 @@ namespace Quaveno.Service.Shared.Functions
             var Signal = orientation.Select(n => new Complex32(n, 0)).ToArray();
             //Hilbert to Fourier
             Fourier.Forward(Signal, FourierOptions.NoScaling);
-            // For N = 8, mid = 3. Bins 0 and 3 are cleared, bins 1 and 2 take the first branch
+            // For N = 8, mid = 4. Bins 0 and 4 are cleared, bins 1 to 3 take the first branch
             // below, and bins 4 to 7 take the second.
-            int mid = Signal.Length / 2 - 1;
+            int mid = Signal.Length / 2;
             // Clearing bin 0 removes the mean from the result.
             Signal[0] = 0f;
             Signal[mid] = 0f;

@@ -156,8 +156,8 @@ namespace Quaveno.Service.Shared.Functions.FiberOnlineIndex
                 {
                     errorSum += scale.ContributionToUncertainty;
                 }
-                qualityIndexSum -= errorSum;
             }
+            qualityIndexSum -= errorSum;
             return qualityIndexSum;
         };
 

@@ -326,7 +326,6 @@ namespace Quaveno.Shared.Serializers.Utils {
     private static List<string> GetMapProperties(SerializerSettings settings) {
       return settings.ColumnDefinition switch
       {
-        ColumnDefinitionType.CustomName => settings.ColumnMap.OrderBy(cm => cm.Index).Select(cm => cm.CustomName).ToList(),
         _ => settings.ColumnMap.OrderBy(cm => cm.Index).Select(cm => cm.Name).ToList(),
       };
     }

@@ -31,16 +31,17 @@ namespace Quaveno.Tests.Foundation
         [Fact]
         public void HilbertTurnsCosineIntoSine()
         {
-            var hilbert = CMSFunctions.ProcessHilbertTransformation(All(n => Math.Cos(2 * Math.PI * 2 * n / 16), 16));
+            // Bin 7 of 16 sits just below the Nyquist bin 8, which alone is cleared.
+            var hilbert = CMSFunctions.ProcessHilbertTransformation(All(n => Math.Cos(2 * Math.PI * 7 * n / 16), 16));
             for (int n = 0; n < 16; n++)
-                Assert.Equal(Math.Sin(2 * Math.PI * 2 * n / 16), hilbert.Axial[n], 3);
+                Assert.Equal(Math.Sin(2 * Math.PI * 7 * n / 16), hilbert.Axial[n], 3);
         }
 
         [Fact]
-        public void SqrtOfSumLeavesLastSampleZero()
+        public void SqrtOfSumCoversEverySample()
         {
             var result = CMSFunctions.CalculateSqrt(All(n => 9, 3), All(n => 16, 3));
-            Assert.Equal(new float[] { 5, 5, 0 }, result.Horizontal);
+            Assert.Equal(new float[] { 5, 5, 5 }, result.Horizontal);
         }
 
         [Fact]
@@ -70,8 +71,9 @@ namespace Quaveno.Tests.Foundation
         public void PulpQualityIndexTakesTheWorseTermAndTheUncertainty()
         {
             var factor = ContributingFactorsFunctions.AlkalineDoseToCooking(27, true);
-            // trend -3.6/0.12/6 = -5 beats yield -0.5; 100 - 5 - 5.5 uncertainty.
-            Assert.Equal(89.5, QualityIndexFunctions.PulpQualityIndex(new object[] { factor }), 6);
+            var cooking = ContributingFactorsFunctions.CookingTemperature(160);
+            // trend -3.6/0.12/6 = -5 beats yield -0.5; cooking adds 0; 100 - 5 - (5.5 + 0.1) uncertainty.
+            Assert.Equal(89.4, QualityIndexFunctions.PulpQualityIndex(new object[] { factor, cooking }), 6);
         }
     }
 }

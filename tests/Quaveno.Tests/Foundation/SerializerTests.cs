@@ -29,10 +29,12 @@ namespace Quaveno.Tests.Foundation
             new SerializerRow { Name = "valve", Value = -2 },
         };
 
-        static SerializerSettings Settings() => new SerializerSettings
+        // Custom titles differ from the property names; the title row holds the property names.
+        static SerializerSettings Settings(ColumnDefinitionType columnDefinition = ColumnDefinitionType.Auto) => new SerializerSettings
         {
             HasTitleRow = true,
-            ColumnMap = FileSystem.LoadHeadersFromType(typeof(List<SerializerRow>)).ToArray(),
+            ColumnDefinition = columnDefinition,
+            ColumnMap = FileSystem.LoadHeadersFromType(typeof(List<SerializerRow>)).Select(cm => { cm.CustomName = "Column " + cm.Name; return cm; }).ToArray(),
         };
 
         static string TempFile(string extension) => Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
@@ -50,7 +52,7 @@ namespace Quaveno.Tests.Foundation
             var file = new FileInfo(TempFile(extension));
             try
             {
-                new FileSerializer().Serialize(file, Rows, Settings());
+                new FileSerializer().Serialize(file, Rows, Settings(ColumnDefinitionType.CustomName));
                 var back = new FileSerializer().Deserialize<List<SerializerRow>>(file, Settings());
                 Assert.Equal(Rows.Select(r => (r.Name, r.Value)), back.Select(r => (r.Name, r.Value)));
             }
