@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.Json;
 using System.Threading;
 using System.Xml.Linq;
 using Android.App;
@@ -18,11 +19,11 @@ namespace AndroidDevice
 {
     /// <summary>
     /// One app on the device. <see cref="Launch(string, TextWriter)"/> starts it; <see cref="Send"/> runs a command
-    /// (tap/type/choose/pick/back/wait/show/quit) and returns the screen once it has settled. One phone per process at a time.
+    /// (tap/hold/type/choose/pick/back/wait/show/quit) and returns the screen once it has settled. One phone per process at a time.
     /// </summary>
     public sealed class Phone : IDisposable
     {
-        public const string Help = "commands: tap <text> | type <field> = <text> | choose <answer> | pick <file> | back | wait <text> | show | quit";
+        public const string Help = "commands: tap <text> | hold <text> | type <field> = <text> | choose <answer> | pick <file> | back | wait <text> | show | quit";
 
         /// <summary>App name -> head assembly; other heads are found by their launcher activity's Label.</summary>
         public static readonly Dictionary<string, string> Heads = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -31,6 +32,9 @@ namespace AndroidDevice
             ["DataAnalytics"] = "Quaveno.Mobile.DataAnalytics.Android",
             ["ProcessDisplay"] = "Quaveno.Mobile.ProcessDisplay.Android",
         };
+
+        /// <summary>How long a finger stays down for a long press (Android's long-press timeout, 500 ms, and a little more).</summary>
+        const int LongPressMs = 600;
 
         readonly TextWriter output;
         readonly List<object> dialogs = new List<object>();
@@ -110,12 +114,37 @@ namespace AndroidDevice
                 label = root.Element("application")?.Attribute(android + "label")?.Value ?? label;
             }
             var info = PackageManager.Install(package, label ?? name, version);
+            LoadPackage(head);
             // Each app keeps its own local data (settings, caches) under its data folder, as on a phone.
             // Its personal folders sit in its files folder too (Pictures among them), as Xamarin.Android maps them.
             var files = Path.Combine(info.ApplicationInfo.DataDir, "files");
             Directory.CreateDirectory(Path.Combine(files, "Pictures"));
             System.Environment.SetEnvironmentVariable("HOME", files);
             System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", files);
+        }
+
+        /// <summary>
+        /// Loads the assemblies the head's package ships (its dependencies in the .deps.json beside it, else the running app's),
+        /// as a phone has them all from the start: Forms.Init then finds their [assembly: Dependency] and export attributes.
+        /// </summary>
+        static void LoadPackage(Assembly head)
+        {
+            var deps = Path.ChangeExtension(head.Location, ".deps.json");
+            if (!File.Exists(deps)) deps = Path.Combine(AppContext.BaseDirectory, Assembly.GetEntryAssembly()?.GetName().Name + ".deps.json");
+            if (!File.Exists(deps)) return;
+            var libraries = JsonDocument.Parse(File.ReadAllText(deps)).RootElement.GetProperty("targets").EnumerateObject().First().Value;
+            var todo = new Stack<string>(libraries.EnumerateObject().Select(l => l.Name).Where(l => l.StartsWith(head.GetName().Name + "/", StringComparison.Ordinal)));
+            for (var seen = new HashSet<string>(); todo.Count > 0;)
+            {
+                var name = todo.Pop();
+                if (!seen.Add(name) || !libraries.TryGetProperty(name, out var library)) continue;
+                if (library.TryGetProperty("dependencies", out var dependencies))
+                    foreach (var d in dependencies.EnumerateObject()) todo.Push(d.Name + "/" + d.Value.GetString());
+                if (library.TryGetProperty("runtime", out var files))
+                    foreach (var file in files.EnumerateObject())
+                        try { Assembly.Load(new AssemblyName(Path.GetFileNameWithoutExtension(file.Name))); }
+                        catch (Exception e) when (e is FileNotFoundException || e is FileLoadException || e is BadImageFormatException) { }
+            }
         }
 
         void Show(object dialog)
@@ -189,6 +218,14 @@ namespace AndroidDevice
                     var tap = Screen?.FindTap(rest);
                     if (tap == null) output.WriteLine($"(nothing to tap: {rest})");
                     else OnMain(tap);
+                    break;
+                case "hold":
+                    var press = Screen?.FindPress(rest);
+                    Android.Views.View finger = null;
+                    if (press != null) OnMain(() => finger = press());
+                    if (finger == null) { output.WriteLine($"(nothing to hold: {rest})"); break; }
+                    Thread.Sleep(LongPressMs);
+                    OnMain(() => finger.DispatchTouchEvent(Screen.Touch(Android.Views.MotionEventActions.Up)));
                     break;
                 case "type":
                     var eq = rest.IndexOf('=');

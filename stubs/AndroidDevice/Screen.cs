@@ -4,8 +4,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Android.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+using AView = Android.Views.View;
+using View = Xamarin.Forms.View;
 
 namespace AndroidDevice
 {
@@ -17,6 +21,7 @@ namespace AndroidDevice
         readonly List<string> lines = new List<string>();
         readonly List<(string Text, Action Act)> taps = new List<(string, Action)>();
         readonly List<(string[] Names, Action<string> Set)> fields = new List<(string[], Action<string>)>();
+        readonly List<(string Text, Func<AView> Press)> presses = new List<(string, Func<AView>)>();
         string lastLabel;
         Action rowAction;
 
@@ -25,6 +30,11 @@ namespace AndroidDevice
 
         public Action FindTap(string text) => Find(taps.Select(t => (new[] { t.Text }, t.Act)), text);
         public Action<string> FindField(string name) => Find(fields.Select(f => (f.Names, f.Set)), name);
+        /// <summary>A finger down on the text: the view whose touch listener took it, else null.</summary>
+        public Func<AView> FindPress(string text) => Find(presses.Select(p => (new[] { p.Text }, p.Press)), text);
+
+        /// <summary>One touch event, as Android hands it to the touched view.</summary>
+        public static MotionEvent Touch(MotionEventActions action) => new MotionEvent { ActionMasked = action };
 
         static T Find<T>(IEnumerable<(string[] Names, T Item)> items, string text) where T : class
         {
@@ -111,24 +121,34 @@ namespace AndroidDevice
         {
             var name = !string.IsNullOrWhiteSpace(placeholder) ? placeholder : lastLabel ?? e.AutomationId ?? "entry";
             Line(depth, $"[{name}: {value}]");
-            fields.Add((new[] { placeholder, lastLabel, e.AutomationId }, set));
+            fields.Add((new[] { placeholder, lastLabel, e.AutomationId, e.StyleId }, set));
         }
 
-        /// <summary>A tap on text: the nearest tap gesture up from the view, else the row it stands in.</summary>
+        static List<TapGestureRecognizer> SingleTaps(View view) => view.GestureRecognizers.OfType<TapGestureRecognizer>().Where(t => t.NumberOfTapsRequired == 1).ToList();
+
+        /// <summary>
+        /// A tap on text, as on a phone: a press and a release on the first view up from it whose touch listener (a touch
+        /// effect's) takes the press; else every single-tap gesture of the nearest view that has them; else the row it stands in.
+        /// </summary>
         void TapText(Element e, string text)
         {
+            var touched = new List<View>();
             for (var v = e; v != null && !(v is Page); v = v.Parent)
-                if (v is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
-                {
-                    taps.Add((text, () => tap.SendTapped(view)));
-                    return;
-                }
-            if (rowAction != null) taps.Add((text, rowAction));
+                if (v is View view) { touched.Add(view); if (SingleTaps(view).Count > 0) break; }
+            var gestures = touched.LastOrDefault(t => SingleTaps(t).Count > 0);
+            Func<AView> press = () => touched.Select(t => t.EffectControlProvider as AView).FirstOrDefault(host => host?.DispatchTouchEvent(Touch(MotionEventActions.Down)) == true);
+            var other = gestures != null ? () => SingleTaps(gestures).ForEach(t => t.SendTapped(gestures)) : rowAction;
+            if (touched.Any(t => t.Effects.Count > 0)) presses.Add((text, press));
+            else if (other == null) return;
+            taps.Add((text, () => { if (press() is AView finger) finger.DispatchTouchEvent(Touch(MotionEventActions.Up)); else other?.Invoke(); }));
         }
 
         void Walk(Element e, int depth)
         {
             if (e is VisualElement ve && !ve.IsVisible) return;
+            // A view on screen has a renderer, which attaches the view's effects (touch effects among them).
+            if (e is View withEffects && withEffects.Effects.Count > 0 && withEffects.EffectControlProvider == null)
+                new DefaultRenderer(Android.App.Activity.Current).SetElement(withEffects);
             switch (e)
             {
                 case Image im when new[] { im.Parent, im.Parent?.Parent }.OfType<View>().Any(v => v.GestureRecognizers.Count > 0):
@@ -219,7 +239,8 @@ namespace AndroidDevice
         void WalkList(ListView lv, int depth)
         {
             var items = ((ITemplatedItemsView<Cell>)lv).TemplatedItems;
-            if (lv.Header is View header) Walk(header, depth);
+            var list = (IListViewController)lv;
+            if (list.HeaderElement != null) Walk(list.HeaderElement, depth);
             if (!lv.IsGroupingEnabled)
                 for (var i = 0; i < items.Count; i++) { var index = i; var cell = items[i]; Row(depth, cell, () => lv.NotifyRowTapped(index, cell)); }
             else
@@ -229,7 +250,7 @@ namespace AndroidDevice
                     if (group.HeaderContent is Cell head) Walk(head, depth);
                     for (var i = 0; i < group.Count; i++) { int gi = g, ii = i; var cell = group[i]; Row(depth + 1, cell, () => lv.NotifyRowTapped(gi, ii, cell)); }
                 }
-            if (lv.Footer is View footer) Walk(footer, depth);
+            if (list.FooterElement != null) Walk(list.FooterElement, depth);
         }
 
         void WalkItems(ItemsView iv, int depth)

@@ -289,6 +289,9 @@ namespace Android.Content.PM
         {
             var dataDir = Path.Combine(Android.OS.Environment.DataDirectory.Path, "data", packageName);
             Directory.CreateDirectory(dataDir);
+            // The shared storage a phone has, with its public folders, whichever app is installed first.
+            foreach (var folder in Android.OS.Environment.StandardDirectories)
+                Directory.CreateDirectory(Android.OS.Environment.GetExternalStoragePublicDirectory(folder).Path);
             return Installed = new PackageInfo
             {
                 PackageName = packageName,

@@ -138,6 +138,9 @@ namespace Android.OS
         public const string DirectoryMusic = "Music";
         public const string DirectoryDocuments = "Documents";
 
+        /// <summary>The public folders a phone's shared storage has from the start.</summary>
+        internal static readonly string[] StandardDirectories = { "Alarms", "DCIM", DirectoryDocuments, DirectoryDownloads, "Movies", DirectoryMusic, "Notifications", DirectoryPictures, "Podcasts", "Ringtones" };
+
         internal static string Root => System.Environment.GetEnvironmentVariable("ANDROID_DEVICE_ROOT")
             ?? System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create), "AndroidDevice");
 

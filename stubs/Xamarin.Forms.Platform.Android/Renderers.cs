@@ -1,5 +1,5 @@
 // Stands in for Xamarin.Forms.Platform.Android's renderer and effect bases and ColorExtensions: a renderer keeps its
-// element and native control and passes element changes on; nothing is drawn.
+// element and native control, passes element changes on and attaches the element's platform effects; nothing is drawn.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -8,7 +8,7 @@ using AViewGroup = Android.Views.ViewGroup;
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public abstract class VisualElementRenderer<TElement> : AViewGroup where TElement : VisualElement
+    public abstract class VisualElementRenderer<TElement> : AViewGroup, IEffectControlProvider where TElement : VisualElement
     {
         protected VisualElementRenderer(Context context) : base(context) { }
 
@@ -18,10 +18,19 @@ namespace Xamarin.Forms.Platform.Android
         {
             var old = Element;
             if (old != null) old.PropertyChanged -= OnElementPropertyChanged;
+            if (old?.EffectControlProvider == this) old.EffectControlProvider = null;
             Element = (TElement)element;
             if (Element != null) Element.PropertyChanged += OnElementPropertyChanged;
             OnElementChanged(new ElementChangedEventArgs<TElement>(old, Element));
+            if (Element != null) Element.EffectControlProvider = this;
         }
+
+        void IEffectControlProvider.RegisterEffect(Effect effect)
+        {
+            if (effect is PlatformEffect platformEffect) OnRegisterEffect(platformEffect);
+        }
+
+        protected virtual void OnRegisterEffect(PlatformEffect effect) => effect.SetContainer(this);
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
@@ -47,6 +56,18 @@ namespace Xamarin.Forms.Platform.Android
             if (Control == null && e.NewElement != null) SetNativeControl(CreateNativeControl());
             base.OnElementChanged(e);
         }
+
+        protected override void OnRegisterEffect(PlatformEffect effect)
+        {
+            base.OnRegisterEffect(effect);
+            effect.SetControl(Control);
+        }
+    }
+
+    /// <summary>The renderer of a view that has no renderer of its own (layouts among them).</summary>
+    public class DefaultRenderer : VisualElementRenderer<View>
+    {
+        public DefaultRenderer(Context context) : base(context) { }
     }
 
     public class FormsEditText : global::Android.Widget.EditText
