@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Http.Json;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Xunit;
@@ -64,6 +65,33 @@ namespace Quaveno.Tests.Start
 
             using var http = new System.Net.Http.HttpClient();
             Assert.Equal(await File.ReadAllBytesAsync(image), await http.GetByteArrayAsync(server.Urls.First() + "/api/configuration/users/1/avatar"));
+        }
+
+        [Fact]
+        public async Task Groups_tab_lists_the_users_groups_and_opens_a_groups_feed()
+        {
+            var screen = await Run("Logbook", "tap ACCEPT", "type ServerAddress = {server}", "type mail = ana", "type Password = ana123",
+                "wait Novo", "tap Groups", "wait Shift operators", "tap Operations", "wait Digester");
+
+            var groups = screen.Substring(screen.IndexOf("> tap Groups", StringComparison.Ordinal));
+            Assert.Matches(@"(?m)^OPERATIONS\r?$", groups);
+            Assert.Matches(@"== \S+ - Operations ==", groups);
+        }
+
+        [Fact]
+        public async Task Tapping_a_notes_reaction_bar_likes_it()
+        {
+            await using var server = await Quaveno.Stubs.Server.StubServer.StartAsync(Seed(), 0);
+            var url = server.Urls.First();
+
+            await RunOn(url, "Logbook", "tap ACCEPT", "type ServerAddress = {server}", "type mail = ana", "type Password = ana123",
+                "wait Novo", "tap Notícias", "wait Small leak", "tap Like", "show");
+
+            using var http = new System.Net.Http.HttpClient();
+            var login = await http.PostAsync(url + "/api/account/login", JsonContent.Create(new { Username = "ana", Password = "ana123" }, options: new()));
+            http.DefaultRequestHeaders.Authorization = new("Bearer", await login.Content.ReadFromJsonAsync<string>());
+            var reactions = await http.GetFromJsonAsync<System.Text.Json.JsonElement[]>(url + "/api/logbook/notes/1/reactions");
+            Assert.Contains(reactions, r => r.GetProperty("UserID").GetInt32() == 1 && r.GetProperty("Reaction").GetInt32() == (int)Quaveno.Service.Shared.Common.ReactionType.Facebook);
         }
 
         /// <summary>Runs the app on the device runner with the script on its input, against a server of its own; returns what it printed.</summary>
