@@ -1,5 +1,6 @@
 extern alias Platform007;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -103,8 +104,9 @@ namespace Quaveno.Tests.ProcessEquipment
         public static async Task LiveValuesUpdate()
         {
             var tag = (await LiveValues()).Tags.First(t => t.ID == 2);
-            var loaded = tag.Value;
-            await Until(() => tag, t => t.Value != loaded);
+            // The tag's value label, bound to Value, shows more than one of the pushed values.
+            var shown = new HashSet<string>();
+            await Until(() => tag.Value.ToString("0.0"), value => { if (phone.Text.Contains(value)) shown.Add(value); return shown.Count > 1; });
             await Back<HomeViewModel>();
         }
 
