@@ -86,7 +86,7 @@ namespace Quaveno.Mobile.DataAnalytics
 
             // The view is logged before the parts receive the tag. If logging throws, none of the
             // parts below are set up.
-            await _dataAnalyticsClient.SaveTagInfoLogAsync(TagSelected.ID, ViewTypeLog.LastValueView);
+            await _dataAnalyticsClient.SaveTagInfoLogAsync(TagSelected.ID, ViewTypeLog.MobileDataAnalytics);
 
             // The real-time part takes a list of IDs. This page passes only the selected tag.
             TagRealTimeValueViewModel.TagIDs = new[] { TagSelected.ID };

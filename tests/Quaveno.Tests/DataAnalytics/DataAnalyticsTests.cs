@@ -10,8 +10,6 @@ using Quaveno.Mobile.Forms.Core;
 using Quaveno.Mobile.Platform;
 using Quaveno.Mobile.Platform.IO;
 using Quaveno.Mobile.Platform.Media;
-using Quaveno.Service.Shared.Clients;
-using Quaveno.Service.Shared.DataAnalysis;
 using Quaveno.Shared.Core;
 using Quaveno.Tests.FormsCore;
 using Quaveno.Tests.Logbook;
@@ -115,9 +113,9 @@ namespace Quaveno.Tests.DataAnalytics
 
             await Navigator.PopAsync(false, true);
             await Navigator.PopAsync(false, true);
-            await Screen<MainViewModel>();
-            var viewed = await Container.Default.GetInstance<IDataAnalyticsClient>().GetRecentTags(ViewTypeLog.LastValueView);
-            Assert.Contains(viewed, t => t.Name == "FT-101");
+            var main = await Screen<MainViewModel>();
+            await main.RefreshCommand.TryExecuteAsync();
+            Assert.Contains(main.RecentTags, t => t.Name == "FT-101");
         }
 
         public static async Task TagListPage()
