@@ -31,7 +31,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 
             // The push command reads SelectedItem when it runs, so the item must be set before the
             // command executes.
-            SelectCommand = navigator.PushCommandFor<ProcessDisplayDetailsViewModel>("Displays -> Display Detail", vm => vm.ProcessDisplayModel = SelectedItem);
+            SelectCommand = navigator.PushCommandFor<ProcessDisplayDetailsViewModel>("Displays -> Display Detail", vm => vm.ProcessDisplayModelId = SelectedItem.ID);
             // Refreshing replaces both Items and FilteredItems, so any filter text in effect is
             // dropped until the filter runs again.
             RefreshCommand = AsyncCommand.Create("Load Routes", LoadItemsAsync);
