@@ -69,7 +69,6 @@ namespace Quaveno.Tests.ProcessEquipment
 
         public static async Task Start(string server)
         {
-            typeof(Wikitude.WikitudeSupportService).Assembly.GetName(); // loaded, as the device loads the head's assemblies, for DependencyService
             Plugin.Settings.CrossSettings.Current.Clear(); // a fresh install
             phone = Phone.Launch(typeof(EquipmentLaunchActivity).Assembly, "ProcessEquipment");
             // Privacy declaration, then home, which sends an unknown user to the login screen.
