@@ -138,9 +138,11 @@ internal static partial class Api
             return Json(new JsonObject { ["UserContribution"] = Of(r.Uid), ["TopContributors"] = new JsonArray(points.OrderByDescending(p => p.Value).Take(limit).Select(p => (JsonNode)Of(p.Key)).ToArray()) });
         });
 
-        // Notes edited, commented or reacted to by others after `since` (compared to the second, as the query carries it).
+        // Notes edited, commented or reacted to by others after `since` (compared to the second, as the query carries it),
+        // and whether such a text (the note's or a comment's) mentions the caller ("@" + username).
         List<JsonObject> Updates(Req r) {
             var since = Utc(r.QDate("since"));
+            var mention = "@" + S(r.User, "Username");
             var items = new List<JsonObject>();
             foreach (var n in db.All("notes").Where(n => NoteVisible(r, n)))
             {
@@ -149,7 +151,8 @@ internal static partial class Api
                 var edited = After(n) ? n : null;
                 var feedback = FeedbacksOf(id).Where(After).FirstOrDefault();
                 var reaction = Reactions("note", id).Where(After).MaxBy(x => Utc(D(x, "EditedTimestamp")));
-                var events = new[] { edited, feedback, reaction }.Where(x => x != null).ToList();
+                var mentioned = FeedbacksOf(id).Where(After).FirstOrDefault(f => Has(f, "Content", mention)) ?? (edited != null && (Has(n, "Description", mention) || Has(n, "Comment", mention)) ? n : null);
+                var events = new[] { edited, feedback, reaction, mentioned }.Where(x => x != null).ToList();
                 if (events.Count == 0) continue;
                 var others = events.Count(x => I(x, "EditedBy") != editor);
                 var item = new JsonObject {
@@ -164,6 +167,9 @@ internal static partial class Api
                 if (reaction != null)
                     foreach (var (k, v) in new (string, JsonNode)[] { ("ReactionUpdated", true), ("ReactionUpdatedBy", I(reaction, "EditedBy")), ("ReactionId", I(reaction, "ID")), ("Reaction", I(reaction, "ReactionType")),
                         ("ReactionEditedBy", I(reaction, "EditedBy")), ("ReactionEditedByName", nameOf(I(reaction, "EditedBy"))), ("ReactionTimestamp", S(reaction, "EditedTimestamp")) }) item[k] = v;
+                if (mentioned != null)
+                    foreach (var (k, v) in new (string, JsonNode)[] { ("MentionUpdated", true), ("MentionEditedBy", I(mentioned, "EditedBy")), ("MentionEditedByName", S(mentioned, "EditedByName")), ("MentionedUserId", r.Uid),
+                        ("MentionedUserName", S(r.User, "Username")), ("MentionFeedbackId", mentioned == n ? null : I(mentioned, "ID")), ("MentionTimestamp", S(mentioned, "EditedTimestamp")) }) item[k] = v;
                 items.Add(item);
             }
             return items.OrderByDescending(i => Utc(D(i, "LatestTimestamp"))).ToList();

@@ -25,6 +25,7 @@ namespace Quaveno.Tests.Logbook
         [Fact] public Task SeeTheTopContributorsAndTheirPosts() => LogbookContext.Run(nameof(SeeTheTopContributorsAndTheirPosts));
         [Fact] public Task SeeAReactionSummary() => LogbookContext.Run(nameof(SeeAReactionSummary));
         [Fact] public Task ReceiveAnUpdateNotificationAfterAnotherUsersComment() => LogbookContext.Run(nameof(ReceiveAnUpdateNotificationAfterAnotherUsersComment));
+        [Fact] public Task ReceiveAMentionNotificationAfterAnotherUsersCommentMentioningMe() => LogbookContext.Run(nameof(ReceiveAMentionNotificationAfterAnotherUsersCommentMentioningMe));
     }
 
     /// <summary>The jobs, run in the app's load context.</summary>
@@ -134,16 +135,39 @@ namespace Quaveno.Tests.Logbook
             LocalPlatformNotification received = null;
             using var _ = Container.Default.GetInstance<IEventStream>().Of<LocalPlatformNotification>().Subscribe(n => received = n);
 
-            // Bruno comments on Ana's post from his own device.
-            using var http = new HttpClient { BaseAddress = new Uri(LogbookApp.ServerUrl) };
-            var token = (await (await http.PostAsync("api/account/login", Json("{\"Username\":\"bruno\",\"Password\":\"bruno123\"}"))).Content.ReadAsStringAsync()).Trim('"');
-            http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
-            (await http.PutAsync("api/logbook/feedbacks", Json("{\"SubjectID\":3,\"Content\":\"Thanks for the notes\"}"))).EnsureSuccessStatusCode();
+            await BrunoComments(3, "Thanks for the notes");
 
             await service.OnExecute();
 
             Assert.Equal("Bruno Costa", received?.Title);
             Assert.Contains("Thanks for the notes", received.Body.ToString());
+        }
+
+        public static async Task ReceiveAMentionNotificationAfterAnotherUsersCommentMentioningMe()
+        {
+            await LogbookApp.HomeAsync();
+            var service = Container.Default.GetInstance<IServiceManager>().GetService<LogbookUpdateService>();
+            var received = new System.Collections.Generic.List<LocalPlatformNotification>();
+            using var _ = Container.Default.GetInstance<IEventStream>().Of<LocalPlatformNotification>().Subscribe(received.Add);
+
+            await BrunoComments(3, "@ana the pump readings are missing");
+
+            await service.OnExecute();
+
+            Assert.Contains(received, n => n.Title == "Bruno Costa" && n.Body.ToString().StartsWith("mentioned you in your post"));
+        }
+
+        /// <summary>
+        /// Bruno comments on a post from his own device, in a later second than the last update report's (the update
+        /// query carries whole seconds).
+        /// </summary>
+        static async Task BrunoComments(int noteId, string content)
+        {
+            await Task.Delay(1000 - DateTime.Now.Millisecond);
+            using var http = new HttpClient { BaseAddress = new Uri(LogbookApp.ServerUrl) };
+            var token = (await (await http.PostAsync("api/account/login", Json("{\"Username\":\"bruno\",\"Password\":\"bruno123\"}"))).Content.ReadAsStringAsync()).Trim('"');
+            http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+            (await http.PutAsync("api/logbook/feedbacks", Json($"{{\"SubjectID\":{noteId},\"Content\":\"{content}\"}}"))).EnsureSuccessStatusCode();
         }
 
         static StringContent Json(string json) => new StringContent(json, Encoding.UTF8, "application/json");
