@@ -98,7 +98,8 @@ internal static partial class Api
             Console.WriteLine($"[mail] To: {email} | Subject: {(signUp ? "Account registration" : "Account recovery")} | Your verification code is {code}");
             return Json(JsonValue.Create(1));
         }, true);
-        On("POST", "/api/account/code/confirm", r => Json(JsonValue.Create(CodeOk(r.Body) ? 1 : 2)), true);
+        // A rejected code: SignInValidationStatus has no member for it, so it is refused with SignInCredentialStatus.InvalidCode's message.
+        On("POST", "/api/account/code/confirm", r => CodeOk(r.Body) ? Json(JsonValue.Create(1)) : Error(400, "Invalid verification code!"), true);
         On("POST", "/api/account/credential/get", r => {
             if (!CodeOk(r.Body)) return Error(400, "Invalid verification code.", "Code");
             var u = UserByEmail(S(r.Body, "Email"));

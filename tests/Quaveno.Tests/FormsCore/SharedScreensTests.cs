@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Shared.Core;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 using static Quaveno.Tests.FormsCore.FormsCoreApp;
 
@@ -89,6 +91,12 @@ namespace Quaveno.Tests.FormsCore
             recovery.Email = "bruno@plant.example";
             await recovery.AccountVerificationCodeRequestCommand.TryExecuteAsync();
             var code = await Screen<DefaultAccessCodeVerificationViewModel>();
+            string alert = null;
+            MessagingCenter.Subscribe<Page, AlertArguments>(code, Page.AlertSignalName, (_, a) => alert = a.Message);
+            code.VerificationCode = "0"; // mistyped (codes have six digits)
+            await code.ConfirmVerificationCodeCommand.TryExecuteAsync();
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(code, Page.AlertSignalName);
+            Assert.Equal("Invalid verification code!", alert);
             code.VerificationCode = app.MailedCode("bruno@plant.example");
             await code.ConfirmVerificationCodeCommand.TryExecuteAsync();
 
