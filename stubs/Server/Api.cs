@@ -129,7 +129,9 @@ internal static partial class Api
         On("GET", "/api/configuration/users/{id:int}/avatar", r => File(db, $"users/{r.Id()}/avatar"), true);
         On("POST", "/api/configuration/currentuser/avatar", r => { db.Files[$"users/{r.Uid}/avatar"] = r.Raw; r.User["EditedTimestamp"] = Now; return Ok(); });
         On("POST", "/api/configuration/currentuser/millpreference", r => {
-            if (db.Find("mills", I(r.Body, "ID")) is not { } mill) return NotFound();
+            JsonObject mill; // a mill without an ID is a new one (the profile's mill editor)
+            if (I(r.Body, "ID") > 0) { if ((mill = db.Find("mills", I(r.Body, "ID"))) == null) return NotFound(); }
+            else { mill = db.Add("mills", Clone(r.Body.AsObject())); mill["ID"] = db.NextId("mills"); mill["EditedBy"] = r.Uid; mill["EditedByName"] = NameOf(r.Uid); mill["EditedTimestamp"] = Now; }
             r.User["MillId"] = I(mill, "ID"); r.User["MillName"] = S(mill, "Name");
             r.User["CountryId"] = I(mill, "CountryID"); r.User["CountryName"] = S(mill, "CountryName");
             return Json(mill);

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Quaveno.Mobile.Forms.Core;
+using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Shared.Core;
 using Xamarin.Forms;
@@ -132,6 +133,30 @@ namespace Quaveno.Tests.FormsCore
 
             await Until(() => Settings.UserSettings.MillId == 3);
             Assert.Equal("Lakeside Mill", profile.PreferedMill.Name);
+        }
+
+        [Fact]
+        public async Task ANewMillSavedFromTheMillListIsListedAndChosen()
+        {
+            var app = await Get();
+            await app.LogIn("ana", "ana123");
+            await Navigator().ResetToAsync<CurrentUserProfileViewModel>();
+            var profile = await Screen<CurrentUserProfileViewModel>();
+
+            await profile.SelectMillCommand.TryExecuteAsync();
+            var countries = await Screen<CountriesViewModel>();
+            await Appear();
+            await Until(() => countries.Items?.Count() > 0);
+            countries.SelectedItem = countries.Items.First(c => c.Name == "Brazil");
+            await countries.SelectCommand.TryExecuteAsync();
+            await (await Screen<MillsViewModel>()).AddCommand.TryExecuteAsync();
+            var editor = await Screen<MillEditorViewModel>();
+            editor.Mill.Name = "River Mill";
+            await editor.SaveCommand.TryExecuteAsync();
+
+            await Until(() => profile.PreferedMill?.Name == "River Mill");
+            var listed = await Quaveno.Shared.IoC.Container.Default.GetInstance<IConfigurationClient>().GetMillsByCountryAsync(1);
+            Assert.Contains(listed, m => m.Name == "River Mill" && m.ID == Settings.UserSettings.MillId);
         }
 
         [Fact]
