@@ -74,9 +74,9 @@ internal static partial class Api
         });
         On("GET", "/api/logbook/notecreationoptions", r => Json(new JsonObject { ["Keywords"] = db["keywords"].DeepClone(), ["Criticalities"] = db["criticalities"].DeepClone() }));
         On("PUT", "/api/logbook/notes", r => {
-            var e = r.Body; JsonObject n;
+            var e = r.Body; JsonObject n; var now = Now; // one time, so a new note is not read as edited after its creation
             if (I(e, "ID") > 0) { if ((n = db.Find("notes", I(e, "ID"))) == null) return NotFound(); }
-            else n = db.Add("notes", new JsonObject { ["ID"] = db.NextId("notes"), ["CreatedTimestamp"] = Now });
+            else n = db.Add("notes", new JsonObject { ["ID"] = db.NextId("notes"), ["CreatedTimestamp"] = now });
             foreach (var key in new[] { "Timestamp", "CriticalityID", "Description", "Comment", "Type", "AdditionalAnalysisRequired", "StartTimestamp", "FinishTimestamp", "Longitude", "Latitude", "WorkOrder", "IsArchived", "CountryId", "MillId", "Status" })
             { n.Remove(key); if (e?[key] is { } value) n[key] = value.DeepClone(); } // left out = the default, as IgnoreAndPopulate sends it
             n.Remove("TemplateID"); if (e?["TemplateId"] is { } template) n["TemplateID"] = template.DeepClone();
@@ -88,7 +88,7 @@ internal static partial class Api
             var criticality = db.Find("criticalities", I(e, "CriticalityID"));
             n["Criticality"] = S(criticality, "Name"); n["CriticalityColor"] = I(criticality, "Color");
             n["CountryName"] = S(db.Find("countries", I(e, "CountryId")), "Name"); n["MillName"] = S(db.Find("mills", I(e, "MillId")), "Name");
-            n["EditedBy"] = r.Uid; n["EditedByName"] = nameOf(r.Uid); n["EditedTimestamp"] = Now; n["MostRecentTimestamp"] = Now;
+            n["EditedBy"] = r.Uid; n["EditedByName"] = nameOf(r.Uid); n["EditedTimestamp"] = now; n["MostRecentTimestamp"] = now;
             if (e?["ServiceRequest"] is JsonObject sr) {
                 db["servicerequests"].Remove(db.Find("servicerequests", I(n, "ID"), "NoteID"));
                 var copy = sr.DeepClone().AsObject(); copy["NoteID"] = I(n, "ID"); db.Add("servicerequests", copy);
