@@ -98,7 +98,8 @@ internal static partial class Api
             Console.WriteLine($"[mail] To: {email} | Subject: {(signUp ? "Account registration" : "Account recovery")} | Your verification code is {code}");
             return Json(JsonValue.Create(1));
         }, true);
-        On("POST", "/api/account/code/confirm", r => Json(JsonValue.Create(CodeOk(r.Body) ? 1 : 2)), true);
+        // A rejected code: SignInValidationStatus has no member for it, so it is refused with SignInCredentialStatus.InvalidCode's message.
+        On("POST", "/api/account/code/confirm", r => CodeOk(r.Body) ? Json(JsonValue.Create(1)) : Error(400, "Invalid verification code!"), true);
         On("POST", "/api/account/credential/get", r => {
             if (!CodeOk(r.Body)) return Error(400, "Invalid verification code.", "Code");
             var u = UserByEmail(S(r.Body, "Email"));
@@ -128,7 +129,9 @@ internal static partial class Api
         On("GET", "/api/configuration/users/{id:int}/avatar", r => File(db, $"users/{r.Id()}/avatar"), true);
         On("POST", "/api/configuration/currentuser/avatar", r => { db.Files[$"users/{r.Uid}/avatar"] = r.Raw; r.User["EditedTimestamp"] = Now; return Ok(); });
         On("POST", "/api/configuration/currentuser/millpreference", r => {
-            if (db.Find("mills", I(r.Body, "ID")) is not { } mill) return NotFound();
+            JsonObject mill; // a mill without an ID is a new one (the profile's mill editor)
+            if (I(r.Body, "ID") > 0) { if ((mill = db.Find("mills", I(r.Body, "ID"))) == null) return NotFound(); }
+            else { mill = db.Add("mills", Clone(r.Body.AsObject())); mill["ID"] = db.NextId("mills"); mill["EditedBy"] = r.Uid; mill["EditedByName"] = NameOf(r.Uid); mill["EditedTimestamp"] = Now; }
             r.User["MillId"] = I(mill, "ID"); r.User["MillName"] = S(mill, "Name");
             r.User["CountryId"] = I(mill, "CountryID"); r.User["CountryName"] = S(mill, "CountryName");
             return Json(mill);

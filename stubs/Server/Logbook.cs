@@ -74,9 +74,9 @@ internal static partial class Api
         });
         On("GET", "/api/logbook/notecreationoptions", r => Json(new JsonObject { ["Keywords"] = db["keywords"].DeepClone(), ["Criticalities"] = db["criticalities"].DeepClone() }));
         On("PUT", "/api/logbook/notes", r => {
-            var e = r.Body; JsonObject n;
+            var e = r.Body; JsonObject n; var now = Now; // one time, so a new note is not read as edited after its creation
             if (I(e, "ID") > 0) { if ((n = db.Find("notes", I(e, "ID"))) == null) return NotFound(); }
-            else n = db.Add("notes", new JsonObject { ["ID"] = db.NextId("notes"), ["CreatedTimestamp"] = Now });
+            else n = db.Add("notes", new JsonObject { ["ID"] = db.NextId("notes"), ["CreatedTimestamp"] = now });
             foreach (var key in new[] { "Timestamp", "CriticalityID", "Description", "Comment", "Type", "AdditionalAnalysisRequired", "StartTimestamp", "FinishTimestamp", "Longitude", "Latitude", "WorkOrder", "IsArchived", "CountryId", "MillId", "Status" })
             { n.Remove(key); if (e?[key] is { } value) n[key] = value.DeepClone(); } // left out = the default, as IgnoreAndPopulate sends it
             n.Remove("TemplateID"); if (e?["TemplateId"] is { } template) n["TemplateID"] = template.DeepClone();
@@ -88,7 +88,7 @@ internal static partial class Api
             var criticality = db.Find("criticalities", I(e, "CriticalityID"));
             n["Criticality"] = S(criticality, "Name"); n["CriticalityColor"] = I(criticality, "Color");
             n["CountryName"] = S(db.Find("countries", I(e, "CountryId")), "Name"); n["MillName"] = S(db.Find("mills", I(e, "MillId")), "Name");
-            n["EditedBy"] = r.Uid; n["EditedByName"] = nameOf(r.Uid); n["EditedTimestamp"] = Now; n["MostRecentTimestamp"] = Now;
+            n["EditedBy"] = r.Uid; n["EditedByName"] = nameOf(r.Uid); n["EditedTimestamp"] = now; n["MostRecentTimestamp"] = now;
             if (e?["ServiceRequest"] is JsonObject sr) {
                 db["servicerequests"].Remove(db.Find("servicerequests", I(n, "ID"), "NoteID"));
                 var copy = sr.DeepClone().AsObject(); copy["NoteID"] = I(n, "ID"); db.Add("servicerequests", copy);
@@ -138,9 +138,11 @@ internal static partial class Api
             return Json(new JsonObject { ["UserContribution"] = Of(r.Uid), ["TopContributors"] = new JsonArray(points.OrderByDescending(p => p.Value).Take(limit).Select(p => (JsonNode)Of(p.Key)).ToArray()) });
         });
 
-        // Notes edited, commented or reacted to by others after `since` (compared to the second, as the query carries it).
+        // Notes edited, commented or reacted to by others after `since` (compared to the second, as the query carries it),
+        // and whether such a text (the note's or a comment's) mentions the caller ("@" + username).
         List<JsonObject> Updates(Req r) {
             var since = Utc(r.QDate("since"));
+            var mention = "@" + S(r.User, "Username");
             var items = new List<JsonObject>();
             foreach (var n in db.All("notes").Where(n => NoteVisible(r, n)))
             {
@@ -149,7 +151,8 @@ internal static partial class Api
                 var edited = After(n) ? n : null;
                 var feedback = FeedbacksOf(id).Where(After).FirstOrDefault();
                 var reaction = Reactions("note", id).Where(After).MaxBy(x => Utc(D(x, "EditedTimestamp")));
-                var events = new[] { edited, feedback, reaction }.Where(x => x != null).ToList();
+                var mentioned = FeedbacksOf(id).Where(After).FirstOrDefault(f => Has(f, "Content", mention)) ?? (edited != null && (Has(n, "Description", mention) || Has(n, "Comment", mention)) ? n : null);
+                var events = new[] { edited, feedback, reaction, mentioned }.Where(x => x != null).ToList();
                 if (events.Count == 0) continue;
                 var others = events.Count(x => I(x, "EditedBy") != editor);
                 var item = new JsonObject {
@@ -164,6 +167,9 @@ internal static partial class Api
                 if (reaction != null)
                     foreach (var (k, v) in new (string, JsonNode)[] { ("ReactionUpdated", true), ("ReactionUpdatedBy", I(reaction, "EditedBy")), ("ReactionId", I(reaction, "ID")), ("Reaction", I(reaction, "ReactionType")),
                         ("ReactionEditedBy", I(reaction, "EditedBy")), ("ReactionEditedByName", nameOf(I(reaction, "EditedBy"))), ("ReactionTimestamp", S(reaction, "EditedTimestamp")) }) item[k] = v;
+                if (mentioned != null)
+                    foreach (var (k, v) in new (string, JsonNode)[] { ("MentionUpdated", true), ("MentionEditedBy", I(mentioned, "EditedBy")), ("MentionEditedByName", S(mentioned, "EditedByName")), ("MentionedUserId", r.Uid),
+                        ("MentionedUserName", S(r.User, "Username")), ("MentionFeedbackId", mentioned == n ? null : I(mentioned, "ID")), ("MentionTimestamp", S(mentioned, "EditedTimestamp")) }) item[k] = v;
                 items.Add(item);
             }
             return items.OrderByDescending(i => Utc(D(i, "LatestTimestamp"))).ToList();
