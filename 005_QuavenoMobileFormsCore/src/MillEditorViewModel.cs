@@ -69,7 +69,7 @@ namespace Quaveno.Mobile.Forms.Core
 				var mill = await _configurationClient.SaveCurrentUserMillPreferenceAsync(Mill);
 				// The mill returned by the service, not the edited one, is stored and passed on.
 				_settings.SetPreferedMill(mill);
-				// MillSavedCommand can be unset, so it must be assigned before saving.
+				// MillSavedCommand can be unset; an unset one does nothing.
 				await MillSavedCommand.TryExecuteAsync(mill).IgnoreContext();
 			}
 			catch (Exception ex)

@@ -45,17 +45,6 @@ namespace Quaveno.Shared.Core
         /// </summary>
         Task ExecuteAsync(object parameter = null);
 
-        /// <summary>
-        /// Starts a run when CanExecute allows; false when it did not start. Faults are reported,
-        /// never thrown.
-        /// </summary>
-        bool TryExecute(object parameter = null);
-
-        /// <summary>
-        /// Runs when CanExecute allows; true when the run completed without fault.
-        /// </summary>
-        Task<bool> TryExecuteAsync(object parameter = null);
-
         void InvalidateCanExecute();
 
         /// <summary>
@@ -81,7 +70,10 @@ namespace Quaveno.Shared.Core
 
     public static class ICommandExtensions
     {
-        public static bool TryExecute(this ICommand command, object parameter)
+        /// <summary>
+        /// Starts a run when CanExecute allows; false when it did not start or the command is null.
+        /// </summary>
+        public static bool TryExecute(this ICommand command, object parameter = null)
         {
             if (command?.CanExecute(parameter) != true)
                 return false;
@@ -89,5 +81,12 @@ namespace Quaveno.Shared.Core
             command.Execute(parameter);
             return true;
         }
+
+        /// <summary>
+        /// Runs when CanExecute allows and waits for an <see cref="AsyncCommand"/>; true when the run
+        /// completed without fault, false when it did not run or the command is null.
+        /// </summary>
+        public static Task<bool> TryExecuteAsync(this ICommand command, object parameter = null)
+            => command is AsyncCommand asyncCommand ? asyncCommand.TryExecuteAsync(parameter) : Task.FromResult(command.TryExecute(parameter));
     }
 }

@@ -10,6 +10,7 @@ using Quaveno.Mobile.Platform;
 using Quaveno.Mobile.ProcessDisplay;
 using Quaveno.Mobile.ProcessEquipment;
 using Quaveno.Service.Shared.ProcessDisplay;
+using Quaveno.Shared.Core;
 using Quaveno.Stubs.Server;
 using Quaveno.Tests.FormsCore;
 using Xamarin.Forms;

@@ -78,6 +78,16 @@ namespace Quaveno.Tests.SharedCore
             await Assert.ThrowsAsync<InvalidOperationException>(() => command.ExecuteAsync());
         }
 
+        /// <summary>A command a view leaves unset (a list's SelectCommand) is tried as one that cannot run.</summary>
+        [Fact]
+        public async Task TryExecute_AnUnsetCommandDoesNotRunNorThrow()
+        {
+            ICommandEx unset = null;
+
+            Assert.False(await unset.TryExecuteAsync("row"));
+            Assert.False(unset.TryExecute());
+        }
+
         [Fact]
         public async Task Append_RunsAfterTheWorkUnlessPreExecute()
         {
