@@ -51,7 +51,7 @@ namespace Quaveno.Shared.Core
             {
                 // Up to two days shows the earlier moment itself through the yesterday format, not
                 // a count of days.
-                return timeSpanAbs.TotalDays <= 2 ? Format(formatProvider, Resources.Strings.YesterdayWithTimeFormat, dateTimeAgo) :
+                return timeSpanAbs.TotalDays <= 2 ? Format(formatProvider, Resources.Strings.YesterdayWithTimeFormat, dateTimeAgo.ToString("h:mm", formatProvider), dateTimeAgo.ToString("tt", formatProvider)) :
                     Format(formatProvider, Resources.Strings.NDays, (int)timeSpanAbs.TotalDays);
             }
 
