@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Service.Shared.Configuration;
@@ -101,6 +103,31 @@ namespace Quaveno.Tests.FormsCore
             Assert.True(Settings.UserSettings.IsAuthenticated);
             await app.LogIn("bruno", "bruno-new");
             Assert.True(Settings.UserSettings.IsAuthenticated);
+        }
+
+        [Fact]
+        public async Task ACodeRefusedByTheServerReportsItsFieldError()
+        {
+            var app = await Get();
+            await Bootstrapper.ResetToAuthenticationViewAsync();
+            var login = await Screen<DefaultLoginViewModel>();
+            login.ServerEndpoint = app.ServerUrl;
+            await login.RecoverPasswordCommand.TryExecuteAsync();
+            var recovery = await Screen<DefaultAccountRecoveryViewModel>();
+            recovery.Email = "ana@plant.example";
+            await recovery.AccountVerificationCodeRequestCommand.TryExecuteAsync();
+            var code = await Screen<DefaultAccessCodeVerificationViewModel>();
+            code.VerificationCode = app.MailedCode("ana@plant.example");
+            await code.ConfirmVerificationCodeCommand.TryExecuteAsync();
+            var credentials = await Screen<DefaultAccountRecoveryCredentialsUpdateViewModel>();
+
+            // A new code asked for from another device before this screen loads: the server refuses the confirmed one.
+            using var http = new HttpClient { BaseAddress = new Uri(app.ServerUrl) };
+            (await http.PostAsync("api/account/code/generate", new StringContent("{\"Email\":\"ana@plant.example\",\"Type\":1}", Encoding.UTF8, "application/json"))).EnsureSuccessStatusCode();
+            await Appear();
+
+            await Until(() => credentials.RefreshCommand.LastRunFaulted);
+            Assert.Contains("Invalid verification code.", credentials.RefreshCommand.LastErrorMessage);
         }
 
         [Fact]
