@@ -77,7 +77,8 @@ namespace Quaveno.Mobile.Forms.Core
                 void Page_Appearing(object sender, EventArgs e)
                 {
                     page.Appearing -= Page_Appearing;
-                    page.ToolbarItems.Remove(item);
+                    if (!GetIsVisible(item))
+                        page.ToolbarItems.Remove(item);
                 }
                 // The index is taken before removal; -1 if the item was not in the list, which
                 // clamps to 0 on reinsertion.

@@ -179,6 +179,26 @@ namespace Quaveno.Tests.FormsCore
             }
         }
 
+        [Fact]
+        public async Task TheMillListOffersNewWhichOpensTheMillEditor()
+        {
+            var app = await Get();
+            await app.LogIn("ana", "ana123");
+            await Navigator().ResetToAsync<CurrentUserProfileViewModel>();
+            await (await Screen<CurrentUserProfileViewModel>()).SelectMillCommand.TryExecuteAsync();
+            var countries = await Screen<CountriesViewModel>();
+            await Appear();
+            await Until(() => countries.Items?.Count() > 0);
+            countries.SelectedItem = countries.Items.First(c => c.Name == "Brazil");
+            await countries.SelectCommand.TryExecuteAsync();
+            await Screen<MillsViewModel>();
+            await Appear();
+
+            var add = Assert.Single(Top().ToolbarItems, i => i.Text == GalraTec.Strings.New);
+            await OnMain(((Xamarin.Forms.IMenuItemController)add).Activate);
+            await Screen<MillEditorViewModel>();
+        }
+
         static INavigator Navigator() => Quaveno.Shared.IoC.Container.Default.GetInstance<INavigator>();
     }
 }
