@@ -146,8 +146,10 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			FilterItemsCommand = AsyncCommand.CreateFromAction<string>("Filter Note Options", FilterOptions);
 			SelectTemplateCommand = AsyncCommand.Create("From Template", SelectTemplate, () => !IsEditing);
 			// The same command serves both properties. It stays disabled until the options have
-			// loaded once, because UpdateSelection reads AvailableGroups.
-			OkCommand = AddCommand = AsyncCommand.CreateFromAction<IList>(UpdateSelection, () => RefreshCommand.ExecutedSuccessfullyAtLeastOnce);
+			// loaded once, because UpdateSelection reads AvailableGroups; the template's locks keep
+			// its groups or keywords from being opened.
+			OkCommand = AddCommand = AsyncCommand.CreateFromAction<IList>(null, UpdateSelection, options => RefreshCommand.ExecutedSuccessfullyAtLeastOnce
+				&& (options != AvailableGroups || AllowChangeGroupsByUser) && (options != AvailableKeywords || AllowChangeHashtagsByUser));
 
 			SelectMillCommand = navigator.PushCommandFor<CountriesViewModel>("Note -> Country Selection", uc => uc.MillSelectedCommand = AsyncCommand.Create<MillDTO>("Update Mill Preference", SaveMillPreferenceAsync));
 
@@ -156,11 +158,12 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			SelectPlanningGroupCommand = navigator.PushCommandFor<PlanningGroupViewModel>("Note -> Select PlanningGroup", uc => uc.SelectCommand = AsyncCommand.Create<Item>("Select PlanningGroup", SavePlanningGroupPreferenceAsync));
 
 			SelectStatusCommand = AsyncCommand.Create(() => _dialogService.DisplayOptions(Strings.Status, AvailableNoteStatusTypes, (NoteStatusType status) => Status = status));
-			SelectCriticalityCommand = AsyncCommand.Create(() => _dialogService.DisplayOptions(Strings.Criticality, AvailableCriticalityNames, (string criticality) => Criticality = criticality));
+			SelectCriticalityCommand = AsyncCommand.Create(() => _dialogService.DisplayOptions(Strings.Criticality, AvailableCriticalityNames, (string criticality) => Criticality = criticality), () => AllowChangeCriticalityByUser);
 			SelectNotificationTypeCommand = AsyncCommand.Create(() => _dialogService.DisplayOptions(Strings.NotificationType, AvailableNotificationTypes, (string notificationType) => NotificationType = notificationType));
 			SelectPriorityCommand = AsyncCommand.Create(() => _dialogService.DisplayOptions(Strings.Priority, AvailablePriorities, (string priority) => Priority = priority));
-			// The type is fixed once a note exists and cannot be changed while editing.
-			SelectTypeCommand = AsyncCommand.Create("Note -> Select Type", () => _dialogService.DisplayOptions(Strings.Type, AvailableNoteTypes, (NoteType type) => Type = type), () => !IsEditing);
+			// The type is fixed once a note exists and cannot be changed while editing, nor when the
+			// template locks it.
+			SelectTypeCommand = AsyncCommand.Create("Note -> Select Type", () => _dialogService.DisplayOptions(Strings.Type, AvailableNoteTypes, (NoteType type) => Type = type), () => !IsEditing && AllowChangeTypeByUser);
 
 			PickTemplateCommand = AsyncCommand.Create<NoteTemplateDescription>(HandleTemplatePickAsync);
 		}
