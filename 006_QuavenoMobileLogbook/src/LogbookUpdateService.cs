@@ -151,9 +151,9 @@ namespace Quaveno.Mobile.Logbook
         }
 
         /// <summary>
-        /// Each update yields at most one notification after the mention alert: a summary when
-        /// several things changed, else the first matching kind in the order edition, comment,
-        /// reaction, attachment, status.
+        /// Each update yields at most one notification after the mention alert: a new post by
+        /// someone else, else (when others changed it) a summary when several things changed, else
+        /// the first matching kind in the order comment, reaction, attachment, status.
         /// </summary>
         void ProcessUpdateReport(NotesUpdateReport report)
         {
@@ -162,10 +162,6 @@ namespace Quaveno.Mobile.Logbook
                 // A missing user id becomes 0, so no update is treated as the user's own.
                 var userId = settings.UserId.GetValueOrDefault();
                 var isPostEditor = (update.EditedBy == userId);
-
-                // Updates made only by the post's editor produce nothing.
-                if (!update.HasNonEditorUpdates)
-                    continue;
 
                 // Mention: always notify if an update has been made
                 if (update.MentionUpdated == true && (update.MentionUpdatedBy != userId && update.MentionedUserId == userId))
@@ -196,6 +192,32 @@ namespace Quaveno.Mobile.Logbook
                         timestamp: update.MentionTimestamp,
                         serverTimestamp: report.Timestamp);
                 }
+
+                if (update.EditionUpdated)
+                {
+
+
+                    // A new post by someone else is announced; edits flagged IsUpdate fall through
+                    // to the other checks.
+                    if (update.EditionUpdatedBy != userId && !update.IsUpdate)
+                    {
+                        var description = $"{update.Type.GetDescription().ToUpper()} - {update.DescriptionEllipsified}";
+                        ShowDesktopAlert(
+                            noteId: update.Id,
+                            userId: update.EditedBy,
+                            header: update.EditedByName,
+                            username: update.EditedByName,
+                            content: description,
+                            timestamp: update.EditedTimestamp,
+                            serverTimestamp: report.Timestamp);
+
+                        continue;
+                    }
+                }
+
+                // Updates made only by the post's editor produce nothing.
+                if (!update.HasNonEditorUpdates)
+                    continue;
 
                 // Summary alert: one notification lists every change by others, then skips the
                 // single-kind branches.
@@ -272,28 +294,6 @@ namespace Quaveno.Mobile.Logbook
                         timestamp: update.EditedTimestamp,
                         serverTimestamp: report.Timestamp);
                     continue;
-                }
-
-                if (update.EditionUpdated)
-                {
-
-
-                    // A new post by someone else is announced; edits flagged IsUpdate fall through
-                    // to the other checks.
-                    if (update.EditionUpdatedBy != userId && !update.IsUpdate)
-                    {
-                        var description = $"{update.Type.GetDescription().ToUpper()} - {update.DescriptionEllipsified}";
-                        ShowDesktopAlert(
-                            noteId: update.Id,
-                            userId: update.EditedBy,
-                            header: update.EditedByName,
-                            username: update.EditedByName,
-                            content: description,
-                            timestamp: update.EditedTimestamp,
-                            serverTimestamp: report.Timestamp);
-
-                        continue;
-                    }
                 }
 
                 if (update.FeedbackUpdated == true && update.FeedbackUpdatedBy != userId)

@@ -2,11 +2,13 @@
 using System;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using Quaveno.Mobile.Logbook;
 using Quaveno.Mobile.Logbook.ViewModels;
 using Quaveno.Mobile.Platform.Notifications;
+using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.Logbook;
 using Quaveno.Shared.Core;
@@ -25,6 +27,7 @@ namespace Quaveno.Tests.Logbook
         [Fact] public Task SeeTheTopContributorsAndTheirPosts() => LogbookContext.Run(nameof(SeeTheTopContributorsAndTheirPosts));
         [Fact] public Task SeeAReactionSummary() => LogbookContext.Run(nameof(SeeAReactionSummary));
         [Fact] public Task ReceiveAnUpdateNotificationAfterAnotherUsersComment() => LogbookContext.Run(nameof(ReceiveAnUpdateNotificationAfterAnotherUsersComment));
+        [Fact] public Task ReceiveANotificationOfAnotherUsersNewPost() => LogbookContext.Run(nameof(ReceiveANotificationOfAnotherUsersNewPost));
     }
 
     /// <summary>The jobs, run in the app's load context.</summary>
@@ -146,6 +149,33 @@ namespace Quaveno.Tests.Logbook
             Assert.Contains("Thanks for the notes", received.Body.ToString());
         }
 
+        public static async Task ReceiveANotificationOfAnotherUsersNewPost()
+        {
+            await LogbookApp.HomeAsync();
+            var stream = new EventStream();
+            LocalPlatformNotification received = null;
+            stream.Of<LocalPlatformNotification>(n => received = n);
+            // Bruno's new post as the server reports it: created and last edited at once, by him alone. (The server
+            // stand-in stamps a new note's creation and edit apart, which reads as an edit.)
+            var now = DateTime.Now;
+            UpdatesReport.Report = new NotesUpdateReport { Timestamp = now, Items = { new LatestNoteUpdateReport { Id = 9, Type = NoteType.News,
+                Description = "Felt washed on PM2", EditedBy = 2, EditedByName = "Bruno Costa", EditedTimestamp = now, CreatedTimestamp = now, EditionUpdated = true } } };
+
+            await new LogbookUpdateService(Container.Default.GetInstance<IUserSettings>(), () => DispatchProxy.Create<ILogbookClient, UpdatesReport>(), stream).OnExecute();
+
+            Assert.Equal("Bruno Costa", received?.Title);
+            Assert.Contains("Felt washed on PM2", received.Body.ToString());
+        }
+
         static StringContent Json(string json) => new StringContent(json, Encoding.UTF8, "application/json");
+    }
+
+    /// <summary>The Logbook client's update calls, answering with the report given.</summary>
+    public class UpdatesReport : DispatchProxy
+    {
+        public static NotesUpdateReport Report;
+
+        protected override object Invoke(MethodInfo method, object[] args)
+            => method.Name == nameof(ILogbookClient.CheckUpdatesAsync) ? Task.FromResult(true) : Task.FromResult(Report);
     }
 }
