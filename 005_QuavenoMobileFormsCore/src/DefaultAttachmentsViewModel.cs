@@ -638,7 +638,7 @@ namespace Quaveno.Mobile.Forms.Core
 			return true;
 		}
 		void RaiseAttachmentViewChanged()
-			=> NotifyAllPropertiesChanged(nameof(SavedAttachments), nameof(NewAttachments), nameof(Attachments));
+			=> NotifyAllPropertiesChanged(nameof(SavedAttachments), nameof(NewAttachments), nameof(Attachments), nameof(Title));
 
 		async Task DownloadAndOpenAsync(AttachmentDTO attachment)
 		{

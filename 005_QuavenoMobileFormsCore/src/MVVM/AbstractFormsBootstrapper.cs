@@ -24,6 +24,7 @@ namespace Quaveno.Mobile.Forms.Core.MVVM
             if (!Settings.IsInitialized)
                 Settings.Init(new NativeUserSettings());
             container.RegisterSingleton<IUserSettings>(() => Settings.UserSettings);
+            container.RegisterSingleton<ISettings>(() => Settings.UserSettings);
 
             container.RegisterSingleton<INavigator, FormsNavigator>();
             container.RegisterSingleton<IDialogService, FormsDialogService>();
