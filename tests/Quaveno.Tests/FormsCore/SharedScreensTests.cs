@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Quaveno.Mobile.Forms.Core;
 using Quaveno.Service.Shared.Clients;
@@ -113,6 +115,31 @@ namespace Quaveno.Tests.FormsCore
         }
 
         [Fact]
+        public async Task ACodeRefusedByTheServerReportsItsFieldError()
+        {
+            var app = await Get();
+            await Bootstrapper.ResetToAuthenticationViewAsync();
+            var login = await Screen<DefaultLoginViewModel>();
+            login.ServerEndpoint = app.ServerUrl;
+            await login.RecoverPasswordCommand.TryExecuteAsync();
+            var recovery = await Screen<DefaultAccountRecoveryViewModel>();
+            recovery.Email = "ana@plant.example";
+            await recovery.AccountVerificationCodeRequestCommand.TryExecuteAsync();
+            var code = await Screen<DefaultAccessCodeVerificationViewModel>();
+            code.VerificationCode = app.MailedCode("ana@plant.example");
+            await code.ConfirmVerificationCodeCommand.TryExecuteAsync();
+            var credentials = await Screen<DefaultAccountRecoveryCredentialsUpdateViewModel>();
+
+            // A new code asked for from another device before this screen loads: the server refuses the confirmed one.
+            using var http = new HttpClient { BaseAddress = new Uri(app.ServerUrl) };
+            (await http.PostAsync("api/account/code/generate", new StringContent("{\"Email\":\"ana@plant.example\",\"Type\":1}", Encoding.UTF8, "application/json"))).EnsureSuccessStatusCode();
+            await Appear();
+
+            await Until(() => credentials.RefreshCommand.LastRunFaulted);
+            Assert.Contains("Invalid verification code.", credentials.RefreshCommand.LastErrorMessage);
+        }
+
+        [Fact]
         public async Task ChoosingAMillThroughCountriesSavesTheUsersPreference()
         {
             var app = await Get();
@@ -183,6 +210,26 @@ namespace Quaveno.Tests.FormsCore
                 await Quaveno.Shared.IoC.Container.Default.GetInstance<IAuthenticationManager>()
                     .UpdateCredentials(new Quaveno.Service.Shared.Account.CredentialsUpdate { CurrentPassword = "ana456", NewPassword = "ana123" });
             }
+        }
+
+        [Fact]
+        public async Task TheMillListOffersNewWhichOpensTheMillEditor()
+        {
+            var app = await Get();
+            await app.LogIn("ana", "ana123");
+            await Navigator().ResetToAsync<CurrentUserProfileViewModel>();
+            await (await Screen<CurrentUserProfileViewModel>()).SelectMillCommand.TryExecuteAsync();
+            var countries = await Screen<CountriesViewModel>();
+            await Appear();
+            await Until(() => countries.Items?.Count() > 0);
+            countries.SelectedItem = countries.Items.First(c => c.Name == "Brazil");
+            await countries.SelectCommand.TryExecuteAsync();
+            await Screen<MillsViewModel>();
+            await Appear();
+
+            var add = Assert.Single(Top().ToolbarItems, i => i.Text == GalraTec.Strings.New);
+            await OnMain(((Xamarin.Forms.IMenuItemController)add).Activate);
+            await Screen<MillEditorViewModel>();
         }
 
         static INavigator Navigator() => Quaveno.Shared.IoC.Container.Default.GetInstance<INavigator>();

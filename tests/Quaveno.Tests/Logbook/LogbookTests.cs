@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Quaveno.Mobile.Logbook;
 using Quaveno.Mobile.Logbook.ViewModels;
 using Quaveno.Mobile.Platform.Notifications;
+using Quaveno.Service.Shared.Clients;
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.Logbook;
 using Quaveno.Shared.Core;
@@ -26,6 +27,7 @@ namespace Quaveno.Tests.Logbook
         [Fact] public Task SeeAReactionSummary() => LogbookContext.Run(nameof(SeeAReactionSummary));
         [Fact] public Task ReceiveAnUpdateNotificationAfterAnotherUsersComment() => LogbookContext.Run(nameof(ReceiveAnUpdateNotificationAfterAnotherUsersComment));
         [Fact] public Task ReceiveAMentionNotificationAfterAnotherUsersCommentMentioningMe() => LogbookContext.Run(nameof(ReceiveAMentionNotificationAfterAnotherUsersCommentMentioningMe));
+        [Fact] public Task ReceiveANotificationOfAnotherUsersNewPost() => LogbookContext.Run(nameof(ReceiveANotificationOfAnotherUsersNewPost));
     }
 
     /// <summary>The jobs, run in the app's load context.</summary>
@@ -143,6 +145,21 @@ namespace Quaveno.Tests.Logbook
             Assert.Contains("Thanks for the notes", received.Body.ToString());
         }
 
+        public static async Task ReceiveANotificationOfAnotherUsersNewPost()
+        {
+            await LogbookApp.HomeAsync();
+            var service = Container.Default.GetInstance<IServiceManager>().GetService<LogbookUpdateService>();
+            var received = new System.Collections.Generic.List<LocalPlatformNotification>();
+            using var _ = Container.Default.GetInstance<IEventStream>().Of<LocalPlatformNotification>().Subscribe(received.Add);
+
+            using var http = await Bruno();
+            (await http.PutAsync("api/logbook/notes", Json("{\"Type\":0,\"CriticalityID\":1,\"Description\":\"Felt washed on PM2\",\"Groups\":[1]}"))).EnsureSuccessStatusCode();
+
+            await service.OnExecute();
+
+            Assert.Contains(received, n => n.Title == "Bruno Costa" && n.Body.ToString().Contains("Felt washed on PM2"));
+        }
+
         public static async Task ReceiveAMentionNotificationAfterAnotherUsersCommentMentioningMe()
         {
             await LogbookApp.HomeAsync();
@@ -163,11 +180,18 @@ namespace Quaveno.Tests.Logbook
         /// </summary>
         static async Task BrunoComments(int noteId, string content)
         {
+            using var http = await Bruno();
+            (await http.PutAsync("api/logbook/feedbacks", Json($"{{\"SubjectID\":{noteId},\"Content\":\"{content}\"}}"))).EnsureSuccessStatusCode();
+        }
+
+        /// <summary>Bruno's own device, logged in.</summary>
+        static async Task<HttpClient> Bruno()
+        {
             await Task.Delay(1000 - DateTime.Now.Millisecond);
-            using var http = new HttpClient { BaseAddress = new Uri(LogbookApp.ServerUrl) };
+            var http = new HttpClient { BaseAddress = new Uri(LogbookApp.ServerUrl) };
             var token = (await (await http.PostAsync("api/account/login", Json("{\"Username\":\"bruno\",\"Password\":\"bruno123\"}"))).Content.ReadAsStringAsync()).Trim('"');
             http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
-            (await http.PutAsync("api/logbook/feedbacks", Json($"{{\"SubjectID\":{noteId},\"Content\":\"{content}\"}}"))).EnsureSuccessStatusCode();
+            return http;
         }
 
         static StringContent Json(string json) => new StringContent(json, Encoding.UTF8, "application/json");
