@@ -163,30 +163,6 @@ namespace Quaveno.Tests.FormsCore
         }
 
         [Fact]
-        public async Task ANewMillSavedFromTheMillListIsListedAndChosen()
-        {
-            var app = await Get();
-            await app.LogIn("ana", "ana123");
-            await Navigator().ResetToAsync<CurrentUserProfileViewModel>();
-            var profile = await Screen<CurrentUserProfileViewModel>();
-
-            await profile.SelectMillCommand.TryExecuteAsync();
-            var countries = await Screen<CountriesViewModel>();
-            await Appear();
-            await Until(() => countries.Items?.Count() > 0);
-            countries.SelectedItem = countries.Items.First(c => c.Name == "Brazil");
-            await countries.SelectCommand.TryExecuteAsync();
-            await (await Screen<MillsViewModel>()).AddCommand.TryExecuteAsync();
-            var editor = await Screen<MillEditorViewModel>();
-            editor.Mill.Name = "River Mill";
-            await editor.SaveCommand.TryExecuteAsync();
-
-            await Until(() => profile.PreferedMill?.Name == "River Mill");
-            var listed = await Quaveno.Shared.IoC.Container.Default.GetInstance<IConfigurationClient>().GetMillsByCountryAsync(1);
-            Assert.Contains(listed, m => m.Name == "River Mill" && m.ID == Settings.UserSettings.MillId);
-        }
-
-        [Fact]
         public async Task CredentialsUpdateChangesThePassword()
         {
             var app = await Get();
@@ -213,12 +189,13 @@ namespace Quaveno.Tests.FormsCore
         }
 
         [Fact]
-        public async Task TheMillListOffersNewWhichOpensTheMillEditor()
+        public async Task TheMillListOffersNewWhoseMillIsSavedListedAndChosen()
         {
             var app = await Get();
             await app.LogIn("ana", "ana123");
             await Navigator().ResetToAsync<CurrentUserProfileViewModel>();
-            await (await Screen<CurrentUserProfileViewModel>()).SelectMillCommand.TryExecuteAsync();
+            var profile = await Screen<CurrentUserProfileViewModel>();
+            await profile.SelectMillCommand.TryExecuteAsync();
             var countries = await Screen<CountriesViewModel>();
             await Appear();
             await Until(() => countries.Items?.Count() > 0);
@@ -229,7 +206,13 @@ namespace Quaveno.Tests.FormsCore
 
             var add = Assert.Single(Top().ToolbarItems, i => i.Text == GalraTec.Strings.New);
             await OnMain(((Xamarin.Forms.IMenuItemController)add).Activate);
-            await Screen<MillEditorViewModel>();
+            var editor = await Screen<MillEditorViewModel>();
+            editor.Mill.Name = "River Mill";
+            await editor.SaveCommand.TryExecuteAsync();
+
+            await Until(() => profile.PreferedMill?.Name == "River Mill");
+            var listed = await Quaveno.Shared.IoC.Container.Default.GetInstance<IConfigurationClient>().GetMillsByCountryAsync(1);
+            Assert.Contains(listed, m => m.Name == "River Mill" && m.ID == Settings.UserSettings.MillId);
         }
 
         static INavigator Navigator() => Quaveno.Shared.IoC.Container.Default.GetInstance<INavigator>();
