@@ -46,9 +46,8 @@ namespace Ralronix.Domain.Common
 
                 if (ReferenceEquals(this, other)) return true;
 
-                // Since keys can match on the localized name alone, while GetHashCode below uses
-                // only the name, two keys with different names but the same localized name can
-                // still end up as separate entries.
+                // Since keys can match on the localized name alone, GetHashCode below returns
+                // the same value for every key.
                 return other.Name == Name || (!string.IsNullOrWhiteSpace(LocalizedName) && other.LocalizedName == LocalizedName);
             }
 
@@ -65,7 +64,7 @@ namespace Ralronix.Domain.Common
 
             public override int GetHashCode()
             {
-                return string.IsNullOrWhiteSpace(Name) ? LocalizedName?.GetHashCode() ?? base.GetHashCode() : Name.GetHashCode();
+                return 0;
             }
         }
         [JsonProperty]
