@@ -106,7 +106,7 @@ namespace Ralronix.Domain.Common
         {
         }
 
-        public PermissionException(string message) : base(message)
+        public PermissionException(string message) : base("{0}", message)
         {
         }
     }
@@ -115,7 +115,7 @@ namespace Ralronix.Domain.Common
     {
         public override int HttpStatusCode { get; set; } = (int) System.Net.HttpStatusCode.NotFound;
 
-        public MissingResourceException(string resource) : base(string.Format(Strings.ItemWasNotFoundFormat, resource))
+        public MissingResourceException(string resource) : base("{0}", string.Format(Strings.ItemWasNotFoundFormat, resource))
         {
         }
     }
@@ -130,7 +130,7 @@ namespace Ralronix.Domain.Common
         public ResourceRemovalDependencyException() : base(Strings.DeleteDependencyErrorMessage)
         {
         }
-        public ResourceRemovalDependencyException(string errorMessage) : base(errorMessage)
+        public ResourceRemovalDependencyException(string errorMessage) : base("{0}", errorMessage)
         {
         }
     }
@@ -141,7 +141,7 @@ namespace Ralronix.Domain.Common
         {
         }
 
-        public UserOperationCancelledException(string errorMessage) : base(Strings.UserCancelledOperation + " - " + errorMessage)
+        public UserOperationCancelledException(string errorMessage) : base("{0} - {1}", Strings.UserCancelledOperation, errorMessage)
         {
         }
 
