@@ -40,7 +40,7 @@ namespace Ralronix.Domain.Common.Entities
         public bool EnableSecondaryServer { get; set; }
 
         /// <summary>
-        /// May be null; GetMostRecentTimestamp allows for that, but Clone does not.
+        /// May be null; GetMostRecentTimestamp and Clone both allow for that.
         /// </summary>
         [DataMember]
         public IEnumerable<DriverSubscriptionDTO<T>> Subscriptions { get; set; }
@@ -99,7 +99,7 @@ namespace Ralronix.Domain.Common.Entities
         /// </summary>
         public DriverSessionDTO<T> Clone()
         {
-            // EnableSecondaryServer is not copied, so the clone has it false.
+            // EnableSecondaryServer is copied along with the other members.
             return new DriverSessionDTO<T>
             {
                 ID = ID,
@@ -110,6 +110,7 @@ namespace Ralronix.Domain.Common.Entities
                 PrimaryUrl = PrimaryUrl,
                 SecondaryUrl = SecondaryUrl,
                 Timeout = Timeout,
+                EnableSecondaryServer = EnableSecondaryServer,
                 ServerID = ServerID,
                 PrimaryServerID = PrimaryServerID,
                 SecondaryServerID = SecondaryServerID,
@@ -121,7 +122,7 @@ namespace Ralronix.Domain.Common.Entities
                 SecurityMode = SecurityMode,
                 SecurityPolicy = SecurityPolicy,
                 AuthenticationMode = AuthenticationMode,
-                Subscriptions = Subscriptions.Select(o => o.Clone()),
+                Subscriptions = Subscriptions?.Select(o => o.Clone()).ToList(),
                 Settings = Settings
             };
         }
@@ -171,7 +172,7 @@ namespace Ralronix.Domain.Common.Entities
 
         public DriverSubscriptionDTO<T> Clone()
         {
-            // EnableUpdateRate is not copied, so the clone has it false.
+            // EnableUpdateRate is copied along with the other members.
             return new DriverSubscriptionDTO<T>
             {
                 ID = ID,
@@ -179,12 +180,13 @@ namespace Ralronix.Domain.Common.Entities
                 IsEnabled = IsEnabled,
                 EditedTimestamp = EditedTimestamp,
                 Deadband = Deadband,
+                EnableUpdateRate = EnableUpdateRate,
                 UpdateRate = UpdateRate,
                 WriteMode = WriteMode,
                 RetrievalMode = RetrievalMode,
                 GroupMultiplexationEnabled = GroupMultiplexationEnabled,
                 GroupTime = GroupTime,
-                Items = Items.Select(o => o.Clone())
+                Items = Items?.Select(o => o.Clone()).ToList()
             };
         }
     }
