@@ -175,7 +175,7 @@ namespace Ralronix.Domain.Common.Entities
                 SecurityMode = SecurityMode,
                 SecurityPolicy = SecurityPolicy,
                 AuthenticationMode = AuthenticationMode,
-                Subscriptions = Subscriptions.Select(o => o.Clone())
+                Subscriptions = Subscriptions.Select(o => o.Clone()).ToList()
             };
         }
     }
