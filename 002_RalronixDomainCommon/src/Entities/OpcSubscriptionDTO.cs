@@ -61,8 +61,8 @@ namespace Ralronix.Domain.Common.Entities
 
        
         /// <summary>
-        /// Deep copy that throws when Items is null. The cloned items are produced lazily, so every
-        /// enumeration builds fresh copies and later changes to the source list still show through.
+        /// Deep copy that throws when Items is null. The cloned items are copied at once into a new
+        /// list, so later changes to the source list do not show through.
         /// </summary>
         public OpcSubscriptionDTO<T> Clone()
         {
@@ -75,7 +75,7 @@ namespace Ralronix.Domain.Common.Entities
                 EditedTimestamp = EditedTimestamp,
                 Deadband = Deadband,
                 UpdateRate = UpdateRate,
-                Items = Items.Select(o => o.Clone())
+                Items = Items.Select(o => o.Clone()).ToList()
             };
         }
     }
