@@ -36,6 +36,12 @@ namespace Ralronix.Domain.Common.Entities
         [Display(AutoGenerateField = false)]
         public NetworkCredential Credentials => credentials;
 
-        private readonly NetworkCredential credentials = new NetworkCredential();
+        private NetworkCredential credentials = new NetworkCredential();
+
+        [OnDeserializing]
+        private void InitializeCredentials(StreamingContext context)
+        {
+            credentials = new NetworkCredential();
+        }
     }
 }
