@@ -68,13 +68,15 @@ namespace Ralronix.Domain.Common.Extensions
 
         public static IEnumerable<TResult> BatchProcess<T, TResult>(this IEnumerable<T> items, Func<IEnumerable<T>, TResult> process, int batchSize = 50)
         {
-            // Validation runs only when enumeration starts, since this is an iterator. Any() also
-            // consumes the first element of a one-shot source.
+            // Validation runs only when enumeration starts, since this is an iterator. The source
+            // is enumerated only once, so one-shot sources keep their first element.
             ValidateBatchProcess(items, process, batchSize);
             T[] batch = null;
             int count = 0;
+            var hasItems = false;
             foreach (var item in items)
             {
+                hasItems = true;
                 if (batch == null) batch = new T[batchSize];
                 batch[count++] = item;
                 if (count != batchSize) continue;
@@ -88,12 +90,14 @@ namespace Ralronix.Domain.Common.Extensions
             // The last partial batch is trimmed to count, so it holds no default padding. For
             // example, 120 items with batchSize 50 give batches of 50, 50 and 20.
             if (batch != null && count > 0) yield return process(batch.Take(count).ToArray());
+            // An empty sequence throws rather than yielding nothing.
+            if (!hasItems) throw new ArgumentException("items must contain at least one item");
         }
 
         static void ValidateBatchProcess<T, TResult>(IEnumerable<T> items, Func<IEnumerable<T>, TResult> process, int batchSize)
         {
-            // An empty sequence throws rather than yielding nothing.
-            if (!items.Any()) throw new ArgumentException("items must contain at least one item");
+            // The empty check runs in BatchProcess, so the source is not enumerated here.
+            if (items == null) throw new ArgumentNullException(nameof(items));
             if (process == null) throw new ArgumentException("there must be a process to run on the items");
             if(batchSize <= 0) throw new ArgumentException("batch size must be greater than 0");
         }
@@ -231,14 +235,17 @@ namespace Ralronix.Domain.Common.Extensions
         public static IEnumerable<T> Circularly<T>(this IEnumerable<T> items)
         {
             items.ThrowsIfNull("items is not valid because it's a null reference");
-            // Never ends; the caller must limit it, for example with Take. An empty source spins
-            // forever without yielding anything.
+            // Never ends; the caller must limit it, for example with Take. An empty source yields
+            // nothing.
             while (true)
             {
+                var yielded = false;
                 foreach (var item in items)
                 {
+                    yielded = true;
                     yield return item;
                 }
+                if (!yielded) yield break;
             }
         }
 
