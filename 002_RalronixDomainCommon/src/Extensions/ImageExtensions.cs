@@ -33,16 +33,16 @@ namespace Ralronix.Domain.Common.Extensions
 
         public static void ResizeImageToStream(this Stream imageContent, Stream output, int maxHeight, bool autoFixOrientation = true, ImageFormat format = null)
         {
-            // The decoded image is never disposed in this method, and the input stream is left
-            // open.
-            var image = FromStream(imageContent);
-
-            if (autoFixOrientation)
-                image.MakeUpright();
-
-            using (var resizedImageStream = image.GetStream(maxHeight, format))
+            // The input stream is left open.
+            using (var image = FromStream(imageContent))
             {
-                resizedImageStream.WriteTo(output);
+                if (autoFixOrientation)
+                    image.MakeUpright();
+
+                using (var resizedImageStream = image.GetStream(maxHeight, format))
+                {
+                    resizedImageStream.WriteTo(output);
+                }
             }
         }
 
@@ -55,7 +55,12 @@ namespace Ralronix.Domain.Common.Extensions
 
             // When a format is given, the resized image goes through a stream encoded in that
             // format and is decoded again, so the returned image reports that RawFormat.
-            return format != null ? FromStream(image.GetStream(format)) : image;
+            if (format == null)
+                return image;
+
+            var formattedStream = image.GetStream(format);
+            formattedStream.Position = 0;
+            return FromStream(formattedStream);
         }
 
         public static MemoryStream GetStream(this Image image, int? maxHeight = null, ImageFormat format = null)
