@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace Ralronix.Domain.Common.Extensions
@@ -139,9 +140,9 @@ namespace Ralronix.Domain.Common.Extensions
 
         private static string GetDecimalString(this double value)
         {
-            // Uses the current culture and exponent form, so a comma separator or a value such as
+            // Uses the invariant culture and exponent form, so a value such as
             // 1E-05 gives an empty string.
-            string[] ss = value.ToString().Split('.');
+            string[] ss = value.ToString(CultureInfo.InvariantCulture).Split('.');
             if (ss.Count() == 2)
             {
                 return ss[1];
