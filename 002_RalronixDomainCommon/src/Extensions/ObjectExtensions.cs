@@ -151,7 +151,7 @@ namespace Ralronix.Domain.Common.Extensions
         }
 
         public static byte[] ToByteArray(this object obj)
-            => Encoding.Default.GetBytes(JsonConvert.SerializeObject(obj));
+            => Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(obj));
 
         public static bool IsJsonObject(this object obj)
         {
