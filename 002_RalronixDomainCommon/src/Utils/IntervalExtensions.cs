@@ -13,7 +13,7 @@ namespace Ralronix.Domain.Common.Utils
         public static IEnumerable<Interval<T>> Slice<T>(this Interval<T> @this, Interval<T> interval) where T: IComparable
         {
             // With no overlap, the whole of this is returned unchanged.
-            if (@this.Start.CompareTo(interval.End) > 0 || @this.End.CompareTo(interval.Start) < 0)
+            if (@this.Start.CompareTo(interval.End) >= 0 || @this.End.CompareTo(interval.Start) <= 0)
             {
                 yield return @this;
                 yield break;  
