@@ -60,8 +60,8 @@ namespace Quaveno.Mobile.DataAnalytics
             // label.
             SelectTagCommand = navigator.PushCommandFor<LandingDataAnalyticsViewModel>("TagLists -> TagList Detail",
                  (LandingDataAnalyticsViewModel vm) => { vm.TagSelected = SelectedTagItem; });
-            // The action is async void, so the command completes before the rating is saved, and
-            // any save exception escapes the command.
+            // The action is async void, so the command completes before the rating is saved. A
+            // failed save puts the flag back.
             FavoriteTagListCommand = AsyncCommand.CreateFromAction<TagList>("TagList Favorite", o =>
             {
                 FavoriteTagListAction(o);
@@ -316,14 +316,20 @@ namespace Quaveno.Mobile.DataAnalytics
         }
 
         /// <summary>
-        /// The flag flips locally before the save. If the save throws, the display and the server
-        /// stay out of step until the next refresh.
+        /// The flag flips locally before the save. If the save throws, the flag is flipped back.
         /// </summary>
         public async void FavoriteTagListAction(TagList item)
         {
             item.IsFavorite = !item.IsFavorite;
             // A favourite is stored as rating 5. Clearing it stores 0.
-            await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            try
+            {
+                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            }
+            catch
+            {
+                item.IsFavorite = !item.IsFavorite;
+            }
                         
         }
 
@@ -334,7 +340,14 @@ namespace Quaveno.Mobile.DataAnalytics
         public async void FavoriteTagAction(TagSearchItemResult item)
         {
              item.IsFavorite = !item.IsFavorite;
-            await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            try
+            {
+                await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            }
+            catch
+            {
+                item.IsFavorite = !item.IsFavorite;
+            }
         }
    
     }
