@@ -144,7 +144,15 @@ namespace Quaveno.Mobile.DataAnalytics
 			// The flag flips locally before the save, so the UI updates at once; a favourite is
 			// stored as rating 5, otherwise 0.
 			item.IsFavorite = !item.IsFavorite;
-			await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+			try
+			{
+				await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+			}
+			catch (Exception)
+			{
+				// The save did not complete, so the local flag goes back to its stored state.
+				item.IsFavorite = !item.IsFavorite;
+			}
 		}
 	}
 }
