@@ -151,7 +151,7 @@ namespace Quaveno.Mobile.Forms.Core
 
         public static readonly BindableProperty FocusChangeCommandProperty = BindableProperty.CreateAttached(
             "FocusCommand",
-            typeof(ICommandEx),
+            typeof(ICommand),
             typeof(Behaviors), null,
             propertyChanged: OnFocusCommandChanged);
 
@@ -565,7 +565,7 @@ namespace Quaveno.Mobile.Forms.Core
 
         public static ICommandEx GetFocusChangeCommand(BindableObject bindable)
         {
-            return (ICommandEx) bindable.GetValue(FocusChangeCommandProperty);
+            return bindable.GetValue(FocusChangeCommandProperty) as ICommandEx;
         }
 
         public static void SetFocusChangeCommand(BindableObject bindable, Command value)
@@ -596,7 +596,7 @@ namespace Quaveno.Mobile.Forms.Core
         {
             // The command is read at event time, so a later change of the attached value takes
             // effect without resubscribing.
-            var command = GetFocusChangeCommand(sender as BindableObject);
+            var command = (ICommand) ((BindableObject) sender).GetValue(FocusChangeCommandProperty);
             // The same handler serves both events; e.IsFocused is true on focus and false on
             // unfocus, and is passed as the command parameter.
             command.TryExecute(e.IsFocused);
