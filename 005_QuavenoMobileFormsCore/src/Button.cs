@@ -18,6 +18,7 @@ namespace Quaveno.Mobile.Forms.Core
         /// </summary>
         private volatile bool pressing;
         private volatile bool longPressing;
+        private volatile int pressCount;
 
         public static readonly BindableProperty LongPressCommandParameterProperty = BindableProperty.Create(propertyName: "LongPressCommandParameter", returnType: typeof(object), declaringType: typeof(Button), defaultValue: null);
         public static readonly BindableProperty LongPressCommandProperty = BindableProperty.Create(propertyName: "LongPressCommand", returnType: typeof(ICommand), declaringType: typeof(Button), defaultValue: null);
@@ -40,12 +41,13 @@ namespace Quaveno.Mobile.Forms.Core
             Pressed += (object s, EventArgs e) =>
             {
                 pressing = true;
+                int press = ++pressCount;
                 // One-shot check: returning false stops the timer, so a hold fires LongPressed at
                 // most once per press.
                 Device.StartTimer(TimeSpan.FromSeconds(.25), () =>
                 {
                     // Released or Clicked clears pressing, so a shorter press raises nothing here.
-                    if (pressing)
+                    if (pressing && press == pressCount)
                     {
                         longPressing = true;
                         LongPressed?.Invoke(this, e);
