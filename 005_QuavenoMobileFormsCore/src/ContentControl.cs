@@ -45,6 +45,10 @@ namespace Quaveno.Mobile.Forms.Core
         private static void ItemsSourceChanged(BindableObject bindable, object a, object __)
         {
             var c = (ContentControl)bindable;
+            if (a is INotifyCollectionChanged old)
+            {
+                old.CollectionChanged -= c.Collection_CollectionChanged;
+            }
             c.Content = c.Container;
             c.SetItems();
         }
@@ -96,13 +100,18 @@ namespace Quaveno.Mobile.Forms.Core
             }
 
             // Unsubscribe before subscribing so rebuilding from the same collection never attaches
-            // the handler twice; an earlier, different collection stays subscribed.
+            // the handler twice; an earlier, different collection is unsubscribed when replaced.
             o.CollectionChanged -= Collection_CollectionChanged;
             o.CollectionChanged += Collection_CollectionChanged;
         }
 
         private void Collection_CollectionChanged(object a, NotifyCollectionChangedEventArgs e)
         {
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                SetItems();
+                return;
+            }
             var token = ItemsBuilderCancellationToken.Token;
             if(e.OldItems != null)
             {
