@@ -67,12 +67,12 @@ namespace Quaveno.Mobile.Forms.Core
         }
 
         /// <summary>
-        /// ConvertBack runs the forward typed Convert, not the typed ConvertBack below.
+        /// ConvertBack runs the typed ConvertBack below.
         /// </summary>
         public override object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) 
-            => Convert((TInput)value, targetType, parameter, culture);
+            => ConvertBack((TOutput)value, targetType, parameter, culture);
 
-        public virtual TOutput ConvertBack(TInput value, Type targetType, object parameter, CultureInfo culture) 
+        public virtual TInput ConvertBack(TOutput value, Type targetType, object parameter, CultureInfo culture) 
             => throw new NotSupportedException("Conversion not supported");
 
     }
