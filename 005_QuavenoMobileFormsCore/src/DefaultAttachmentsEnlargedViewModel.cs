@@ -138,7 +138,7 @@ namespace Quaveno.Mobile.Forms.Core
         {
             // SelectedAttachment follows the current item, including becoming null when nothing is
             // current.
-            var attachment = SelectedAttachment = CurrentAttachment;
+            var attachment = SelectedAttachment = CurrentAttachment?.Model;
 
             if (attachment == null)
                 return;
