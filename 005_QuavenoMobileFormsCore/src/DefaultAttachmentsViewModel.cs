@@ -576,9 +576,9 @@ namespace Quaveno.Mobile.Forms.Core
 						// being sent, and it keeps an empty ID.
 						if (IsOnline)
 						{
-							var mediaFile = await _fileSystem.GetFileAsync(attachment.Path).ConfigureAwait(false);
+							var mediaFile = await _fileSystem.GetFileAsync(attachment.Path).ConfigureAwait(true);
 
-							using (var stream = await mediaFile.OpenReadAsync().ConfigureAwait(false))
+							using (var stream = await mediaFile.OpenReadAsync().ConfigureAwait(true))
 							{
 								var result = await _attachmentClient.SaveAttachmentAsync(SubjectType, attachment, stream);
 
@@ -659,7 +659,7 @@ namespace Quaveno.Mobile.Forms.Core
 		}
 
 		Task DownloadAttachment(AttachmentDTO attachmentToDownload)
-			=> this.TrackTime("Downloading Attachment", new { Count = 1 }, true, async () =>
+			=> this.TrackTime("Downloading Attachment", new { Count = 1 }, false, async () =>
 				{
 					try
 					{
@@ -684,7 +684,7 @@ namespace Quaveno.Mobile.Forms.Core
 
 						notificationHelper.SendDownloadStartNotification(notification, fileSize);
 
-						await this.TrackTime(" Attachment Download", new { Bytes = attachmentToDownload.FileByteLength.ToByteSizeNotation(), FileExtension = attachmentToDownload.FileExtension, SubjectType = attachmentToDownload.SubjectType }, true,
+						await this.TrackTime(" Attachment Download", new { Bytes = attachmentToDownload.FileByteLength.ToByteSizeNotation(), FileExtension = attachmentToDownload.FileExtension, SubjectType = attachmentToDownload.SubjectType }, false,
 							() => _offlineAttachmentsService.DownloadAndSaveAttachment(attachmentToDownload));
 
 						// Progress is reported once, as one of one file fully received, after the
@@ -701,6 +701,7 @@ namespace Quaveno.Mobile.Forms.Core
 					catch (Exception e)
 					{
 						e.Report(e.Message);
+						throw;
 					}
 				});
 
