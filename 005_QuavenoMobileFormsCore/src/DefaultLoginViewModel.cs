@@ -265,10 +265,10 @@ namespace Quaveno.Mobile.Forms.Core
 			try
 			{
 				_settings.ServerEndPoint = ServerEndpoint;
-				// Unlike LoginAsync, Succeeded is raised even when no server is defined and no
-				// authentication took place.
-				if (_settings.IsServerDefined)
-					await AppInsights.TrackTime(this, nameof(AnonymousUserInfoSync), AnonymousUserInfoSync);
+				// As in LoginAsync, the attempt ends silently when no server is defined.
+				if (!_settings.IsServerDefined)
+					return;
+				await AppInsights.TrackTime(this, nameof(AnonymousUserInfoSync), AnonymousUserInfoSync);
 				Succeeded?.Invoke(this, EventArgs.Empty);
 			}
 			catch (DomainException domainException)
