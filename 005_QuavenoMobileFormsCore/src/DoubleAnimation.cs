@@ -97,7 +97,7 @@ namespace Quaveno.Mobile.Forms.Core
 			// From and To are read when the animation is built, so changing them mid-run has no
 			// effect until the next run.
 			return new Animation(
-				f => setter(target, f),
+				f => setter(target, p.PropertyType == typeof(float) ? (object)(float)f : f),
 				From,
 				To,
 				Easing.ToFormsEasing());
