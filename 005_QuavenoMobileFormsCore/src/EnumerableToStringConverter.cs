@@ -96,10 +96,13 @@ namespace Quaveno.Mobile.Forms.Core
             Func<object, object> getter = a => a;
             if (!string.IsNullOrWhiteSpace(propertyName))
             {
-                // The property is looked up on the first item's runtime type only and is
-                // declared-only, so inherited properties are not found and mixed item types may
-                // fail in GetValue.
-                PropertyInfo info = list.Cast<object>().First().GetType().GetTypeInfo()
+                // The property is looked up on the first item's runtime type only (after the item
+                // converter, if any) and is declared-only, so inherited properties are not found
+                // and mixed item types may fail in GetValue.
+                object firstItem = list.Cast<object>().First();
+                if (ItemValueConverter != null)
+                    firstItem = ItemValueConverter.Convert(firstItem, typeof(string), propertySelection, culture);
+                PropertyInfo info = firstItem.GetType().GetTypeInfo()
                                                                                 .GetDeclaredProperty(propertyName);
                 if (info == null)
                     throw new DevDomainException($"Specified Property name {propertyName} for type {targetType} not found");
