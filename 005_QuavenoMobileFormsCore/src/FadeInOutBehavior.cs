@@ -92,11 +92,10 @@ namespace Quaveno.Mobile.Forms.Core
                                 (uint)this.Duration.Clamp(1, int.MaxValue),
                                 Easing.SinOut);
 
-                            // This decrements RepeatCount itself, not CurrentRepeatCount. With
-                            // RepeatCount null, null - 1 stays null and the setter returns early.
-                            // Otherwise, say 3 becoming 2, the setter's notification calls
-                            // StartUpdating and sets CurrentRepeatCount to 2.
-                            this.RepeatCount = this.RepeatCount - 1;
+                            // This decrements CurrentRepeatCount, leaving RepeatCount as configured.
+                            // With RepeatCount null, CanAnimate ignores CurrentRepeatCount, so the
+                            // decrement has no effect on the loop.
+                            this.CurrentRepeatCount--;
 
                             // Pause between fades. Task.Delay waits without end on -1 and throws
                             // ArgumentOutOfRangeException for other negative values.
