@@ -23,7 +23,9 @@ namespace Quaveno.Mobile.Forms.Core {
 				typeof(string),
 				typeof(FeedbackTemplateHighlightable),
 				string.Empty,
-				BindingMode.OneWay);
+				BindingMode.OneWay,
+				propertyChanged: (bindable, oldValue, newValue) =>
+					((FeedbackTemplateHighlightable) bindable).OnPropertyChanged("HasHighlightText"));
 
 		public string HighlightText {
 			get { return (string) GetValue(HighlightTextProperty); }
