@@ -35,9 +35,13 @@ namespace Quaveno.Mobile.Forms.Core
 
             // Only rebuilds when the column count actually differs from the last layout, as
             // Relayout checks.
+            var self = new WeakReference<GridView>(this);
             Orientation.Changed += (a, c) =>
             {
-                Relayout();
+                if (self.TryGetTarget(out var view))
+                {
+                    view.Relayout();
+                }
             };
         }
 
