@@ -168,9 +168,9 @@ namespace Quaveno.Mobile.Forms.Core
                         }
                     }
 
-                    // Completion also runs when the list empties, so in single-select with removal
-                    // it can run twice.
-                    if (!this.AvailableItems.Any())
+                    // In multi-select, completion also runs when the list empties; single-select
+                    // has already completed above.
+                    if (this.IsMultiSelect && !this.AvailableItems.Any())
                     {
                         this.OnCompletedCommand?.Execute(item.Tag);
                     }
