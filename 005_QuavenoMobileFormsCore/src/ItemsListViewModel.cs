@@ -274,8 +274,8 @@ namespace Quaveno.Mobile.Forms.Core
 		{
 			try
 			{
-				// When the term equals the previous one the whole list is returned unfiltered.
-				var result = lastSearchTerm == filter
+				// When no term is set the whole list is returned unfiltered.
+				var result = lastSearchTerm == filter && filter == null
 					? Items
 					: Items.SearchBy( i => GetFilter( i ), filter );
 				lastSearchTerm = filter;
