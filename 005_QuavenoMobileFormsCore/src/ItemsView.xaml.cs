@@ -125,6 +125,11 @@ namespace Quaveno.Mobile.Forms.Core
                 return;
             }
 
+            if (old is INotifyCollectionChanged oldCollection)
+            {
+                oldCollection.CollectionChanged -= ((ItemsView)bindable).Collection_CollectionChanged;
+            }
+
             ((ItemsView)bindable).SetItems();
         }
 
@@ -178,12 +183,19 @@ namespace Quaveno.Mobile.Forms.Core
                     return;
                 }
 
+                // A reset (a clear, or a range change) rebuilds every view from the source.
+                if (e.Action == NotifyCollectionChangedAction.Reset)
+                {
+                    stackLayout.Children.Clear();
+                    AddItems(ItemsSource, token);
+                    return;
+                }
+
                 if (e.OldItems != null)
                 {
-                    // Views are matched to removed items through BindingContext, so an item that
-                    // is itself a View is never matched; the snapshot lets the children be removed
-                    // while iterating.
-                    foreach (var view in stackLayout.Children.Where(v => e.OldItems.Contains(v.BindingContext))
+                    // Views are matched to removed items directly or through BindingContext; the
+                    // snapshot lets the children be removed while iterating.
+                    foreach (var view in stackLayout.Children.Where(v => e.OldItems.Contains(v) || e.OldItems.Contains(v.BindingContext))
                                                             .ToArray()
                                                             .TakeWhile(_ => !token.IsCancellationRequested))
                     {
@@ -193,9 +205,24 @@ namespace Quaveno.Mobile.Forms.Core
 
                 if (e.NewItems != null)
                 {
-                    // New items are appended at the end whatever index the change reports, so an
-                    // insert or move shows out of order.
-                    AddItems(e.NewItems, token);
+                    // New items are inserted at the index the change reports; without a usable
+                    // index they are appended at the end.
+                    var index = e.NewStartingIndex;
+
+                    if (index < 0 || index >= stackLayout.Children.Count)
+                    {
+                        AddItems(e.NewItems, token);
+                    }
+                    else
+                    {
+                        foreach (var view in e.NewItems.Cast<object>()
+                                                       .ToArray()
+                                                       .TakeWhile(_ => !token.IsCancellationRequested)
+                                                       .Select(GetItemView))
+                        {
+                            stackLayout.Children.Insert(index++, view);
+                        }
+                    }
                 }
             });
         }
