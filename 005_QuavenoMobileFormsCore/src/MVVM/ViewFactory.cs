@@ -125,7 +125,7 @@ namespace Quaveno.Mobile.Forms.Core.MVVM
 					{
 						TViewModel viewModel = viewModelFactory();
 						setStateAction?.Invoke(viewModel);
-						toReturn = this.ViewFactoryFor(viewModelType)(viewModel);
+						toReturn = this.ViewFactoryFor(viewModel?.GetType() ?? viewModelType)(viewModel);
 						if (databind) { toReturn.BindingContext = viewModel; }
 						(toReturn as Page)?.AutoWire();
 					}
@@ -150,7 +150,7 @@ namespace Quaveno.Mobile.Forms.Core.MVVM
 				{
 					TViewModel viewModel = viewModelFactory();
 					setStateAction?.Invoke(viewModel);
-					toReturn = this.ViewFactoryFor(viewModelType)(viewModel);
+					toReturn = this.ViewFactoryFor(viewModel?.GetType() ?? viewModelType)(viewModel);
 					if (databind) { toReturn.BindingContext = viewModel; }
 					(toReturn as Page)?.AutoWire();
 				}
