@@ -204,7 +204,7 @@ namespace Quaveno.Mobile.Forms.Core
             // Without a DisplayFormat, the lapse description is shown as is.
             format ??= "{0}";
 
-            this.UpdateTime(string.Format(format, this.Since.TimeLapseDescription()));
+            this.UpdateTime(string.Format(format, this.Since.TimeLapseDescription(this.GetNow())));
         }
 
         private void UpdateTime(string text)
