@@ -48,7 +48,8 @@ namespace Quaveno.Mobile.Forms.Core
             // If the current value equals First, Second is assigned; any other value, including a
             // value that was never First or Second, resets to First. Both are converted to the
             // property's declared type before assignment.
-            object value = property.GetValue(element) == this.First ? this.Second.ConvertTo(property.PropertyType, () => property) : this.First.ConvertTo(property.PropertyType, () => property);
+            object first = this.First.ConvertTo(property.PropertyType, () => property);
+            object value = object.Equals(property.GetValue(element), first) ? this.Second.ConvertTo(property.PropertyType, () => property) : first;
 
             property.SetValue(element, value);
         }
