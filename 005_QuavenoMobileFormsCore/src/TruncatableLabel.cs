@@ -31,12 +31,12 @@ namespace Quaveno.Mobile.Forms.Core
         /// <summary>
         /// An <see cref="int"/> that defines the maximum length of the <see cref="Text"/>, exclusively
         /// </summary>
-        public static readonly BindableProperty MaxLengthProperty = BindableProperty.Create(nameof(MaxLength), typeof(int), typeof(TruncatableLabel));
+        public static readonly BindableProperty MaxLengthProperty = BindableProperty.Create(nameof(MaxLength), typeof(int), typeof(TruncatableLabel), propertyChanged: (self, _, __) => ((TruncatableLabel)self).ProcessLabel());
 
         /// <summary>
         /// An <see cref="int"/> that defines the maximum of lines for the <see cref="Text"/>, exclusively
         /// </summary>
-        public static readonly BindableProperty MaxLinesProperty = BindableProperty.Create(nameof(MaxLines), typeof(int), typeof(TruncatableLabel));
+        public static readonly BindableProperty MaxLinesProperty = BindableProperty.Create(nameof(MaxLines), typeof(int), typeof(TruncatableLabel), propertyChanged: (self, _, __) => ((TruncatableLabel)self).ProcessLabel());
 
         /// <summary>
         /// A <see cref="string"/> that defines the whole text, selected <see cref="TruncateCaption"/> will be divided from this <see cref="Text"/> considering <see cref="LinesThreshold"/>, <see cref="LengthThreshold"/>, <see cref="MaxLength"/> and <see cref="MaxLines"/>
@@ -149,8 +149,8 @@ namespace Quaveno.Mobile.Forms.Core
         public static readonly BindableProperty HighlightTextProperty = BindableProperty.Create(nameof(HighlightText), typeof(string), typeof(TruncatableLabel), string.Empty, propertyChanged: (self, _, __) => ((TruncatableLabel)self).ProcessLabel());
 
         /// <summary>
-        /// Rebuilds FormattedText from Text and HighlightText. It runs only when one of those two
-        /// properties changes.
+        /// Rebuilds FormattedText from Text and HighlightText. It runs when Text, HighlightText,
+        /// MaxLength or MaxLines changes.
         /// </summary>
         void ProcessLabel()
         {
