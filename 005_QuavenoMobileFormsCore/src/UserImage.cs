@@ -16,6 +16,11 @@ namespace Quaveno.Mobile.Forms.Core
         /// </summary>
         public static readonly BindableProperty UserIdProperty = BindableProperty.Create(nameof(UserId), typeof(int?), typeof(UserImage), defaultValueCreator: _ => UserSettings.UserId, propertyChanged: (self, _, newValue) => ((UserImage)self).LoadImage(newValue as int?));
 
+        public UserImage()
+        {
+            LoadImage(UserId);
+        }
+
         public int? UserId
         {
             get => (int?)GetValue(UserIdProperty);
@@ -51,7 +56,7 @@ namespace Quaveno.Mobile.Forms.Core
             {
                 var source = GetImageSource(userId.Value);
                 if (source != null)
-                    Source = source;
+                    Device.BeginInvokeOnMainThread(() => Source = source);
             });
         }
 
