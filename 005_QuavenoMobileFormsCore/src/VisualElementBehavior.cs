@@ -123,8 +123,9 @@ namespace Quaveno.Mobile.Forms.Core
         /// <inheritdoc />
         protected override void OnDetachingFrom(T visualElement)
         {
-            // Detaching calls no OnVisualElementInactive and keeps _isActive as it is. IsActive
-            // still reads false because the base cleared IsAttached.
+            // Detaching deactivates first, so OnVisualElementInactive runs when it was active and a
+            // later attach activates again.
+            this.Deactivate(visualElement);
             base.OnDetachingFrom(visualElement);
             visualElement.PropertyChanged -= this.OnVisualElementPropertyChanged;
         }
