@@ -82,15 +82,16 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 
         protected override Task OnExecute(object parameter)
         {
-            // An editable note or a null parameter forces the blank option, so any option set
-            // earlier is replaced and no choice dialog is shown.
-            if (CanEdit(parameter as NoteDTO))
+            // An editable existing note forces the blank option for this run only, so no choice
+            // dialog is shown and the option set earlier is kept.
+            var option = NewNoteOption;
+            if (parameter != null && CanEdit(parameter as NoteDTO))
             {
-                NewNoteOption = Logbook.ViewModels.NewNoteOption.None;
+                option = Logbook.ViewModels.NewNoteOption.None;
             }
 
             // If newNoteOption is set, no other question to be asked. Continue to Editor
-            switch (NewNoteOption)
+            switch (option)
             {
                 case Logbook.ViewModels.NewNoteOption.None:
                 case Logbook.ViewModels.NewNoteOption.SelectTemplates:
@@ -98,7 +99,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
                 case Logbook.ViewModels.NewNoteOption.SelectSparepartsTemplates:
                 case Logbook.ViewModels.NewNoteOption.SelectEmergencyTemplates:
                     // Value is non-null here because only the listed enum members reach this case.
-                    return EditNoteAsync(NewNoteOption.Value, parameter as NoteDTO);
+                    return EditNoteAsync(option.Value, parameter as NoteDTO);
                 case Logbook.ViewModels.NewNoteOption.ShowBasicOptions:
                     return _dialogService.DisplayOptions(Strings.NewPost, NoteItemViewModel.NewNoteBasicOptionsMapping, EditNoteAsync);
                 default:
