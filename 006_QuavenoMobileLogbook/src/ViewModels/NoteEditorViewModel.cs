@@ -1178,13 +1178,14 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 		}
 
 		/// <summary>
-		/// Awaits the tasks started by LoadAvailableOptionsAsync in a fixed order. Options is read
-		/// through .Result, so OptionsTask has to finish before the keywords and criticalities are
+		/// Awaits the tasks started by LoadAvailableOptionsAsync in a fixed order. Options reads
+		/// OptionsTask's Result, so OptionsTask is awaited before the keywords and criticalities are
 		/// filled.
 		/// </summary>
 		async Task CompleteAvailableOptionsAsync()
 		{
 			var availableGroups = await AvailableGroupsTask;
+			await OptionsTask;
 			AvailableGroups = availableGroups.ToObservableCollection(e => new SelectableGroup(e));
 			AvailableKeywords = Options.Keywords.ToObservableCollection(e => new SelectableKeyword(e));
 			AvailableCriticalityNames = Options.Criticalities.Select(e => e.Name).ToArray();
@@ -1223,7 +1224,8 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 
 		/// <summary>
 		/// This is async void, so LoadNote does not wait for it and the service-request fields
-		/// arrive after LoadNote returns. An exception here is not caught by LoadNote's try block.
+		/// arrive after LoadNote returns. A failed request shows the operation error message here,
+		/// since LoadNote's try block cannot catch it.
 		/// </summary>
 		async void LoadExtensions(NoteDTO note)
 		{
@@ -1232,21 +1234,28 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 				return;
 			}
 
-			var noteSr = await _logbookClient.GetNoteServiceRequest(note.ID);
-
-			if (noteSr == null)
+			try
 			{
-				return;
-			}
+				var noteSr = await _logbookClient.GetNoteServiceRequest(note.ID);
 
-			InstallationLocal = noteSr.InstallationLocalID.HasValue ? new InstallationLocal { ID = noteSr.InstallationLocalID.Value, Name = noteSr.InstallationLocalName } : null;
-			WorkCenter = noteSr.WorkCenterID.HasValue ? new WorkCenter { ID = noteSr.WorkCenterID.Value, Name = noteSr.WorkCenterName } : null;
-			PlanningGroup = noteSr.PlanningGroupID.HasValue ? new Item { ID = noteSr.PlanningGroupID.Value, Name = noteSr.PlanningGroupName } : null;
-			Priority = noteSr.PriorityName;
-			NotificationType = noteSr.NotificationTypeName;
-			Field1 = noteSr.Field1;
-			Field2 = noteSr.Field2;
-			Field3 = noteSr.Field3;
+				if (noteSr == null)
+				{
+					return;
+				}
+
+				InstallationLocal = noteSr.InstallationLocalID.HasValue ? new InstallationLocal { ID = noteSr.InstallationLocalID.Value, Name = noteSr.InstallationLocalName } : null;
+				WorkCenter = noteSr.WorkCenterID.HasValue ? new WorkCenter { ID = noteSr.WorkCenterID.Value, Name = noteSr.WorkCenterName } : null;
+				PlanningGroup = noteSr.PlanningGroupID.HasValue ? new Item { ID = noteSr.PlanningGroupID.Value, Name = noteSr.PlanningGroupName } : null;
+				Priority = noteSr.PriorityName;
+				NotificationType = noteSr.NotificationTypeName;
+				Field1 = noteSr.Field1;
+				Field2 = noteSr.Field2;
+				Field3 = noteSr.Field3;
+			}
+			catch (Exception)
+			{
+				await _dialogService.ShowOperationErrorMessage();
+			}
 		}
 
 		/// <summary>
