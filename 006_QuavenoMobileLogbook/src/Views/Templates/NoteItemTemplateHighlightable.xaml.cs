@@ -11,7 +11,8 @@ namespace Quaveno.Mobile.Logbook.Views.Templates
         /// Defaults to an empty string, which HasHighlightText treats as no highlight, the same as
         /// null or whitespace.
         /// </summary>
-        public static readonly BindableProperty HighlightTextProperty = BindableProperty.Create("HighlightText", typeof(string), typeof(NoteItemTemplateHighlightable), string.Empty, BindingMode.OneWay);
+        public static readonly BindableProperty HighlightTextProperty = BindableProperty.Create("HighlightText", typeof(string), typeof(NoteItemTemplateHighlightable), string.Empty, BindingMode.OneWay,
+            propertyChanged: (bindable, oldValue, newValue) => ((NoteItemTemplateHighlightable)bindable).OnPropertyChanged(nameof(HasHighlightText)));
 
         private bool showLatestFeedback;
 
