@@ -27,7 +27,7 @@ namespace Quaveno.Mobile.Platform
 				if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
 				{
 					// untrusted calling app
-					if (!context.PackageManager.CanRequestPackageInstalls())
+					if (Build.VERSION.SdkInt >= BuildVersionCodes.O && !context.PackageManager.CanRequestPackageInstalls())
 					{
 						// Opens the app's settings page but does not wait for the user, so the
 						// session below is still created straight away.
