@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 using System.IO.Compression;
 using System.Net.Http;
 using System.Threading;
@@ -92,6 +93,7 @@ namespace Quaveno.Mobile.Platform.AugmentedReality
 			}
 
 			var response = await arModelLoader(modelIdentifier, CancellationToken.None);
+			response.EnsureSuccessStatusCode();
 			var download = await response.Content.ReadAsByteArrayAsync();
 			CopyStudioFiles(modelPath, download);
 
@@ -99,9 +101,9 @@ namespace Quaveno.Mobile.Platform.AugmentedReality
 
 			using (var sw = File.CreateText(modelVersionFile.FullName))
 			{
-				// The timestamp is written with the current culture and read back with
-				// DateTime.Parse, so both must use the same culture.
-				sw.Write(serverTimeStamp);
+				// The timestamp is written in the round-trip format and read back with
+				// DateTime.Parse, so the full precision is kept.
+				sw.Write(serverTimeStamp.ToString("o", CultureInfo.InvariantCulture));
 			}
 		}
 
@@ -214,7 +216,7 @@ namespace Quaveno.Mobile.Platform.AugmentedReality
 
 				if (line != null)
 				{
-					localTimestamp = DateTime.Parse(line);
+					localTimestamp = DateTime.Parse(line, null, DateTimeStyles.RoundtripKind);
 				}
 			}
 
