@@ -57,6 +57,7 @@ namespace Quaveno.Mobile.Platform
             var intent = new Intent(Intent.ActionView);
             // NewTask is needed because the intent may be started from a non-activity context.
             intent.AddFlags(ActivityFlags.NewTask);
+            intent.AddFlags(ActivityFlags.GrantReadUriPermission);
             intent.SetDataAndType(uri, mimeType?.Trim() ?? GetMimeType(Path.GetFileName(fileName)));
             intent.PutExtra(Intent.ExtraTitle, $"{Strings.Open} {fileName}");
 
