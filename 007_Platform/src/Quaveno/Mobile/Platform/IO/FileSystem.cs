@@ -40,7 +40,7 @@ namespace Quaveno.Mobile.Platform.IO
 
 				this.Pictures = new Directory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyPictures));
 
-				this.Downloads = new Directory(Android.OS.Environment.DownloadCacheDirectory.AbsolutePath);
+				this.Downloads = new Directory(new Java.IO.File(Application.Context.FilesDir, Android.OS.Environment.DirectoryDownloads).AbsolutePath);
 			}
 			else
 			{
