@@ -16,15 +16,20 @@ namespace Quaveno.Mobile.Platform.IO
 	{
 		public static IInternalFileSystem Internal { get; private set; }
 
-		public static IExternalFileSystem External { get; private set; }
+		private static IExternalFileSystem _external;
+
+		public static IExternalFileSystem External
+		{
+			get { return _external ?? (_external = new FileSystem(false)); }
+			private set { _external = value; }
+		}
 
 		/// <summary>
-		/// Both instances are created once per process and shared by every provider instance.
+		/// Internal is created once per process and External on first use; both are shared by every provider instance.
 		/// </summary>
 		static InternalFileSystemProvider()
 		{
 			Internal = new FileSystem();
-			External = new FileSystem(false);
 		}
 
 		IExternalFileSystem IFileSystemProvider.External => External;
