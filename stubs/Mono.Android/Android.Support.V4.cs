@@ -33,6 +33,8 @@ namespace Android.Support.V4.App
 {
     public class NotificationCompat
     {
+        public const int PriorityMin = -2, PriorityLow = -1, PriorityDefault = 0, PriorityHigh = 1, PriorityMax = 2;
+
         public abstract class Style : Java.Lang.Object
         {
             internal abstract void Apply(Notification notification);

@@ -26,6 +26,11 @@ namespace Quaveno.Mobile.Platform
         /// </summary>
         private static Builder NotificationBuilder { get; }
 
+        /// <summary>
+        /// Request code for the next content intent, so each notification keeps its own pending intent.
+        /// </summary>
+        private static int pendingIntentRequestCode;
+
         static LocalPlatformNotificationExtensions()
         {
             // Created once on first use of the class, with auto-cancel and the launcher icon
@@ -97,12 +102,11 @@ namespace Quaveno.Mobile.Platform
                 launcher.PutExtras(outstate);
             }
 
-            // Request code is always zero with UpdateCurrent, so every notification shares one
-            // pending intent and the latest extras replace the earlier ones, including for
-            // notifications already shown.
-            const PendingIntentFlags flags = PendingIntentFlags.UpdateCurrent;
+            // Each notification gets its own request code, so its pending intent keeps the URI
+            // and extras it was built with.
+            const PendingIntentFlags flags = PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable;
 
-            var intent = PendingIntent.GetActivity(context, default, launcher, flags);
+            var intent = PendingIntent.GetActivity(context, System.Threading.Interlocked.Increment(ref pendingIntentRequestCode), launcher, flags);
 
             // Starts from all bits set, then each flag below is switched on or off explicitly, so
             // any other default bits stay enabled.
@@ -126,18 +130,21 @@ namespace Quaveno.Mobile.Platform
             var builderWAction = NotificationBuilder.SetContentIntent(intent)
                                                     .SetDefaults((int)defaults)
                                                     .SetContentTitle(request.Title)
-                                                    .SetPriority((int)request.GetNativePriority())
+                                                    .SetPriority(ToCompatPriority(request.GetNativePriority()))
                                                     .SetVisibility((int)request.GetNativePrivacy())
                                                     .TrySetNumber(request.Count);
 
             var builder = builderWAction.TrySetWhen(request.ContentTimestamp)
                                         .TrySetGroup();
 
-            // Progress notifications are made ongoing, and because the builder is shared that flag
-            // stays set for later requests too.
+            // Progress notifications are made ongoing; other requests clear ongoing and progress
+            // left on the shared builder.
             if (request is IProgressNotification progressNotification)
                 builder.SetOngoing(true)
                        .SetProgress(progressNotification.Total, progressNotification.Progress, progressNotification.IsIndeterminate);
+            else
+                builder.SetOngoing(false)
+                       .SetProgress(0, 0, false);
 
             var style = new BigTextStyle().SetBigContentTitle(request.Title)
                                           .BigText(request.Body.ToAttributed());
@@ -236,6 +243,23 @@ namespace Quaveno.Mobile.Platform
                     return NotificationImportance.Max;
                 default:
                     return NotificationImportance.Default;
+            }
+        }
+
+        private static int ToCompatPriority(NotificationImportance importance)
+        {
+            switch (importance)
+            {
+                case NotificationImportance.Min:
+                    return NotificationCompat.PriorityMin;
+                case NotificationImportance.Low:
+                    return NotificationCompat.PriorityLow;
+                case NotificationImportance.High:
+                    return NotificationCompat.PriorityHigh;
+                case NotificationImportance.Max:
+                    return NotificationCompat.PriorityMax;
+                default:
+                    return NotificationCompat.PriorityDefault;
             }
         }
 
