@@ -165,8 +165,8 @@ namespace Quaveno.Mobile.Platform.Media
 
         public override async Task<IFile> PickFile()
         {
-            // File picking is gated on the camera permission check, not the storage one.
-            if (!await CameraPermissionGranted())
+            // File picking is gated on the storage permission check.
+            if (!await StoragePermissionGranted())
                 return null;
 
             int requestCode = DefaultNativeAppWrapper.FilePickRequestCode;
