@@ -42,7 +42,7 @@ namespace Quaveno.Mobile.Platform.Media
 					var quality = 60;
 
 					// Overwrites the original file with the rotated JPEG at quality 60.
-					using (var stream = File.Open(filePath, FileMode.OpenOrCreate))
+					using (var stream = File.Open(filePath, FileMode.Create))
 					await bmp.CompressAsync(Bitmap.CompressFormat.Jpeg, quality, stream);
             
 					bmp.Recycle();
