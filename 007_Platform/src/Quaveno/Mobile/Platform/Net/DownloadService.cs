@@ -21,7 +21,7 @@ namespace Quaveno.Mobile.Platform.Net
 		public async Task Download(string uri, string filename, string description, params Header[] headers)
 		{
 			var permissionRequest = await CrossPermissions.Current.RequestPermissionsAsync(Permission.Storage);
-			if (!permissionRequest.ContainsKey(Permission.Storage))
+			if (!permissionRequest.ContainsKey(Permission.Storage) || permissionRequest[Permission.Storage] != PermissionStatus.Granted)
 				return;
 
 			await Task.Yield();
