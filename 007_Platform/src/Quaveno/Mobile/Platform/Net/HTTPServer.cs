@@ -210,7 +210,7 @@ namespace Quaveno.Mobile.Platform.Net
 			{
 				Console.WriteLine("{0} - Server - Url: {1}, IP: {2}", context.Request.RequestTraceIdentifier, context.Request.Url, context.Request.LocalEndPoint);
 				Console.WriteLine("{0} - Request - Url: {1}, IP: {2}", context.Request.RequestTraceIdentifier, context.Request.UrlReferrer, context.Request.RemoteEndPoint);
-				var absolutePath = context.Request.Url.AbsolutePath;
+				var absolutePath = Uri.UnescapeDataString(context.Request.Url.AbsolutePath);
 				Console.WriteLine(absolutePath);
 				// Drops the leading slash: "/docs/a.pdf" becomes "docs/a.pdf".
 				var relativePath = absolutePath.Substring(1);
@@ -327,8 +327,8 @@ namespace Quaveno.Mobile.Platform.Net
 
 				// ContentLength64 has to be set before any body bytes are written.
 				response.ContentLength64 = stream.Length;
-				response.AddHeader("Date", DateTime.Now.ToString("r"));
-				response.AddHeader("Last-Modified", file.LastWriteTime.ToString("r"));
+				response.AddHeader("Date", DateTime.UtcNow.ToString("r"));
+				response.AddHeader("Last-Modified", file.LastWriteTimeUtc.ToString("r"));
 
 				await stream.CopyToAsync(response.OutputStream);
 				response.OutputStream.Flush();
