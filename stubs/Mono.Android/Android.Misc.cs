@@ -99,8 +99,17 @@ namespace Android.Telephony
     public sealed class SmsManager : Java.Lang.Object
     {
         public static SmsManager Default { get; } = new SmsManager();
-        public void SendTextMessage(string destinationAddress, string scAddress, string text, Android.App.PendingIntent sentIntent, Android.App.PendingIntent deliveryIntent) =>
-            Console.WriteLine($"[sms] not sent to {destinationAddress}: this device has no telephony");
+        /// <summary>Splits a text into SMS parts: 160 characters fit one message, longer texts go in 153-character parts.</summary>
+        public IList<string> DivideMessage(string text)
+        {
+            if (text.Length <= 160) return new List<string> { text };
+            var parts = new List<string>();
+            for (int i = 0; i < text.Length; i += 153) parts.Add(text.Substring(i, Math.Min(153, text.Length - i)));
+            return parts;
+        }
+
+        public void SendMultipartTextMessage(string destinationAddress, string scAddress, IList<string> parts, IList<Android.App.PendingIntent> sentIntents, IList<Android.App.PendingIntent> deliveryIntents) =>
+            Console.WriteLine($"[sms] {parts.Count} part(s) not sent to {destinationAddress}: this device has no telephony");
     }
 }
 

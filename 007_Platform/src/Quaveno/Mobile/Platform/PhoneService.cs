@@ -21,7 +21,8 @@ namespace Quaveno.Mobile.Platform
         {
             // Sends the text directly without a user prompt; this requires the SEND_SMS
             // permission.
-            SmsManager.Default.SendTextMessage(number, null, message, null, null);
+            var parts = SmsManager.Default.DivideMessage(message);
+            SmsManager.Default.SendMultipartTextMessage(number, null, parts, null, null);
         }
 
         public PhoneService() { }
