@@ -146,6 +146,8 @@ public partial class TouchCommandsPlatformEffect : PlatformEffect
                     }
                     else
                     {
+                        senderView.GetLocationOnScreen(twoIntArray);
+                        pointerLocation = new Point(twoIntArray[0] + motionEvent.GetX(index), twoIntArray[1] + motionEvent.GetY(index));
                         CheckForBoundaryHop(id, pointerLocation);
                         if (idToEffectDictionary.TryGetValue(id, out var effect) && effect != null)
                         {
