@@ -74,8 +74,9 @@ namespace Quaveno.Mobile.Platform
 
             var keyExists = await BlobCache.LocalMachine.GetCreatedAt(key);
 
-            // A cache entry with no file on disk still returns the path without writing the file.
-            if (keyExists.HasValue)
+            // A cache entry returns the path only when the file is on disk; otherwise the data is
+            // fetched and written again.
+            if (keyExists.HasValue && File.Exists(pathOnDisk))
             {
                 return pathOnDisk;
             }
