@@ -185,15 +185,17 @@ namespace Quaveno.Mobile.Platform.SQLite.ChecklistData
     }
 
     /// <summary>
-    /// Uses the Akavache SQLite attributes rather than sqlite-net's. Which ORM honours them, and so
-    /// the key column name, depends on the connection that creates the table.
+    /// Carries both the Akavache SQLite attributes and sqlite-net's, so either connection maps the
+    /// key to the _id column.
     /// </summary>
     public class AUG_DimensionDescription : IEntity
     {
         [Akavache.Sqlite3.Internal.ColumnAttribute("_id")]
         [Akavache.Sqlite3.Internal.PrimaryKeyAttribute]
+        [ColumnAttribute("_id"), PrimaryKey]
         public int Id { get; set; }
         [Akavache.Sqlite3.Internal.NotNullAttribute]
+        [NotNull]
         public string JsonData { get; set; }
     }
 
