@@ -1704,9 +1704,8 @@ namespace Quaveno.Mobile.Platform.SQLite
                             var checklist = db.Find<AUG_RouteFeedBackOffLine>(id);
                             return JsonConvert.DeserializeObject<T>(checklist.JsonData);
                         case nameof(FeedbackComment):
-                            // Comments are read from the route feedback table, not the comment
-                            // table. A comment ID returns whatever feedback row has that key.
-                            var feedbackComment = db.Find<AUG_RouteFeedBackOffLine>(id);
+                            // Comments are read from the comment table.
+                            var feedbackComment = db.Find<AUG_RouteFeedBackCommentOffLine>(id);
                             return JsonConvert.DeserializeObject<T>(feedbackComment.JsonData);
                         case nameof(RouteEquipmentFeedback):
                             var routeEquipmentOffLine = db.Find<AUG_RouteEquipmentFeedbackOffLine>(id);
@@ -1803,13 +1802,16 @@ namespace Quaveno.Mobile.Platform.SQLite
         /// </summary>
         private async Task<IList<T>> LoadAndDeserializeItems<T>(int? foreignId = default(int?), bool onlyNewItems = false) where T : class, new()
         {
+            if (typeof(T).Name == nameof(RouteEquipmentFeedback))
+                return (IList<T>)await RouteEquipmentFeedbacksCachePrefetchTask.ConfigureAwait(false);
+
             return await RunInTransactionAsync(db =>
                {
                    IList list = new List<T>();
                    switch (typeof(T).Name)
                    {
-                       // Served from the prefetch cache, not from the equipment table. This call
-                       // blocks the database thread until the prefetch ends.
+                       // Served from the prefetch cache, not from the equipment table. This type
+                       // is answered before the transaction starts, so this case is not reached.
                        case nameof(RouteEquipmentFeedback):
                            return (IList<T>)RouteEquipmentFeedbacksCache;
                        case nameof(Route):
@@ -2078,9 +2080,8 @@ namespace Quaveno.Mobile.Platform.SQLite
                            }
                            break;
                        case nameof(WorkOrder):
-                           // Creates a table for WorkOrder itself, not for the offline work order
-                           // table that is read next.
-                           db.CreateTable<WorkOrder>();
+                           // Creates the offline work order table that is read next.
+                           db.CreateTable<AUG_WorkOrderOffLine>();
                            var workOrderOffLines =
                                foreignId.HasValue
                                ? db.Table<AUG_WorkOrderOffLine>()
@@ -2093,7 +2094,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                            }
                            break;
                        case nameof(RBMNotification):
-                           db.CreateTable<RBMNotification>();
+                           db.CreateTable<AUG_RBMNotificationOffLine>();
                            var rbmNotificationOffLines =
                                foreignId.HasValue
                                ? db.Table<AUG_RBMNotificationOffLine>()
@@ -2106,7 +2107,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                            }
                            break;
                        case nameof(WorkOrderListItem):
-                           db.CreateTable<WorkOrderListItem>();
+                           db.CreateTable<AUG_WorkOrderListItemsOffLine>();
                            var workOrderItemOffLines =
                                foreignId.HasValue
                                ? db.Table<AUG_WorkOrderListItemsOffLine>()
