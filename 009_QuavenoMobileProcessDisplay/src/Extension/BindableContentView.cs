@@ -14,15 +14,25 @@ namespace Quaveno.Mobile.ProcessDisplay.Extension
         public static readonly BindableProperty ItemsProperty =
        BindableProperty.Create("Items", typeof(ObservableCollection<ContentView>), typeof(BindableContentView), null, BindingMode.OneWay, null, (b, o, n) =>
            {
+               if(o is ObservableCollection<ContentView> previous)
+               {
+                   foreach(var x in previous)
+                   {
+                       (b as BindableContentView).Children.Remove(x);
+                   }
+               }
                if(n is ObservableCollection<ContentView> items)
                {
+                   foreach(var x in items)
+                   {
+                       (b as BindableContentView).Children.Add(x);
+                   }
                    // The handler is never unhooked, so a collection assigned and later replaced
                    // still updates this layout.
                    items.CollectionChanged += delegate (object coll, NotifyCollectionChangedEventArgs arg)
                    {
-                       // Only Add and Remove are mirrored; Reset, Replace and Move leave the
-                       // children as they were, so a cleared collection leaves its views on
-                       // screen.
+                       // Add, Remove, Replace and Reset are mirrored; Move leaves the
+                       // children as they were.
                        switch (arg.Action)
                        {
                            case NotifyCollectionChangedAction.Add:
@@ -37,6 +47,23 @@ namespace Quaveno.Mobile.ProcessDisplay.Extension
                                    (b as BindableContentView).Children.Remove(x as ContentView);
                                }
                                break;
+                           case NotifyCollectionChangedAction.Replace:
+                               foreach(var x in arg.OldItems)
+                               {
+                                   (b as BindableContentView).Children.Remove(x as ContentView);
+                               }
+                               foreach(var x in arg.NewItems)
+                               {
+                                   (b as BindableContentView).Children.Add(x as ContentView);
+                               }
+                               break;
+                           case NotifyCollectionChangedAction.Reset:
+                               (b as BindableContentView).Children.Clear();
+                               foreach(var x in items)
+                               {
+                                   (b as BindableContentView).Children.Add(x);
+                               }
+                               break;
                        }
                    };
                }   
@@ -45,8 +72,8 @@ namespace Quaveno.Mobile.ProcessDisplay.Extension
        );
 
         /// <summary>
-        /// Items already in a collection when it is assigned are not added as children; only later
-        /// additions appear.
+        /// Items already in a collection when it is assigned are added as children, and later
+        /// additions appear as well.
         /// </summary>
         public ObservableCollection<ContentView> Items
         {
