@@ -12,6 +12,7 @@ namespace Quaveno.Mobile.ProcessDisplay
     public partial class HomeMenuView : ContentPage
     {
         private volatile bool _hasAppeared;
+        private int _timerGeneration;
 
         public HomeMenuView()
         {
@@ -25,14 +26,16 @@ namespace Quaveno.Mobile.ProcessDisplay
             base.OnAppearing ();
 
             _hasAppeared = true;
+            int generation = ++_timerGeneration;
             ResetOpacity();
 
             // Device.StartTimer fires first after 15 s, then again every 15 s for as long as the
-            // callback returns true. Returning _hasAppeared stops the timer on the next tick after
-            // OnDisappearing.
+            // callback returns true. Returning false stops the timer on the next tick after
+            // OnDisappearing or after a later OnAppearing has started a newer timer.
             Device.StartTimer (TimeSpan.FromSeconds (15), () =>
             {
-                if (_hasAppeared)
+                bool isCurrent = _hasAppeared && generation == _timerGeneration;
+                if (isCurrent)
                 {
                     Animate()
                         .ContinueWith (b =>
@@ -47,7 +50,7 @@ namespace Quaveno.Mobile.ProcessDisplay
                         });
                 }
 
-                return _hasAppeared;
+                return isCurrent;
             });
         }
 
