@@ -163,6 +163,7 @@ namespace Quaveno.Mobile.ProcessDisplay
         private async Task MakeTrendItems()
         {
             TrendsViewModel.TrendsItems = new System.Collections.ObjectModel.ObservableCollection<TrendViewModelData>();
+            if (InfoTagItems == null) return;
             foreach (var tagInfo in InfoTagItems)
             {
                 try
