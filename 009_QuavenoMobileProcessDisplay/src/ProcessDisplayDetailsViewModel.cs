@@ -840,7 +840,9 @@ namespace Quaveno.Mobile.ProcessDisplay
             }
             else
             {
-                TearDownRealTimeDataConnection();
+                // The network handler stays attached, so a later reconnect is still noticed.
+                ReconnectionCancellationToken?.Cancel();
+                TagValuesClient.Stop();
             }
         }
 
