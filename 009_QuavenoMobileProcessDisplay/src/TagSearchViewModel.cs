@@ -136,7 +136,14 @@ namespace Quaveno.Mobile.ProcessDisplay
         public async void FavoriteAction(TagSearchItemResult item)
         {
             item.IsFavorite = !item.IsFavorite;
-            await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            try
+            {
+                await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            }
+            catch (Exception)
+            {
+                item.IsFavorite = !item.IsFavorite;
+            }
         }
     }
 }
