@@ -198,7 +198,17 @@ namespace Quaveno.Mobile.ProcessEquipment
                 case WikitudeCommandPrefix.TagsIdentifier:
                     // Tag identification runs on a background task, so the scene event handler
                     // returns without waiting for the tag query.
-                    _ = Task.Run(() => IdentifyTagsAsync(commands));
+                    _ = Task.Run(async () =>
+                    {
+                        try
+                        {
+                            await IdentifyTagsAsync(commands);
+                        }
+                        catch (Exception)
+                        {
+                            await DialogService.Alert(Strings.GenericErrorAlert);
+                        }
+                    });
                     break;
                 case WikitudeCommandPrefix.Detail:
                     ShowDetails(commands[1]);
