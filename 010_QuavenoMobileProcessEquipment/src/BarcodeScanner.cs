@@ -30,7 +30,17 @@ namespace Quaveno.Mobile.ProcessEquipment
                                                                        {
                                                                            while (flag)
                                                                            {
-                                                                               var result = await scanner.Scan(options);
+                                                                               Result result;
+                                                                               try
+                                                                               {
+                                                                                   result = await scanner.Scan(options);
+                                                                               }
+                                                                               catch (Exception ex)
+                                                                               {
+                                                                                   observer.OnError(ex);
+                                                                                   scanner.Cancel();
+                                                                                   return;
+                                                                               }
 
                                                                                if (result == null)
                                                                                {
