@@ -298,6 +298,7 @@ namespace Quaveno.Mobile.ProcessEquipment
 				}
 			});
 
+			LastUpdate = DateTime.Now;
 			// Not awaited on purpose: the loop runs until the token is cancelled by the next setup
 			// or a teardown.
 			ConnectivityWatchDog(ReconnectionCancellationToken);
