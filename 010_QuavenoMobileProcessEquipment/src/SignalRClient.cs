@@ -161,7 +161,6 @@ namespace Quaveno.Mobile.ProcessEquipment
             Connection = null;
             if (conn == null) return;
 
-            Closed                       =  null;
             conn.Closed                  -= InnerOnClosed;
             conn.ConnectionSlow          -= InnerOnConnectionSlow;
             conn.Error                   -= InnerOnError;
@@ -187,6 +186,7 @@ namespace Quaveno.Mobile.ProcessEquipment
         public void Dispose()
         {
             CleanUp();
+            Closed = null;
         }
 
         public class DefaultSignalRHttpClient : DefaultHttpClient
