@@ -178,6 +178,7 @@ namespace Quaveno.Mobile.ProcessEquipment
                     Padding = new OxyThickness(8),
                     IsLegendVisible = false,
                     PlotAreaBorderThickness = new OxyThickness(0, 0, 0, 0),
+                    Title = Title,
                     TitleFontSize = 9
                 };
             if (_isHorizontal)
