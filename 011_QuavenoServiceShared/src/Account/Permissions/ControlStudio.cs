@@ -26,7 +26,7 @@ namespace Quaveno.Service.Shared.Account.Permissions
         /// <summary>
         /// This label is a literal rather than a resource key.
         /// </summary>
-        [Display(Name = "Change Parameter", ResourceType = typeof(Strings))]
+        [Display(Name = "Change Parameter")]
         Change_Parameter = 1 << 3
     }
 }
