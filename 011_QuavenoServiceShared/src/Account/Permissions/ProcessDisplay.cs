@@ -19,27 +19,27 @@ namespace Quaveno.Service.Shared.Account.Permissions
         View = 1 << 0,
 
         /// <summary>
-        /// Several labels here are literal text passed with a resource type.
+        /// Several labels here are literal text, so they carry no resource type.
         /// </summary>
-        [Display(Name = "Guest access", ResourceType = typeof(Strings))]
+        [Display(Name = "Guest access")]
         Guest_Access = 1 << 1,
 
-        [Display(Name = "Operator access", ResourceType = typeof(Strings))]
+        [Display(Name = "Operator access")]
         Operator_access = 1 << 2,
 
-        [Display(Name = "Maintenance access", ResourceType = typeof(Strings))]
+        [Display(Name = "Maintenance access")]
         Maintenance_access = 1 << 3,
 
-        [Display(Name = "Administrator access", ResourceType = typeof(Strings))]
+        [Display(Name = "Administrator access")]
         Administrator_access = 1 << 4,
 
         [Display(Name = nameof(Strings.Edit), ResourceType = typeof(Strings))]
         Edit = 1 << 5,
 
-        [Display(Name = "Developer access", ResourceType = typeof(Strings))]
+        [Display(Name = "Developer access")]
         Developer_access = 1 << 6,
         
-        [Display(Name = "Remove alarms", ResourceType = typeof(Strings))]
+        [Display(Name = "Remove alarms")]
         Remove_Alarms = 100
     }
 }
