@@ -124,22 +124,22 @@ namespace Quaveno.Service.Shared.CheckList
         /// <summary>
         /// Property to help on view -> User can controll open workorder content html
         /// </summary>
-        public bool HasOpenWorkOrders => OpenWorkOrderCount > 1;
+        public bool HasOpenWorkOrders => OpenWorkOrderCount > 0;
 
         /// <summary>
         /// Property to help on view
         /// </summary>
-        public bool HasOpenNotifications => OpenNotificationCount > 1;
+        public bool HasOpenNotifications => OpenNotificationCount > 0;
 
         /// <summary>
         /// Property to help on view -> User can controll only workorders content html
         /// </summary>
-        public bool HasWorkOrders => WorkOrderCount > 1;
+        public bool HasWorkOrders => WorkOrderCount > 0;
 
         /// <summary>
         /// Property to help on view -> User can controll only notifications content html
         /// </summary>
-        public bool HasNotifications => NotificationCount > 1;
+        public bool HasNotifications => NotificationCount > 0;
 
         /// <summary>
         /// Property to help on view -> User can controll notification and workorder content html
