@@ -76,6 +76,7 @@ namespace Quaveno.Service.Shared.CheckList
                 knownname = knownname.Replace(" ", "#");
                 return knownname;
             }
+            private set { }
         }
     }
 }
