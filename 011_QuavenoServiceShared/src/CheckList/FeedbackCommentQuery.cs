@@ -7,7 +7,9 @@ namespace Quaveno.Service.Shared.CheckList {
     /// </summary>
     [DataContract]
     public class FeedbackCommentQuery : SimpleQueryOptions {
+        [DataMember]
         public int? RouteId { get; set; }
+        [DataMember]
         public int? RouteFeedbackId { get; set; }
     }
 }
