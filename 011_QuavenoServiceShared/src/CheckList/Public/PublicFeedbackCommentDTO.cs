@@ -58,8 +58,7 @@ namespace Quaveno.Service.Shared.CheckList.Public
         }
 
         /// <summary>
-        /// Copies only identity, content and editor fields. Status, EditedByName and the approval
-        /// fields are dropped, so Status keeps its default 0.
+        /// Copies identity, content, status and editor fields. The approval fields are dropped.
         /// </summary>
         public static implicit operator PublicCommentStatusDTO(PublicFeedbackCommentDTO feedback)
         {
@@ -71,15 +70,17 @@ namespace Quaveno.Service.Shared.CheckList.Public
                 ID = feedback.ID,
                 SubjectID = feedback.SubjectID,
                 Content = feedback.Content,
+                Status = (short)feedback.Status,
                 Timestamp = feedback.EditedTimestamp,
-                EditedBy = feedback.EditedBy
+                EditedBy = feedback.EditedBy,
+                EditedByName = feedback.EditedByName
             };
 
             return dto;
         }
 
         /// <summary>
-        /// Reverse conversion: the names and approval data stay unset, and the DTO Timestamp
+        /// Reverse conversion: the approval data stay unset, and the DTO Timestamp
         /// becomes EditedTimestamp.
         /// </summary>
         public static implicit operator PublicFeedbackCommentDTO(PublicCommentStatusDTO dto)
@@ -93,7 +94,8 @@ namespace Quaveno.Service.Shared.CheckList.Public
                 Content = dto.Content,
                 Status = (FeedbackCommentStatus)dto.Status,
                 EditedTimestamp = dto.Timestamp,
-                EditedBy = dto.EditedBy
+                EditedBy = dto.EditedBy,
+                EditedByName = dto.EditedByName
             };
 
             return feedback;
