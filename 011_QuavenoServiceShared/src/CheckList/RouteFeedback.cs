@@ -185,10 +185,10 @@ namespace Quaveno.Service.Shared.CheckList
         {
             get
             {
-                // This reads StatusCheckedCount.Value, so a null StatusCheckedCount with a nonzero
-                // item count throws. Unlike PercentComplete, the result is a rounded value on a
-                // 0..100 scale. Example: 7 of 9 gives 77.78, rounded to 78.
-                var res = CheckListItemsCount == 0 ? 0f : (float)Math.Round((StatusCheckedCount.Value / (float)CheckListItemsCount) * 100);
+                // A null StatusCheckedCount counts as zero checked items. Unlike PercentComplete,
+                // the result is a rounded value on a 0..100 scale. Example: 7 of 9 gives 77.78,
+                // rounded to 78.
+                var res = CheckListItemsCount == 0 ? 0f : (float)Math.Round((StatusCheckedCount.GetValueOrDefault() / (float)CheckListItemsCount) * 100);
                 return res;
             }
         }
