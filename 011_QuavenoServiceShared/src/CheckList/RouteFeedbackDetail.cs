@@ -532,9 +532,9 @@ namespace Quaveno.Service.Shared.CheckList
             // Warning, 0.4 gives Warning, and 0.2 or below, including negative values, gives
             // Alarm.
             if (factor > 0.8) return RiskFactorStatus.Ok;
-            if (factor > 0.6) return RiskFactorStatus.Ok;
+            if (factor > 0.6f) return RiskFactorStatus.Ok;
             if (factor > 0.4) return RiskFactorStatus.Warning;
-            if (factor > 0.2) return RiskFactorStatus.Warning;
+            if (factor > 0.2f) return RiskFactorStatus.Warning;
             return RiskFactorStatus.Alarm;
         }
 
