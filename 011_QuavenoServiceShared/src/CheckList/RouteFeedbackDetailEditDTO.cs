@@ -13,6 +13,7 @@ namespace Quaveno.Service.Shared.CheckList
 	/// <summary>
 	/// Editable form of a route feedback detail. It converts both ways with RouteFeedbackDetail.
 	/// </summary>
+	[DataContract]
 	public class RouteFeedbackDetailEditDTO : DataValidatingModel, IEntity<int>
 	{
 		#region Fields
