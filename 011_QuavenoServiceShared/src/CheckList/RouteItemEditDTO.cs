@@ -381,9 +381,9 @@ namespace Quaveno.Service.Shared.CheckList
         /// These are read-only views of Mode and hold no state of their own.
         /// </summary>
         [DataMember]
-        public Boolean IsAutomatic => Mode == ExecutionMode.Automatic;
+        public Boolean IsAutomatic { get => Mode == ExecutionMode.Automatic; private set { } }
         [DataMember]
-        public Boolean IsManual => Mode == ExecutionMode.Manual;
+        public Boolean IsManual { get => Mode == ExecutionMode.Manual; private set { } }
         /// <summary>
         /// This is the start plus the interval in days, or now plus the interval when no start is
         /// set. Example: Interval 7 gives start + 7 days. DateTime.Now makes the fallback local
