@@ -133,6 +133,7 @@ namespace Quaveno.Service.Shared.CheckList
         {
             UniqueIdentifier = model.UniqueIdentifier,
             ID = model.ID,
+            ScheduleDetailID = model.ScheduleDetailID ?? 0,
             Comments = (model.Comments ?? new List<Comment>()).Select(c => new Comment()
             {
                 UniqueIdentifier = c.UniqueIdentifier,
