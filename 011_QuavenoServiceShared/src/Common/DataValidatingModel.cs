@@ -83,14 +83,9 @@ namespace Quaveno.Service.Shared.Common
 
             public override int GetHashCode()
             {
-                // The hash comes from Name whenever Name is set, and falls back to LocalizedName
-                // only when Name is blank.
-                if (string.IsNullOrWhiteSpace(Name))
-                {
-                    return LocalizedName?.GetHashCode() ?? base.GetHashCode();
-                }
-
-                return Name.GetHashCode();
+                // Keys can be equal by Name or by LocalizedName, so all keys share one hash and
+                // Equals alone decides a match.
+                return 0;
             }
         }
 
@@ -180,8 +175,8 @@ namespace Quaveno.Service.Shared.Common
         }
 
         /// <summary>
-        /// Replaces the whole message set for the property instead of appending. The passed array
-        /// itself becomes the stored collection.
+        /// Replaces the whole message set for the property instead of appending. A list copied
+        /// from the passed array becomes the stored collection.
         /// </summary>
         public virtual IValidateDataErrorInfo AddErrors(string propertyName, params string[] errorMessages)
         {
@@ -190,11 +185,11 @@ namespace Quaveno.Service.Shared.Common
             if (Errors.TryGetValue(new ErrorPropertyDescription(propertyName), out collection))
             {
                 // Replaces only if the stored value is still the collection that was just read.
-                Errors.TryUpdate(new ErrorPropertyDescription(propertyName), errorMessages, collection);
+                Errors.TryUpdate(new ErrorPropertyDescription(propertyName), errorMessages?.ToList(), collection);
             }
             else
             {
-                Errors.TryAdd(new ErrorPropertyDescription(propertyName), errorMessages);
+                Errors.TryAdd(new ErrorPropertyDescription(propertyName), errorMessages?.ToList());
             }
 
             OnErrorsChanged(propertyName);
@@ -273,7 +268,9 @@ namespace Quaveno.Service.Shared.Common
         public IDictionary<string, ICollection<string>> GetErrorDictionary()
         {
             // The display key is the localized name when it is non-blank, and Name otherwise.
-            return Errors.ToDictionary(k => string.IsNullOrWhiteSpace(k.Key.LocalizedName) ? k.Key.Name : k.Key.LocalizedName, v => v.Value);
+            // Entries that share a display key are combined under it.
+            return Errors.GroupBy(k => string.IsNullOrWhiteSpace(k.Key.LocalizedName) ? k.Key.Name : k.Key.LocalizedName, v => v.Value)
+                .ToDictionary(g => g.Key, g => g.Count() == 1 ? g.First() : g.SelectMany(v => v).ToList());
         }
 
         private void GetPropertiesErrorMessages(IDictionary<string, ICollection<string>> errors)
