@@ -24,10 +24,10 @@ namespace Quaveno.Service.Shared.Common
                ?.PropertyType
                ?.GetDefaultValue();
 
-            // Unlike the property path, this line has no null checks and throws if the type or the
+            // Like the property path, this line uses null checks and yields null if the type or the
             // field is missing.
             if (defaultValue is null && IncludeFieldVerification)
-                defaultValue = validationContext.ObjectType.GetRuntimeField(ThisProperty).FieldType.GetDefaultValue();
+                defaultValue = validationContext.ObjectType?.GetRuntimeField(ThisProperty)?.FieldType?.GetDefaultValue();
 
             return defaultValue;
         }
