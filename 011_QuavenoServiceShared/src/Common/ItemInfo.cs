@@ -49,11 +49,11 @@ namespace Quaveno.Service.Shared.Common
         public float? Rating { get; set; }
 
         /// <summary>
-        /// Gets the ok flag.
+        /// Gets or sets the ok flag.
         /// </summary>
         /// <value>The ok flag.</value>
         [DataMember(Order = 6)]
-        public virtual bool? Ok { get; }
+        public virtual bool? Ok { get; set; }
 
         /// <summary>
         /// Gets or sets the SubjectID.
@@ -69,8 +69,7 @@ namespace Quaveno.Service.Shared.Common
         /// <returns>A string that contains the item data.</returns>
         public override string ToString()
         {
-            // Ok has only a getter and no backing value here, so it prints empty unless a subclass
-            // overrides it; a null SubjectID also prints as empty quotes.
+            // A null Ok prints empty; a null SubjectID also prints as empty quotes.
             return string.Format("{{ID: {0}, Ok: {1}, Name: '{2}', Description: '{3}', SubjectID: '{4}', EditedTimestamp: '{5}'}}",
                 this.ID, this.Ok, this.Name, this.Description, this.SubjectID, this.EditedTimestamp);
         }
