@@ -50,9 +50,9 @@ namespace Quaveno.Service.Shared.Common
         {
             get
             {
-                // Returns the largest count, not the largest rating value. It throws on an empty
+                // Returns the largest count, not the largest rating value. It returns 0 on an empty
                 // list, including when serializing a newly constructed summary.
-                return Items.Max(o => (long)(o.Count));
+                return Items.Count == 0 ? 0 : Items.Max(o => (long)(o.Count));
             }
         }
 
