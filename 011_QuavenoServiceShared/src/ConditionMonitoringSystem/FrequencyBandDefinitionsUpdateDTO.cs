@@ -6,6 +6,7 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
 	public class FrequencyBandDefinitionsUpdateDTO : DataValidatingModel
 	{
 		[ValidateProperty]
+		[DataMember]
 		public FrequencyBandDefinitionUpdateDTO[] ItemsToSave
 		{
 			get => itemsToSave;
@@ -17,6 +18,7 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
 			}
 		}
 
+		[DataMember]
 		public int[] ItemsToDelete
 		{
 			get => itemsToDelete;
