@@ -41,9 +41,9 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
 		/// <summary>
 		/// Arrays that hold only NaN values count as having no data.
 		/// </summary>
-		public override bool HasHorizontalData => Axial?.Where(n => !float.IsNaN(n)).Any() == true;
+		public override bool HasHorizontalData => Horizontal?.Where(n => !float.IsNaN(n)).Any() == true;
 
-		public override bool HasAxialData => Horizontal?.Where(n => !float.IsNaN(n)).Any() == true;
+		public override bool HasAxialData => Axial?.Where(n => !float.IsNaN(n)).Any() == true;
 
 		public override bool HasVerticalData => Vertical?.Where(n => !float.IsNaN(n)).Any() == true;
 	}
@@ -67,9 +67,9 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
 		/// </summary>
 		protected static readonly T[] EmptyAxis = new T[0];
 
-		public virtual bool HasHorizontalData => Axial?.Any() == true;
+		public virtual bool HasHorizontalData => Horizontal?.Any() == true;
 
-		public virtual bool HasAxialData => Horizontal?.Any() == true;
+		public virtual bool HasAxialData => Axial?.Any() == true;
 
 		public virtual bool HasVerticalData => Vertical?.Any() == true;
 
