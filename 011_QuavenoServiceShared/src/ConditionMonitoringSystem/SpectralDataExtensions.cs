@@ -144,12 +144,12 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
 
 
             // CalculateMathPow squares in place. hpResult shares arrays with highpass, so the
-            // order matters: the Hilbert step below receives whatever highpass holds after the
-            // squaring.
+            // order matters: the Hilbert step runs first so it receives the unsquared high-pass
+            // signal.
+            OrientationData<float[]> hilbert = CMSFunctions.ProcessHilbertTransformation(highpass);
+
             VibrationOrientationData<float[]> hpResult = ConvertToVibrationOrientationData(highpass);
             VibrationOrientationData<float[]> calculatedMathPowHigh = CalculateMathPow(hpResult);
-
-            OrientationData<float[]> hilbert = CMSFunctions.ProcessHilbertTransformation(highpass);
 
             VibrationOrientationData<float[]> hilbertResult = ConvertToVibrationOrientationData(hilbert);
             VibrationOrientationData<float[]> calculatedMathPowLow = CalculateMathPow(hilbertResult);
@@ -205,10 +205,10 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
             OrientationData<float[]> highpass = CMSFunctions.ProcessHighPass(data, samplingFrequency);
 
 
+            OrientationData<float[]> hilbert = CMSFunctions.ProcessHilbertTransformation(highpass);
+
             VibrationOrientationData<float[]> hpResult = ConvertToVibrationOrientationData(highpass);
             VibrationOrientationData<float[]> calculatedMathPowHigh = CalculateMathPow(hpResult);
-
-            OrientationData<float[]> hilbert = CMSFunctions.ProcessHilbertTransformation(highpass);
 
             VibrationOrientationData<float[]> hilbertResult = ConvertToVibrationOrientationData(hilbert);
             VibrationOrientationData<float[]> calculatedMathPowLow = CalculateMathPow(hilbertResult);
@@ -328,7 +328,7 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
                 .ToArray();
 
         /// <summary>
-        /// Frequencies are returned unfiltered, so after filtering they no longer line up with the
+        /// Frequencies are filtered with the same predicate, so they stay lined up with the
         /// axis arrays. Unit is not copied.
         /// </summary>
         public static VibrationFFT Filter(this IVibrationFFT fft, Func<float, bool> filter)
@@ -342,7 +342,7 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
                 Horizontal = horizontal,
                 Axial = axial,
                 Vertical = vertical,
-                Frequencies = fft.Frequencies
+                Frequencies = fft.Frequencies.Where(filter).ToArray()
             };
         }
 
