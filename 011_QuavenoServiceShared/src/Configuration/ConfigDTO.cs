@@ -53,6 +53,7 @@ namespace Quaveno.Service.Shared.Configuration
     /// Configuration DTO to be loaded onto client
     /// </summary>
     /// <seealso cref="Quaveno.Service.Shared.Configuration.PartialConfigDTO" />
+    [DataContract]
     public class CompleteConfigDTO : PartialConfigDTO
     {
         /// <summary>
