@@ -16,7 +16,7 @@ namespace Quaveno.Service.Shared.Configuration.DatabaseManagement.Mappings
         {
             // Read in the same reflection order as GetProperties, so values line up by index with
             // the names only as long as both calls see the same property set.
-            return GetType().GetProperties().Select(p => p.GetValue(this).ToString()).ToArray();
+            return GetType().GetProperties().Select(p => p.GetValue(this)?.ToString()).ToArray();
         }
     }
 }
