@@ -53,13 +53,12 @@ namespace Quaveno.Service.Shared.Configuration.DatabaseManagement
         }
 
         public string WhereCondition {
-            // Read back in upper case while the raw text is stored. A value set as "a = 1" reads
-            // as "A = 1", and quoted literals are upper-cased too.
-            get => whereCondition?.ToUpper();
+            // Read back exactly as stored, so quoted literals keep their case.
+            get => whereCondition;
             set
             {
-                // Compared against the raw stored text, so a case-only change still counts as a
-                // change even though it reads the same.
+                // Compared against the raw stored text, so a case-only change counts as a
+                // change.
                 if (string.Equals(whereCondition, value, StringComparison.Ordinal)) return;
                 whereCondition = value;
                 // HasWhereCondition is derived from this property and is announced with it.
