@@ -217,7 +217,11 @@ namespace Quaveno.Service.Shared.Configuration
         /// <summary>
         /// Default event for raising PropertyChanged
         /// </summary>
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        public new event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged
+        {
+            add { base.PropertyChanged += value; }
+            remove { base.PropertyChanged -= value; }
+        }
 
         #endregion Change notification
 
