@@ -13,10 +13,10 @@ namespace Quaveno.Service.Shared.Configuration
         #region Public Events
 
 		/// <summary>
-		/// This event is declared here, but the setters below go through the inherited SetProperty;
-		/// nothing in this class raises it.
+		/// This event forwards subscriptions to the inherited event, which the inherited SetProperty
+		/// raises when the setters below change a value.
 		/// </summary>
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		public new event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add => base.PropertyChanged += value; remove => base.PropertyChanged -= value; }
 
         #endregion Public Events
 
