@@ -103,11 +103,17 @@ namespace Quaveno.Service.Shared.Configuration
 		private PIClientType type;
 		private bool useService;
 		/// <summary>
-		/// Readonly, so the credential instance is never replaced; only its fields change.
+		/// Created once per instance, before deserialization fills it; afterwards only its fields change.
 		/// </summary>
-		private readonly NetworkCredential credentials = new NetworkCredential();
+		private NetworkCredential credentials = new NetworkCredential();
 
 		#endregion
+
+		[OnDeserializing]
+		private void InitializeCredentials(StreamingContext context)
+		{
+			credentials = new NetworkCredential();
+		}
 
 
 	}
