@@ -10,14 +10,19 @@ namespace Quaveno.Service.Shared.Configuration
     [DataContract]
     public class PerformanceKpiDTO
     {
+        [DataMember]
         public int TagID
         { get; set; }
+        [DataMember]
         public DateTime Timestamp
         { get; set; }
+        [DataMember]
         public Double Value
         { get; set; }
+        [DataMember]
         public int? GradeID
         { get; set; }
+        [DataMember]
         public int Status
         { get; set; }
     }
