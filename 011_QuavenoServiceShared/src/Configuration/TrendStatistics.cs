@@ -15,6 +15,7 @@ namespace Quaveno.Service.Shared.Configuration
         /// Members of the SimpleTagInfo base are serialized before these, as the data contract
         /// serializer writes base-class members first.
         /// </summary>
+        [DataContract]
         public class Tag : SimpleTagInfo
         {
             /// <summary>
