@@ -231,6 +231,13 @@ namespace Quaveno.Service.Shared.Configuration
             }
         }
 
+        [OnDeserializing]
+        private void InitializeValidators(StreamingContext context)
+        {
+            m_TeamMemberValidator = new TeamMemberValidator();
+            m_TeamValidator = new TeamValidator();
+        }
+
         /// <summary>
         /// The user may edit when at least one holds: they are the creator, the member validator
         /// accepts the TeamMembers list with this user id, the team validator accepts Teams, or the
