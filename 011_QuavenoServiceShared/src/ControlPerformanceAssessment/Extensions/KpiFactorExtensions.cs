@@ -94,7 +94,7 @@ namespace Quaveno.Service.Shared.ControlPerformanceAssessment.Extensions
             KpiFact.NormalOutputSaturationTime => kpi.PreviousNormalOutputOutOfRangeLimitsTime,
             KpiFact.NormalOperationalFactor => kpi.PreviousNormalOperationalFactor,
             KpiFact.NormalProcessVariableCp => kpi.PreviousNormalProcessVariableCp,
-            KpiFact.NormalControlUpTime => kpi.NormalControlUpTime,
+            KpiFact.NormalControlUpTime => kpi.PreviousNormalControlUpTime,
 
             _ => throw new NotImplementedException($"No implementation for this CPA Kpi Fact: {kpiFact}"),
         };
@@ -136,7 +136,7 @@ namespace Quaveno.Service.Shared.ControlPerformanceAssessment.Extensions
             KpiFact.NormalOutputSaturationTime => kpi.LastNormalOutputOutOfRangeLimitsTime,
             KpiFact.NormalOperationalFactor => kpi.LastNormalOperationalFactor,
             KpiFact.NormalProcessVariableCp => kpi.LastNormalProcessVariableCp,
-            KpiFact.NormalControlUpTime => kpi.NormalControlUpTime,
+            KpiFact.NormalControlUpTime => kpi.LastNormalControlUpTime,
 
             _ => throw new NotImplementedException($"No implementation for this CPA Kpi Fact: {kpiFact}"),
         };
