@@ -196,6 +196,8 @@ namespace Quaveno.Service.Shared.ControlPerformanceAssessment
                 return false;
             if (this.ConsolidationMode.Key != KeepCurrentOption.Key)
                 return false;
+            if (this.IaeMode.Key != KeepCurrentOption.Key)
+                return false;
             if (this.UpdateMinRangeKPI == true)
                 return false;
             if (this.CalculateKPI.Key != KeepCurrentOption.Key)
