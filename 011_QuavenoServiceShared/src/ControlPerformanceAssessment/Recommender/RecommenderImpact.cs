@@ -25,10 +25,10 @@ namespace Quaveno.Service.Shared.ControlPerformanceAssessment.Recommender
         [DataMember]
         public float? Impact { get; set; }
         /// <summary>
-        /// Lifted comparison, so a null Impact is never high. This is computed on read and has no
-        /// setter.
+        /// Lifted comparison, so a null Impact is never high. This is computed on read and any
+        /// assigned value is ignored.
         /// </summary>
         [DataMember]
-        public bool IsHighImpact =>Impact >= _highRecommendation;
+        public bool IsHighImpact { get => Impact >= _highRecommendation; private set { } }
     }
 }
