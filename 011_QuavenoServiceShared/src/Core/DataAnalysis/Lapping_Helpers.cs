@@ -102,9 +102,8 @@ namespace Quaveno.Service.Shared.Core.DataAnalysis
             double upper = 0;
 
             var num = true;
-            // Repeats until a pass removes fewer than minOutlier points. With minOutlierPercent 0
-            // this requires a pass removing fewer than zero points, which never happens, so the
-            // loop only stops by exception.
+            // Repeats until a pass removes fewer than minOutlier points or removes none. With
+            // minOutlierPercent 0 the loop ends on the first pass that removes nothing.
             while (num)
             {
                 var mean = dataString.Average();
@@ -130,7 +129,7 @@ namespace Quaveno.Service.Shared.Core.DataAnalysis
                     result++;
                 }
                 dataString = new List<double>(computeList);
-                if (numOutlier < minOutlier)
+                if (numOutlier < minOutlier || numOutlier == 0)
                     num = false;
             }
             FilterUpper = upper;
