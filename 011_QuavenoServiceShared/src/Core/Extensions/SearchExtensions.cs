@@ -33,8 +33,10 @@ namespace Quaveno.Service.Shared.Core.Extensions
             List<SearchResult<ResultT>> rankDict = new List<SearchResult<ResultT>>();
             foreach (var item in termDictionary)
             {
-                // Min throws when an item has no terms. Apps without a Display name or Tags, and
+                // Items with no terms are skipped, since Min throws on them. Apps without a Display name or Tags, and
                 // items whose key function returns null, reach this as empty lists.
+                if (item.Value.Count == 0)
+                    continue;
                 var smallestDistance = item.Value.Select(o => fuzzySearch.DistanceFrom(o.ToLower())).Min();
                 rankDict.Add(new SearchResult<ResultT>
                 {
