@@ -81,5 +81,11 @@ namespace Quaveno.Service.Shared.CostManagement
         /// Starts empty so it can be bound right away; it is not part of the contract.
         /// </summary>
         public ObservableCollection<CostPanelDateInterval> PresentedGraph { get; set; } = new ObservableCollection<CostPanelDateInterval>();
+
+        [OnDeserializing]
+        private void InitializePresentedGraph(StreamingContext context)
+        {
+            PresentedGraph = new ObservableCollection<CostPanelDateInterval>();
+        }
     }
 }
