@@ -10,6 +10,7 @@ namespace Quaveno.Service.Shared.CostManagement
 	///     RawMaterialLimit of model and database usage.
 	/// </summary>
 	/// <seealso cref="Ralronix.Domain.Common.DataValidatingModel" />
+	[DataContract]
 	public class RawMaterialLimit : Ralronix.Domain.Common.DataValidatingModel
 	{
 		#region Fields
