@@ -21,12 +21,12 @@ namespace Quaveno.Service.Shared.CostManagement
         [Display(Name = "ID", ResourceType = typeof(Strings))]
         public int RawMaterialID { get; set; }
         /// <summary>
-        /// Computed only from Timestamp and has no setter; setting Timestamp is the only way to
-        /// change it.
+        /// Computed only from Timestamp and its private setter ignores the value; setting Timestamp
+        /// is the only way to change it.
         /// </summary>
         [DataMember]
         [Display(Name = "DayOfWeek", ResourceType = typeof(Strings))]
-        public DayOfWeek DayOfWeek { get { return Timestamp.DayOfWeek; } }
+        public DayOfWeek DayOfWeek { get { return Timestamp.DayOfWeek; } private set { } }
         [DataMember]
         [Display(Name = "Timestamp", ResourceType = typeof(Strings))]
         public DateTime Timestamp { get; set; }
