@@ -138,7 +138,7 @@ namespace Quaveno.Service.Shared.DataAnalysis
 
                 OnPropertyChanged("DayOfWeek");
                 OnPropertyChanged("HourOfDay");
-                // DayOfWeek and HourOfDay have no setters and are computed from Timestamp, so this
+                // DayOfWeek and HourOfDay have no public setters and are computed from Timestamp, so this
                 // setter raises their change notices too; without those two calls, bound views
                 // would keep showing the old day and hour. They are raised before "Timestamp", so
                 // a handler listening for all three sees the derived ones first.
@@ -155,6 +155,8 @@ namespace Quaveno.Service.Shared.DataAnalysis
                 // keep in sync.
                 return Timestamp.DayOfWeek;
             }
+            // Present only so the serializer has a set method; the value always follows Timestamp.
+            private set { }
         }
 
         [DataMember]
@@ -167,6 +169,8 @@ namespace Quaveno.Service.Shared.DataAnalysis
                 // gives "19", so the text sorts in the same order as the hour.
                 return $"{Timestamp.Hour:00}";
             }
+            // Present only so the serializer has a set method; the value always follows Timestamp.
+            private set { }
         }
 
         [DataMember]
