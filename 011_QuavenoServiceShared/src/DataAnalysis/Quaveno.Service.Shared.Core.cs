@@ -722,10 +722,10 @@ namespace Quaveno.Service.Shared.DataAnalysis
             // MemberwiseClone copies field values, so the clone also keeps the command references
             // and whatever PropertyChanged subscribers the base class holds in its fields.
             var cloned = (TagExpression)MemberwiseClone();
-            // Throws if Parameters is null, which is its default until it is assigned or
-            // deserialized. The result is an array, so Add or Remove on the clone's Parameters
+            // A null Parameters, which is its default until it is assigned or deserialized, stays
+            // null on the clone. The result is an array, so Add or Remove on the clone's Parameters
             // throws NotSupportedException.
-            cloned.Parameters = Parameters.Select(o => o.Clone()).ToArray();
+            cloned.Parameters = Parameters == null ? null : Parameters.Select(o => o.Clone()).ToArray();
             return cloned;
         }
 
