@@ -21,7 +21,8 @@ namespace Quaveno.Service.Shared.DataAnalysis
     {
         /// <summary>
         /// Validators are only read by CanEdit. The constructor always sets them to non-null
-        /// values, so CanEdit can call them without null checks.
+        /// values. CanEdit falls back to default validators when they are null, as after
+        /// deserialization skips the constructor.
         /// </summary>
         private readonly ITeamMemberValidator TeamMemberValidator;
 
@@ -129,6 +130,7 @@ namespace Quaveno.Service.Shared.DataAnalysis
                     return;
                 }
                 tagInfos = value;
+                allItems = null;
                 NotifyPropertyChanged(nameof(AllItems));
                 NotifyPropertyChanged(nameof(TagInfos));
             }
@@ -168,6 +170,7 @@ namespace Quaveno.Service.Shared.DataAnalysis
                     return;
                 }
                 tagExpressions = value;
+                allItems = null;
                 NotifyPropertyChanged(nameof(AllItems));
                 NotifyPropertyChanged(nameof(TagExpressions));
             }
@@ -290,9 +293,9 @@ namespace Quaveno.Service.Shared.DataAnalysis
 
             // Member rights depend on the given user. Team rights are decided from Teams alone,
             // without the user identifier.
-            var hasTeamMemberRights = TeamMemberValidator.CanEdit(TeamMembers, externalUserID);
+            var hasTeamMemberRights = (TeamMemberValidator ?? new TeamMemberValidator()).CanEdit(TeamMembers, externalUserID);
 
-            var hasTeamRights = TeamValidator.CanEdit(Teams);
+            var hasTeamRights = (TeamValidator ?? new TeamValidator()).CanEdit(Teams);
 
             var hasTeamRightsResult = hasTeamMemberRights || hasTeamRights;
 
@@ -307,7 +310,8 @@ namespace Quaveno.Service.Shared.DataAnalysis
         [IgnoreDataMember]
         public ObservableCollection<ITagListItem> AllItems
         {
-            // Built once on first read and then kept in the field. A null TagInfos or
+            // Built on first read and then kept in the field until TagInfos or TagExpressions
+            // is assigned a new list. A null TagInfos or
             // TagExpressions counts as empty. Items from both lists are merged and sorted by
             // Order. For example, a tag with Order 2 and an expression with Order 1 appear as
             // expression, then tag. OrderBy is stable, so equal Order values keep tags before
