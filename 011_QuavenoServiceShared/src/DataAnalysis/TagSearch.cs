@@ -1509,7 +1509,7 @@ namespace Quaveno.Service.Shared.DataAnalysis
         /// The upper specification limit.
         /// </value>
         [DataMember(Order = 52)]
-        [System.ComponentModel.DataAnnotations.Display(Name = "LowerSpecificationLimit", ResourceType = typeof(GalraTec.Strings))]
+        [System.ComponentModel.DataAnnotations.Display(Name = "UpperSpecificationLimit", ResourceType = typeof(GalraTec.Strings))]
         public double UpperSpecificationLimit
         {
             get => this._upperSpecificationLimit;
