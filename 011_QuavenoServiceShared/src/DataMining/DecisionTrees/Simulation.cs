@@ -121,9 +121,9 @@ def { name }({defParametersJoined}):
                 // An empty compound renders as True, so the rule always matches.
                 if (!involvedPredicates.Any()) return "True";
 
-                // Children are joined without parentheses, so nested and/or relies on Python
-                // precedence, where and binds tighter than or.
-                return string.Join($" {ToPythonExpression(compoundPredicate.Operation)} ", involvedPredicates);
+                // Children are joined inside parentheses, so nested and/or does not depend on
+                // Python precedence, where and binds tighter than or.
+                return "(" + string.Join($" {ToPythonExpression(compoundPredicate.Operation)} ", involvedPredicates) + ")";
             }
             else if (predicate is Predicate p)
             {
@@ -234,7 +234,7 @@ result = 0.0
                 // An empty compound renders as True, like the Python export.
                 if (!involvedPredicates.Any()) return "True";
 
-                // Unlike the Python export, every compound and comparison is parenthesised, so
+                // Every compound and comparison is parenthesised, so
                 // And/Or nesting does not depend on precedence.
                 return "(" + string.Join($" {ToVisualBasicExpression(compoundPredicate.Operation)} ", involvedPredicates) + ")";
             }
