@@ -380,8 +380,10 @@ namespace Quaveno.Service.Shared.DataMining.NeuralNetwork
                           .Select(a => string.Format(culture, "({0})", a.values))
                           .FirstOrDefault();
 
-            // The output scaling range is fixed text in the script and is not taken from the
-            // output's NodeRule. The lambda tuple-parameter syntax is accepted only by Python 2.
+            // The output scaling range is taken from the first output's NodeRule when it is
+            // continuous. The lambda tuple-parameter syntax is accepted only by Python 2.
+            var outputRule = Outputs.Select(output => output.NodeRule as DoubleNodeRule.Continuous).FirstOrDefault();
+            var outputRange = outputRule != null ? string.Format(culture, "{0}, {1}", outputRule.Min, outputRule.Max) : "2.662490528, 9.140017581";
             var script = $@"
 {inputsComment}
 def {name}({inputsParameters}):
@@ -404,7 +406,7 @@ def {name}({inputsParameters}):
         normalizedInputs = map(lambda(value, input): normalize(value, input[0], input[1]), zip(values, inputs))
         normalizedHiddens = map(lambda(hidden): map(lambda(h, n): h * n, zip(hidden, normalizedInputs)), hiddens)
         outputs = map(lambda(o, n): o * sum(n), zip(output, normalizedHiddens))
-        return denormalize(sum(outputs), 2.662490528, 9.140017581)
+        return denormalize(sum(outputs), {outputRange})
 
     return simulate({inputsParameters})
 ";
@@ -426,7 +428,7 @@ def {name}({inputsParameters}):
             var inputs = Enumerable.Range(0, 10)
                         .Select(i => new { i, input = (Inputs.Count > i ? Inputs[i] : null) })
                         .Select(a => new { a, nodeRule = a.input != null ? a.input.NodeRule as DoubleNodeRule.Continuous : null })
-                        .Select(a => (a.a.input != null && a.nodeRule != null ? string.Format("{0};{1};{2}", a.a.input.NodeName, a.nodeRule.Min, a.nodeRule.Max) : ";;"))
+                        .Select(a => (a.a.input != null && a.nodeRule != null ? string.Format(culture, "{0};{1};{2}", a.a.input.NodeName, a.nodeRule.Min, a.nodeRule.Max) : ";;"))
                         .ToArray();
 
             // find hidden attributes
