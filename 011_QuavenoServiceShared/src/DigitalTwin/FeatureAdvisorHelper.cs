@@ -109,7 +109,7 @@ namespace Quaveno.Service.Shared.DigitalTwin
         private static DateTime GetNextAvailableDateTimeHasPreviouslyRun(TimeSpan targetTimeToRun, int daysFrequency,
             DateTime lastRun, DateTime currentDate)
         {
-            var nextDateTime = lastRun.AddDays(daysFrequency);
+            var nextDateTime = GetNextAvailableDateTimeToRun(lastRun.Date.AddDays(daysFrequency), targetTimeToRun);
             nextDateTime = GetProcessingDateShifted(nextDateTime, currentDate);
             nextDateTime = GetNextAvailableDateTimeToRun(nextDateTime, targetTimeToRun);
 
