@@ -636,11 +636,22 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // Only Data is carried over; every other property takes its constructor default. Data
+            // The view, size, style, font and text settings are carried over. Data
             // is shared by reference rather than copied, so changes to it show in both objects.
             return new BSigObject()
             {
-                Data = this.Data
+                Data = this.Data,
+                ShowManualMode = this.ShowManualMode,
+                ShowAutoMode = this.ShowAutoMode,
+                HighlightManualMode = this.HighlightManualMode,
+                SizeW = this.SizeW,
+                SizeH = this.SizeH,
+                GraphicType = this.GraphicType,
+                FunctionType = this.FunctionType,
+                FontSize = this.FontSize,
+                Fontweight = this.Fontweight,
+                TextOff = this.TextOff,
+                TextOn = this.TextOn
             };
         }
     }
