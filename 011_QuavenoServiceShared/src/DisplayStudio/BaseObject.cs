@@ -150,7 +150,15 @@ namespace Quaveno.Service.Shared.DisplayStudio {
         [DataMember]
         [Display(AutoGenerateField = false)]
         [DefaultValue(typeof(string[]), null)]
-        public virtual string[] Groups { get; }
+        public virtual string[] Groups {
+            get => _groups;
+            set {
+                if(_groups == value) return;
+                _groups = value;
+                OnPropertyChanged(nameof(Groups));
+            }
+        }
+        private string[] _groups;
 
         /// <summary>
         /// This does nothing in the base class. Subclasses copy their own style settings from
