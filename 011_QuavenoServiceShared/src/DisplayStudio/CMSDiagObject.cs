@@ -67,11 +67,34 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // Only Data is carried over; every other setting on the clone, including size, texts,
-            // threshold and detail position, comes from the constructor defaults.
+            // Data and the configured settings, including size, texts, threshold and detail
+            // position, are carried over to the clone.
             CMSDiagObject clone = new CMSDiagObject
             {
                 Data = Data,
+                SizeW = SizeW,
+                SizeH = SizeH,
+                DetailPosition = DetailPosition,
+                ShowDetails = showDetails,
+                FontSize = FontSize,
+                Fontweight = fontweight,
+                RecommendationText1 = RecommendationText1,
+                RecommendationText2 = RecommendationText2,
+                RecommendationText3 = RecommendationText3,
+                RecommendationText4 = RecommendationText4,
+                RecommendationText5 = RecommendationText5,
+                RecommendationText6 = RecommendationText6,
+                RecommendationText7 = RecommendationText7,
+                RecommendationText8 = RecommendationText8,
+                RecommendationText9 = RecommendationText9,
+                RecommendationText10 = RecommendationText10,
+                RecommendationText11 = RecommendationText11,
+                RecommendationText12 = RecommendationText12,
+                RecommendationText13 = RecommendationText13,
+                RecommendationText14 = RecommendationText14,
+                RecommendationText15 = RecommendationText15,
+                Threshold = Threshold,
+                MaxRecomandations = MaxRecomandations,
             };
             return clone;
         }
