@@ -789,9 +789,42 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // Only Data is carried over, and the same instance is shared. Size, position, texts
-            // and parameters come from the constructor defaults.
-            return new CMSDiagV02Object { Data = Data };
+            // Size, position, texts and parameters are copied, and Data is copied into a new
+            // instance.
+            return new CMSDiagV02Object
+            {
+                SizeW = SizeW,
+                SizeH = SizeH,
+                DetailPosition = DetailPosition,
+                ShowDetails = showDetails,
+                FontSize = FontSize,
+                Fontweight = fontweight,
+                RecommendationText1 = RecommendationText1,
+                RecommendationText2 = RecommendationText2,
+                RecommendationText3 = RecommendationText3,
+                RecommendationText4 = RecommendationText4,
+                RecommendationText5 = RecommendationText5,
+                RecommendationText6 = RecommendationText6,
+                RecommendationText7 = RecommendationText7,
+                RecommendationText8 = RecommendationText8,
+                RecommendationText9 = RecommendationText9,
+                RecommendationText10 = RecommendationText10,
+                RecommendationText11 = RecommendationText11,
+                RecommendationText12 = RecommendationText12,
+                RecommendationText13 = RecommendationText13,
+                RecommendationText14 = RecommendationText14,
+                RecommendationText15 = RecommendationText15,
+                Threshold = Threshold,
+                MaxRecomandations = MaxRecomandations,
+                Data = DeepCopy(Data)
+            };
+        }
+
+        private static T DeepCopy<T>(T source)
+        {
+            if (source == null)
+                return source;
+            return (T)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(source), source.GetType());
         }
     }
 }
