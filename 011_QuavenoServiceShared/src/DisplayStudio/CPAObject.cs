@@ -96,9 +96,8 @@ namespace Quaveno.Service.Shared.DisplayStudio
         protected override void OnDataChanged()
         {
             base.OnDataChanged();
-            // The raised name is "Tooltip" while the property is ToolTip; listeners matching the
-            // name exactly by ordinal comparison will not see it.
-            OnPropertyChanged("Tooltip");
+            // The tooltip is taken from Data, so it changes along with it.
+            OnPropertyChanged("ToolTip");
             // A newly bound KPI value is treated as a value change, so derived state is refreshed
             // at once rather than waiting for the next update.
             OnDataPropertyChanged(Data, new PropertyChangedEventArgs("Value"));
