@@ -99,7 +99,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 this.OnPropertyChanged("HmiStatus");
                 // StatusType follows the runtime type of each new status value, so one panel can
                 // carry differently typed status objects.
-                StatusType = value.GetType();
+                StatusType = value?.GetType();
                 // Connection is virtual. Raising it here lets derived panels recompute connection
                 // state from the new status.
                 this.OnPropertyChanged("Connection");
