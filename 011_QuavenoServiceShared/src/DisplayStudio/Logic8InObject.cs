@@ -587,12 +587,36 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         /// <summary>
-        /// Clone builds a new object with constructor defaults and assigns the same Data. The eight
-        /// captions, the eight links, the size and the font are not carried over.
+        /// Clone builds a new object, assigns the same Data and carries over the text, the eight
+        /// captions, the eight links, the size and the font.
         /// </summary>
         public object Clone()
         {
-            return new Logic8InObject() { Data = this.Data };
+            return new Logic8InObject()
+            {
+                Data = this.Data,
+                SizeW = this.SizeW,
+                SizeH = this.SizeH,
+                FontSize = this.FontSize,
+                Fontweight = this.Fontweight,
+                ViewText = this.viewText,
+                TextInput1 = this.TextInput1,
+                TextInput2 = this.TextInput2,
+                TextInput3 = this.TextInput3,
+                TextInput4 = this.TextInput4,
+                TextInput5 = this.TextInput5,
+                TextInput6 = this.TextInput6,
+                TextInput7 = this.TextInput7,
+                TextInput8 = this.TextInput8,
+                Link_Input1 = this.Link_Input1,
+                Link_Input2 = this.Link_Input2,
+                Link_Input3 = this.Link_Input3,
+                Link_Input4 = this.Link_Input4,
+                Link_Input5 = this.Link_Input5,
+                Link_Input6 = this.Link_Input6,
+                Link_Input7 = this.Link_Input7,
+                Link_Input8 = this.Link_Input8
+            };
         }
 
     }
