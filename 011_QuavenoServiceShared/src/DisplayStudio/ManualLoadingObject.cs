@@ -12,6 +12,21 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
+        // Set while saved values are being restored, so both limits are taken as saved.
+        private bool restoring;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            restoring = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            restoring = false;
+        }
+
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -22,9 +37,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 // Setting the current value again does nothing and raises no notification.
                 if (lowLimit == value)
                     return;
-                // A value at or above HighLimit is dropped and the old one kept. For example, with
-                // a range of 0..100, setting 120 leaves 0.
-                lowLimit = (value < this.HighLimit) ? value : lowLimit;
+                // Outside of restoring saved values, a value at or above HighLimit is dropped and
+                // the old one kept. For example, with a range of 0..100, setting 120 leaves 0.
+                lowLimit = (restoring || value < this.HighLimit) ? value : lowLimit;
                 // This is raised even when the value was refused, so the editor shows the kept
                 // value again.
                 this.OnPropertyChanged("LowLimit");
@@ -40,8 +55,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (highLimit == value)
                     return;
-                // A value at or below LowLimit is dropped, so HighLimit can never equal LowLimit.
-                highLimit = (value > this.LowLimit) ? value : highLimit;
+                // Outside of restoring saved values, a value at or below LowLimit is dropped, so
+                // HighLimit can never equal LowLimit.
+                highLimit = (restoring || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }
