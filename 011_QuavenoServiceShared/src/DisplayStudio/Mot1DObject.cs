@@ -101,6 +101,8 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("ShowCurrent");
+                Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
+                Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
             }
         }
 
@@ -122,6 +124,8 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("GraphicPosition");
+                Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
+                Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
             }
         }
 
@@ -175,13 +179,12 @@ namespace Quaveno.Service.Shared.DisplayStudio
         [Display(AutoGenerateField = false)]
         public int SymbolSize
         {
-            // Reads the gridSize1 field as last written by the GridSize1 getter, so the result
-            // depends on that getter having run for the current size. Example: size 80 gives
+            // Reads GridSize1, so the grid step follows the current size. Example: size 80 gives
             // gridSize1 20 and symbol 80 - 40 + 2 = 42; size 120 gives gridSize1 24 and symbol 74.
             get
             {
                 // main symbol
-                symbolSize = size - (2 * gridSize1) + 2;
+                symbolSize = size - (2 * GridSize1) + 2;
                 return symbolSize;
             }
         }
@@ -203,11 +206,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
         [Display(AutoGenerateField = false)]
         public int ValueWidth
         {
-            // Reads the stored gridSize1 and gridSize2 fields. Example: size 80 gives 2*20 + 30 -
+            // Reads GridSize1 and GridSize2 for the current size. Example: size 80 gives 2*20 + 30 -
             // 1 = 69; size 120 gives 2*24 + 62 - 1 = 109.
             get
             {
-                valueWidth = (2 * gridSize1) + gridSize2 - 1;
+                valueWidth = (2 * GridSize1) + GridSize2 - 1;
                 return valueWidth;
             }
         }
