@@ -236,7 +236,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
 		int symbolSize = 30;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
-        public int SymbolSize { get { symbolSize = Size - 2 * gridSize1 + 2; return symbolSize; } }
+        public int SymbolSize { get { symbolSize = Size - 2 * GridSize1 + 2; return symbolSize; } }
 
 		int symbolSizeXY = 15;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
@@ -244,7 +244,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
 		int valueWidth = 59;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
-        public int ValueWidth { get { valueWidth = 2 * gridSize1 + gridSize2 - 1; return valueWidth; } }
+        public int ValueWidth { get { valueWidth = 2 * GridSize1 + GridSize2 - 1; return valueWidth; } }
 
         int gridSize1 = 20;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
