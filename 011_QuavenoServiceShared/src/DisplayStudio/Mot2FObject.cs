@@ -139,6 +139,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("ShowCurrent");
+                UpdateBoxSize();
             }
         }
 
@@ -163,6 +164,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("GraphicPosition");
+                UpdateBoxSize();
             }
         }
 
@@ -183,7 +185,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 // listener may briefly see a value below 80.
                 size = value;
                 // This order matters. SymbolSizeXY reads the symbolSize field that the SymbolSize
-                // getter fills, and ValueWidth and GridSize2 read the gridSize1 field that the
+                // getter fills, and GridSize2 reads the gridSize1 field that the
                 // GridSize1 getter fills.
                 OnPropertyChanged("SymbolSize");
                 OnPropertyChanged("SymbolSizeXY");
@@ -228,9 +230,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // This uses the gridSize1 field as last computed by the GridSize1 getter, not a
-                // fresh value. With size 80 and grid 20, the result is 80 - 40 + 2 = 42.
-                symbolSize = size - 2 *gridSize1 + 2;
+                // This reads a fresh value through the GridSize1 getter. With size 80 and grid
+                // 20, the result is 80 - 40 + 2 = 42.
+                symbolSize = size - 2 *GridSize1 + 2;
                 return symbolSize;     
             }
         }
@@ -252,9 +254,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // This reads the cached gridSize1 and gridSize2 fields. With 20 and 30, the result
-                // is 2 * 20 + 30 - 1 = 69.
-                valueWidth = 2*gridSize1 + gridSize2 - 1;
+                // This reads fresh values through the GridSize1 and GridSize2 getters. With 20
+                // and 30, the result is 2 * 20 + 30 - 1 = 69.
+                valueWidth = 2*GridSize1 + GridSize2 - 1;
                 return valueWidth;
             }
         }
@@ -877,6 +879,20 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
 
+        private void UpdateBoxSize()
+        {
+            Height = size + 15;
+            if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)
+            {
+                Height = size + 40;
+            }
+            Width = size;
+            if (showCurrent && graphicPosition == CurrentGraphicPosition.Right)
+            {
+                Width = size + 70;
+            }
+        }
+
         public Mot2FObject()
         {
             // These values match the layout for the default size of 80 without a reading: height
@@ -893,9 +909,41 @@ namespace Quaveno.Service.Shared.DisplayStudio
         public object Clone()
         {
             Mot2FObject ret = new Mot2FObject();
-            // Only Data is passed on, and as the same reference. All other settings keep their
-            // field defaults in the copy.
+            // Data is passed on as the same reference. The settings below are copied field by
+            // field.
             ret.Data = Data;
+            ret.showManualMode = showManualMode;
+            ret.showAutoMode = showAutoMode;
+            ret.showCurrent = showCurrent;
+            ret.graphicPosition = graphicPosition;
+            ret.size = size;
+            ret.symbolSize = symbolSize;
+            ret.symbolSizeXY = symbolSizeXY;
+            ret.valueWidth = valueWidth;
+            ret.gridSize1 = gridSize1;
+            ret.gridSize2 = gridSize2;
+            ret.fontSizeValue = fontSizeValue;
+            ret.fontweightValue = fontweightValue;
+            ret.font_Weight_Value = font_Weight_Value;
+            ret.fontSizeUnit = fontSizeUnit;
+            ret.fontweightUnit = fontweightUnit;
+            ret.font_Weight_Unit = font_Weight_Unit;
+            ret.displayUnit = displayUnit;
+            ret.decimalPlaces = decimalPlaces;
+            ret.graphicType = graphicType;
+            ret.rotaionAngleOff = rotaionAngleOff;
+            ret.rotaionAngleOn = rotaionAngleOn;
+            ret.linkBlockIDStr1 = linkBlockIDStr1;
+            ret.linkBlockIDStr2 = linkBlockIDStr2;
+            ret.linkBlockIDStr3 = linkBlockIDStr3;
+            ret.linkBlockIDStr4 = linkBlockIDStr4;
+            ret.linkBlockIDStr5 = linkBlockIDStr5;
+            ret.linkBlockIDStr6 = linkBlockIDStr6;
+            ret.linkBlockIDStr7 = linkBlockIDStr7;
+            ret.linkBlockIDStr8 = linkBlockIDStr8;
+            ret.showAutoModeButton = showAutoModeButton;
+            ret.Height = Height;
+            ret.Width = Width;
             return ret;
         }
     }
