@@ -132,10 +132,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // Reads the gridSize1 field, not GridSize1, so the result depends on GridSize1
-                // having been evaluated for the current size first. With size 80 and gridSize1 20,
-                // this gives 80 - 40 + 2 = 42.
-                symbolSize = (size - 2 * gridSize1 + 2);
+                // Reads GridSize1, so the grid is refreshed for the current size first. With size
+                // 80 and gridSize1 20, this gives 80 - 40 + 2 = 42.
+                symbolSize = (size - 2 * GridSize1 + 2);
                 return symbolSize;
             }
         }
@@ -186,7 +185,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // Depends on the cached gridSize1 field in the same way SymbolSize does. With size
+                // Depends on the cached gridSize1 field, which the GridSize1 getter fills. With size
                 // 80 and gridSize1 20, this gives 80 - 40 - 10 = 30.
                 gridSize2 = (size - 2 * gridSize1 - 10);
                 return gridSize2;
@@ -944,10 +943,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         /// <summary>
-        /// Unlike start condition steps 1 to 4, this and the remaining start condition steps carry
-        /// no DataMember, so they are left out of serialization.
+        /// Like start condition steps 1 to 4, this and the remaining start condition steps carry
+        /// DataMember, so they are serialized.
         /// </summary>
         string linkBlockIDStr8 = "";
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 47, Name = "Step 5")]
         public string ConditionStartStep5
         {
@@ -961,6 +961,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr9 = "";
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 48, Name = "Step 6")]
         public string ConditionStartStep6
         {
@@ -974,6 +975,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr10 = "";
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 49, Name = "Step 7")]
         public string ConditionStartStep7
         {
@@ -987,6 +989,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr11 = "";
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 50, Name = "Step 8")]
         public string ConditionStartStep8
         {
@@ -1000,6 +1003,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr12 = "";
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 51, Name = "Step 9")]
         public string ConditionStartStep9
         {
@@ -1013,6 +1017,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr13 = "";
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 52, Name = "Step 10")]
         public string ConditionStartStep10
         {
@@ -1082,10 +1087,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         /// <summary>
-        /// Stop condition steps 5 to 10 carry no DataMember either, so only steps 1 to 4 are
+        /// Stop condition steps 5 to 10 carry DataMember as well, so steps 1 to 10 are
         /// serialized.
         /// </summary>
         string linkBlockIDStr18 = "";
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 56, Name = "Step 5")]
         public string ConditionStopStep5
         {
@@ -1099,6 +1105,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr19 = "";
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 57, Name = "Step 6")]
         public string ConditionStopStep6
         {
@@ -1112,6 +1119,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr20 = "";
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 58, Name = "Step 7")]
         public string ConditionStopStep7
         {
@@ -1125,6 +1133,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr21 = "";
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 59, Name = "Step 8")]
         public string ConditionStopStep8
         {
@@ -1138,6 +1147,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr22 = "";
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 60, Name = "Step 9")]
         public string ConditionStopStep9
         {
@@ -1151,6 +1161,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         string linkBlockIDStr23 = "";
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 61, Name = "Step 10")]
 
         public string ConditionStopStep10
