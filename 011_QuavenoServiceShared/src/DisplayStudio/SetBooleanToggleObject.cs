@@ -319,7 +319,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 string output = this.buttonText;
 
-                if (Name != null && this.buttonText.Trim().Length == 0)
+                if (Name != null && string.IsNullOrWhiteSpace(this.buttonText))
                 {
                     this.ButtonText = Name;
                 }
