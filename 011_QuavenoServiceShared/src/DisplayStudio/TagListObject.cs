@@ -10,6 +10,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
     /// <summary>
     /// Like TagObject, but bound to a TagList. The TagList property is the editable face of Data.
     /// </summary>
+    [DataContract]
     public class TagListObject : PropertyChangedBaseObject<TagList>, ILayout
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private double width;
