@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -156,13 +157,13 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 double d7Y = x - borderWidth;
 
                 // The points are joined as "x,y" pairs separated by spaces.
-                string strPointsPolygonA1 = d1X.ToString() + "," + d1Y.ToString() + " "
-                    + d2X.ToString() + "," + d2Y.ToString() + " "
-                    + d3X.ToString() + "," + d3Y.ToString() + " "
-                    + d4X.ToString() + "," + d4Y.ToString() + " "
-                    + d5X.ToString() + "," + d5Y.ToString() + " "
-                    + d6X.ToString() + "," + d6Y.ToString() + " "
-                    + d7X.ToString() + "," + d7Y.ToString();
+                string strPointsPolygonA1 = d1X.ToString(CultureInfo.InvariantCulture) + "," + d1Y.ToString(CultureInfo.InvariantCulture) + " "
+                    + d2X.ToString(CultureInfo.InvariantCulture) + "," + d2Y.ToString(CultureInfo.InvariantCulture) + " "
+                    + d3X.ToString(CultureInfo.InvariantCulture) + "," + d3Y.ToString(CultureInfo.InvariantCulture) + " "
+                    + d4X.ToString(CultureInfo.InvariantCulture) + "," + d4Y.ToString(CultureInfo.InvariantCulture) + " "
+                    + d5X.ToString(CultureInfo.InvariantCulture) + "," + d5Y.ToString(CultureInfo.InvariantCulture) + " "
+                    + d6X.ToString(CultureInfo.InvariantCulture) + "," + d6Y.ToString(CultureInfo.InvariantCulture) + " "
+                    + d7X.ToString(CultureInfo.InvariantCulture) + "," + d7Y.ToString(CultureInfo.InvariantCulture);
 
                 return strPointsPolygonA1;
             }
