@@ -231,11 +231,14 @@ namespace Quaveno.Service.Shared.DisplayStudio
         /// <inheritdoc />
         public object Clone()
         {
-            // The clone starts from the constructor defaults, so FontSize, Height, Width and
-            // Description are the defaults, not this object's values, and no data binding is
-            // copied.
+            // The clone copies colours, Description, FontSize, Height and Width; no data binding
+            // is copied.
             return new TwoStateBlockPropertyObject()
             {
+                Description = Description,
+                FontSize = FontSize,
+                Height = Height,
+                Width = Width,
                 BackgroundColor = BackgroundColor,
                 ForegroundColor = ForegroundColor,
                 ColorFalse = ColorFalse,
