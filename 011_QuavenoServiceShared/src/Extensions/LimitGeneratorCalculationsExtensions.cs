@@ -168,8 +168,10 @@ namespace Quaveno.Service.Shared.Extensions
             // With iterations zero or negative the copy comes back unfiltered.
             for (short i = 0; i < iterations; i++)
             {
-                // A pass can empty the list when every value lies outside the band; the next pass
-                // would then call Average on nothing and throw.
+                // A pass can empty the list when every value lies outside the band; the loop then
+                // stops, since Average throws on an empty sequence.
+                if (rawDataCopy.Count == 0)
+                    break;
                 rawDataCopy.RemoveOutliers(sigmaFactor);
             }
 
