@@ -27,10 +27,11 @@ namespace Quaveno.Service.Shared.Extensions
                 .Where(a => a.method != null && a.method.IsPublic && !a.method.IsStatic)
                 .Select(a => a.propertyInfo);
 
-            // All stops at the first false, so properties after the first failing one are never
-            // validated and add no results.
+            // Every property is validated before the outcomes are combined, so all failures are
+            // added to results.
             return propertyInfos
                 .Select(propertyInfo => @object.ValidateProperty(propertyInfo, results))
+                .ToList()
                 .All(o => o);
         }
 
