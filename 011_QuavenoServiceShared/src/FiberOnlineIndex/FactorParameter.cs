@@ -8,6 +8,7 @@ namespace Quaveno.Service.Shared.FiberOnlineIndex
     /// Change-notified model whose MinRange and MaxRange fall back to the tag's engineering limits
     /// unless overridden.
     /// </summary>
+    [System.Runtime.Serialization.DataContract]
     public class FactorParameter : Ralronix.Domain.Common.DataValidatingModel
     {
         private int _parameterId;
@@ -80,13 +81,13 @@ namespace Quaveno.Service.Shared.FiberOnlineIndex
         /// Null means no override. Example: with no override and Tag.EngLow at 0, MinRange reads 0.
         /// After setting 5 it reads 5, and setting null returns it to 0.
         /// </summary>
+        [System.Runtime.Serialization.DataMember(Name = nameof(MinRange))]
         private double? _minRange;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.IgnoreDataMember]
 		[Required]
         public double? MinRange
         {
-            // A serializer reading through this getter writes the fallback value, which is then
-            // stored as an override when read back.
+            // Serialization uses the stored override, so the fallback value is not saved as one.
             get => _minRange ?? Tag?.EngLow; 
             set
             {
@@ -99,8 +100,9 @@ namespace Quaveno.Service.Shared.FiberOnlineIndex
             }
         }
 
+        [System.Runtime.Serialization.DataMember(Name = nameof(MaxRange))]
         private double? _maxRange;
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.IgnoreDataMember]
 		[Required]
         public double? MaxRange
         {
