@@ -11,61 +11,88 @@ namespace Quaveno.Service.Shared.Logbook
 	[DataContract]
 	public class AnalyticsNoteView
 	{
+		[DataMember]
 		public int ID { get; set; }
 
+		[DataMember]
 		public DateTime? Timestamp { get; set; }
 
+		[DataMember]
 		public NoteType Type { get; set; }
 
+		[DataMember]
 		public string Criticality { get; set; }
 
+		[DataMember]
 		public string PostedBy { get; set; }
 
+		[DataMember]
 		public int? Hashtags { get; set; }
 
+		[DataMember]
 		public float? RatingAvg { get; set; }
 
+		[DataMember]
 		public int? RatingCount { get; set; }
 
+		[DataMember]
 		public int? Groups { get; set; }
 
+		[DataMember]
 		public int? Attachments { get; set; }
 
+		[DataMember]
 		public int? Comments { get; set; }
 
+		[DataMember]
 		public float? CommentsRatingAvg { get; set; }
 
+		[DataMember]
 		public int? CommentsRatingCount { get; set; }
 
+		[DataMember]
 		public DateTime? StatusTimestamp { get; set; }
 
+		[DataMember]
 		public NoteStatusType? Status { get; set; }
 
+		[DataMember]
 		public string StatusEditedBy { get; set; }
 
+		[DataMember]
 		public string Country { get; set; }
 
+		[DataMember]
 		public string Mill { get; set; }
 
 		/// <summary>
 		/// The Min/Max pairs bound the span of rating activity. Both are null when there is none.
 		/// </summary>
+		[DataMember]
 		public DateTime? RatingMinTimestamp { get; set; }
 
+        [DataMember]
         public DateTime? RatingMaxTimestamp { get; set; }
 
+		[DataMember]
 		public DateTime? CommentMinTimestamp { get; set; }
 
+		[DataMember]
 		public DateTime? CommentMaxTimestamp { get; set; }
 
+		[DataMember]
 		public DateTime? CommentsRatingMinTimestamp { get; set; }
 
+		[DataMember]
 		public DateTime? CommentsRatingMaxTimestamp { get; set; }
 
+		[DataMember]
 		public string Problem { get; set; }
 
+		[DataMember]
 		public string Cause { get; set; }
 
+		[DataMember]
 		public string Solution { get; set; }
 	}
 }
