@@ -280,8 +280,12 @@ namespace Quaveno.Service.Shared.Logbook
 
         /// <summary>
         /// This event is declared on FeedbackDTO itself. Handlers attached through a FeedbackDTO
-        /// reference bind to this event, not to the one on the base type.
+        /// reference are passed on to the event on the base type.
         /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged;
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add { base.PropertyChanged += value; }
+            remove { base.PropertyChanged -= value; }
+        }
     }
 }
