@@ -4,6 +4,7 @@ namespace Quaveno.Service.Shared.Logbook
     /// Adds edit tracking and activity time to a group. Its members are numbered 11 to 13, after
     /// the members it inherits from GroupDTO.
     /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute()]
     public class GroupStatusDTO : GroupDTO
     {
         private int editedBy;
