@@ -76,8 +76,8 @@ namespace Quaveno.Service.Shared.Logbook
         }
 
         /// <summary>
-        /// Converting a null template gives a null note; Groups and Keywords must be non-null,
-        /// because they are read without a null check.
+        /// Converting a null template gives a null note; null Groups or Keywords give null
+        /// arrays on the note.
         /// </summary>
         public static implicit operator NoteDTO(NoteTemplateDetail template)
         {
@@ -95,8 +95,8 @@ namespace Quaveno.Service.Shared.Logbook
                 CriticalityID = template.CriticalityID,
                 EditedBy = template.EditedBy,
                 EditedTimestamp = template.EditedTimestamp,
-                Groups = template.Groups.Select(o => o.Name).ToArray(),
-                Keywords = template.Keywords.Select(o => o.Name).ToArray(),
+                Groups = template.Groups?.Select(o => o.Name).ToArray(),
+                Keywords = template.Keywords?.Select(o => o.Name).ToArray(),
                 Type = template.Type,
                 TemplateID = template.ID
             };
