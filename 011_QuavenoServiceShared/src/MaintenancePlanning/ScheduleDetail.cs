@@ -764,14 +764,14 @@ namespace Quaveno.Service.Shared.MaintenancePlanning
             get
             {
                 // The property is true only if all three hold: a non-blank InstallationLocal, a
-                // WorkOrderID above zero, and a Children list that is null or non-empty. The
-                // lifted comparison null <= 0 is false, so a null Children list passes. Only an
-                // empty list fails. For example, InstallationLocal set, WorkOrderID 7 and Children
-                // null gives true, but the same node with an empty Children list gives false.
+                // WorkOrderID above zero, and a Children list that is null or empty. The
+                // lifted comparison null > 0 is false, so a null Children list passes, as does an
+                // empty list. For example, InstallationLocal set, WorkOrderID 7 and Children
+                // null or empty gives true, but the same node with children gives false.
                 return
                     !string.IsNullOrWhiteSpace(InstallationLocal) &&
                     (WorkOrderID != null && WorkOrderID > 0) &&
-                    !(Children?.Count <= 0);
+                    !(Children?.Count > 0);
             }
         }
 
@@ -833,7 +833,7 @@ namespace Quaveno.Service.Shared.MaintenancePlanning
         private bool isFavorite = false;
         /// <summary>
         /// A new node starts with an empty list. IsLeafNode reads it as a leaf, and IsWorkOrder
-        /// reads it as not a work order until children are added or the list is set to null.
+        /// treats it the same as a null list.
         /// </summary>
         private IList<ScheduleDetail> children = new List<ScheduleDetail>();
         #endregion restricting object reference tracing
