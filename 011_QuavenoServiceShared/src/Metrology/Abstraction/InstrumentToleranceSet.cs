@@ -181,15 +181,15 @@ namespace Quaveno.Service.Shared.Metrology.Abstraction
 
 			// Any explicit value in DU, FS or M, tried in this order, counts as present.
 			decimal? value =
-				o.DU.MPE ??
-				o.DU.Et ??
-				o.DU.Ut ??
-				o.FS.MPE ??
-				o.FS.Et ??
-				o.FS.Ut ??
-				o.M.MPE ??
-				o.M.Et ??
-				o.M.Ut;
+				o.DU?.MPE ??
+				o.DU?.Et ??
+				o.DU?.Ut ??
+				o.FS?.MPE ??
+				o.FS?.Et ??
+				o.FS?.Ut ??
+				o.M?.MPE ??
+				o.M?.Et ??
+				o.M?.Ut;
 
 			// A default ratio is produced only when no tolerance value is set anywhere; otherwise
 			// null is returned and later divisions by it yield null. Example: TER unset gives 6.0;
@@ -210,12 +210,12 @@ namespace Quaveno.Service.Shared.Metrology.Abstraction
 
 			// MPE is ignored here, so a set with only MPE values still produces a default TUR.
 			decimal? value =
-				o.DU.Et ??
-				o.DU.Ut ??
-				o.FS.Et ??
-				o.FS.Ut ??
-				o.M.Et ??
-				o.M.Ut;
+				o.DU?.Et ??
+				o.DU?.Ut ??
+				o.FS?.Et ??
+				o.FS?.Ut ??
+				o.M?.Et ??
+				o.M?.Ut;
 
 			if (value == null)
 				return System.Math.Max(o.TUR ?? DefaultTUR, MinimumTUR);
