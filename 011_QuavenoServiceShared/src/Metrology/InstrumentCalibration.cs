@@ -641,7 +641,7 @@ namespace Quaveno.Service.Shared.Metrology
       // Welch–Satterthwaite form: veff = U⁴ / (r·s/√n)⁴ · (n − 1), truncated to an integer.
       // Example: U = 0.02, r·s/√n = 0.01, n = 5 gives 16 · 4 = 64.
       if (source.Count<Decimal?>() > 1 && nullable.HasValue && nullable.Value != new Decimal())
-        nullable2 = new Decimal?((Decimal) (int) (Math.Pow(nullable1.GetValueOrDefault(), 4M) / Math.Pow(nullable.Value * this.r / Math.Sqrt((Decimal) num1), 4M) * (Decimal) (num1 - 1)));
+        nullable2 = new Decimal?(Decimal.Truncate(Math.Pow(nullable1.GetValueOrDefault(), 4M) / Math.Pow(nullable.Value * this.r / Math.Sqrt((Decimal) num1), 4M) * (Decimal) (num1 - 1)));
       else
         nullable2 = new Decimal?(Decimal.MaxValue);
       return new InstrumentCalibrationComputingValues()
