@@ -13,7 +13,7 @@ namespace Quaveno.Service.Shared.Metrology
         public InstrumentCalibrationComputing AfterAdjustment { get; set; }
 
         /// <summary>
-        /// A get-only member; the data contract serializer only reads it, so incoming data sets
+        /// A read-only view; the setter discards any incoming value, so incoming data sets
         /// this only through the two properties above.
         /// </summary>
         [DataMember]
@@ -22,6 +22,7 @@ namespace Quaveno.Service.Shared.Metrology
             // Always yields exactly two items, before then after adjustment, and passes either one
             // through even when it is null.
             get { yield return BeforeAdjustment; yield return AfterAdjustment; }
+            private set { }
         }
     }
 }
