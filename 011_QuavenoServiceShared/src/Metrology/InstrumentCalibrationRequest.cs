@@ -109,11 +109,10 @@ namespace Quaveno.Service.Shared.Metrology
 		public virtual InstrumentCalibrationRequestSchedule Schedule { get => scheduleValue; set { if (Equals(scheduleValue, value)) return; scheduleValue = value; OnPropertyChanged(nameof(Schedule)); } }
 
 		/// <summary>
-		/// There is no setter and no initializer, so this stays null unless a derived type or the
-		/// serializer fills it.
+		/// Starts as an empty list and can be replaced by a derived type or the serializer.
 		/// </summary>
 		[DataMember(Order = 12)]
-		public virtual ICollection<InstrumentCalibration> Calibrations { get; }
+		public virtual ICollection<InstrumentCalibration> Calibrations { get; set; } = new List<InstrumentCalibration>();
 
 		[DataMember(Order = 13)]
 		public int? CalibratedByID { get => calibratedById; set { if (Nullable.Equals(calibratedById, value)) return; calibratedById = value; OnPropertyChanged(nameof(CalibratedByID)); } }
@@ -196,11 +195,10 @@ namespace Quaveno.Service.Shared.Metrology
 		}
 
 		/// <summary>
-		/// The property has only a getter and nothing in this class assigns the field, so it stays
-		/// null; a serializer cannot write it back through this property.
+		/// Identifier of the calibration technician; the setter raises a notification only on change.
 		/// </summary>
 		[DataMember(Order = 33)]
-		public virtual int? CalibrationTechnician { get => calibrationTechnician; }
+		public virtual int? CalibrationTechnician { get => calibrationTechnician; set { if (Nullable.Equals(calibrationTechnician, value)) return; calibrationTechnician = value; OnPropertyChanged(nameof(CalibrationTechnician)); } }
 
 		[DataMember(Order = 34)]
 		public string CalibrationTechnicianName { get => calibrationTechnicianName; set { if (string.Equals(calibrationTechnicianName, value, StringComparison.Ordinal)) return; calibrationTechnicianName = value; OnPropertyChanged(nameof(CalibrationTechnicianName)); } }
