@@ -48,13 +48,13 @@ namespace Quaveno.Service.Shared.Metrology
         private DateTime? _editedTimestamp;
 
         /// <summary>
-        /// Starts the sequence no later than the registration date. With start 2024-05-01 and
-        /// registration 2024-03-01, dates are generated from 2024-03-01. Min skips a null start, so
+        /// Starts the sequence no earlier than the registration date. With start 2024-05-01 and
+        /// registration 2024-03-01, dates are generated from 2024-05-01. Max skips a null start, so
         /// a null start falls back to the registration date.
         /// </summary>
         public override IEnumerable<ScheduleDate> GetNextDates(DateTime? start, int count = 10)
         {
-            start = new DateTime?[] { start, RegistrationDate.Value }.Min();
+            start = new DateTime?[] { start, RegistrationDate.Value }.Max();
             return base.GetNextDates(start, count);
         }
     }
