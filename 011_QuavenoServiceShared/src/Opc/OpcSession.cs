@@ -323,11 +323,11 @@ namespace Quaveno.Service.Shared.Opc
         {
             /// <summary>
             /// This override has only a getter, so assignments go to the base setter and change the
-            /// stored field, but reads always return true.
+            /// stored field, but reads always return false.
             /// </summary>
             public override bool IsEnabled
             {
-                get { return true; }
+                get { return false; }
             }
         }
     }
