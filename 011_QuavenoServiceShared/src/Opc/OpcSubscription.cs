@@ -55,14 +55,14 @@ namespace Quaveno.Service.Shared.Opc
         public static OpcSubscription Disabled { get; } = new DisabledOpcSubscription();
 
         /// <summary>
-        /// Same pattern as the session: reads of IsEnabled always return true whatever value was
+        /// Same pattern as the session: reads of IsEnabled always return false whatever value was
         /// stored.
         /// </summary>
         private class DisabledOpcSubscription : OpcSubscription
         {
             public override bool IsEnabled
             {
-                get { return true; }
+                get { return false; }
             }
         }
     }
