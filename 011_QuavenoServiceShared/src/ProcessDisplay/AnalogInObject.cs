@@ -28,6 +28,14 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
 
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         private double lowLimit;
         [Display(GroupName = "Misc", Order = 1)]
         [DataMember]
@@ -37,10 +45,10 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             set
             {
                 if (lowLimit == value) return;
-                // A low limit not below HighLimit is ignored and the old value kept. With
+                // Outside loading, a low limit not below HighLimit is ignored and the old value kept. With
                 // HighLimit 100, setting 150 leaves LowLimit at 0, but the change is still
                 // announced.
-                lowLimit = value < HighLimit ? value : lowLimit;
+                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged(nameof(LowLimit));
             }
         }
@@ -54,9 +62,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             set
             {
                 if (highLimit == value) return;
-                // A high limit not above LowLimit is ignored. With LowLimit 0, setting -5 leaves
+                // Outside loading, a high limit not above LowLimit is ignored. With LowLimit 0, setting -5 leaves
                 // HighLimit unchanged.
-                highLimit = value > LowLimit ? value : highLimit;
+                highLimit = deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged(nameof(HighLimit));
             }
         }
