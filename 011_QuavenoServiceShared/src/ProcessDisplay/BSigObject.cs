@@ -601,9 +601,22 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
         public object Clone()
         {
-            // Only Data is carried over, and the same instance is shared with the copy. Size,
-            // style, font and text settings start again from the constructor defaults.
-            return new BSigObject() { Data = Data };
+            // The copy takes over the size, style, font and text settings, and gets its own copy of Data.
+            return new BSigObject()
+            {
+                ShowManualMode = ShowManualMode,
+                ShowAutoMode = ShowAutoMode,
+                HighlightManualMode = HighlightManualMode,
+                SizeW = SizeW,
+                SizeH = SizeH,
+                GraphicType = GraphicType,
+                FunctionType = FunctionType,
+                FontSize = FontSize,
+                Fontweight = Fontweight,
+                TextOff = TextOff,
+                TextOn = TextOn,
+                Data = Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(Data), Data.GetType())
+            };
         }
     }
 }
