@@ -1035,9 +1035,31 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// <returns>A cloned object{CMSDiagObject}.</returns>
         public object Clone()
         {
-            // The copy starts from constructor defaults. Only Data is carried over, so sizes,
-            // position, font, texts, threshold and limit are not copied from this instance.
+            // The copy starts from constructor defaults. Sizes, position, font, texts, threshold
+            // and limit are then copied from this instance, along with Data.
             CMSDiagObject obj = new CMSDiagObject();
+            obj.SizeW = this.SizeW;
+            obj.SizeH = this.SizeH;
+            obj.DetailPosition = this.DetailPosition;
+            obj.FontSize = this.FontSize;
+            obj.Fontweight = this.Fontweight;
+            obj.RecommendationText1 = this.RecommendationText1;
+            obj.RecommendationText2 = this.RecommendationText2;
+            obj.RecommendationText3 = this.RecommendationText3;
+            obj.RecommendationText4 = this.RecommendationText4;
+            obj.RecommendationText5 = this.RecommendationText5;
+            obj.RecommendationText6 = this.RecommendationText6;
+            obj.RecommendationText7 = this.RecommendationText7;
+            obj.RecommendationText8 = this.RecommendationText8;
+            obj.RecommendationText9 = this.RecommendationText9;
+            obj.RecommendationText10 = this.RecommendationText10;
+            obj.RecommendationText11 = this.RecommendationText11;
+            obj.RecommendationText12 = this.RecommendationText12;
+            obj.RecommendationText13 = this.RecommendationText13;
+            obj.RecommendationText14 = this.RecommendationText14;
+            obj.RecommendationText15 = this.RecommendationText15;
+            obj.Threshold = this.Threshold;
+            obj.MaxRecomandations = this.MaxRecomandations;
             // The same Data value is assigned to the copy, not a new one built from it.
             obj.Data = this.Data;
             return obj;
