@@ -87,7 +87,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             base.OnDataChanged();
 
             OnPropertyChanged("ToolTip");
-            OnDataPropertyChanged(Data, new System.ComponentModel.PropertyChangedEventArgs("Value"));
+            if (Data != null)
+                OnDataPropertyChanged(Data, new System.ComponentModel.PropertyChangedEventArgs("Value"));
         }
 
         protected override void OnDataPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
