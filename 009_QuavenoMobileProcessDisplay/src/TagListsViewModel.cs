@@ -129,13 +129,21 @@ namespace Quaveno.Mobile.ProcessDisplay
         }
 
         /// <summary>
-        /// The flag flips before the save, so a failed save leaves the local state changed. A
+        /// The flag flips before the save and flips back if the save fails. A
         /// favourite is stored as rating 5 and a cleared favourite as rating 0.
         /// </summary>
         public async Task FavoriteAsync(TagList item)
         {
             item.IsFavorite = !item.IsFavorite;
-            await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            try
+            {
+                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            }
+            catch
+            {
+                item.IsFavorite = !item.IsFavorite;
+                throw;
+            }
         }
     }
 }
