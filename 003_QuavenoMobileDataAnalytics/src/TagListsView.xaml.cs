@@ -124,13 +124,21 @@ namespace Quaveno.Mobile.DataAnalytics
 
         /// <summary>
         /// The flag is flipped locally before saving, so the change is visible at once; if the save
-        /// throws, the item keeps the flipped value.
+        /// throws, the flag is flipped back.
         /// </summary>
         public async Task FavoriteAsync(TagList item)
         {
             item.IsFavorite = !item.IsFavorite;
             // Favourite is stored as a rating: 5 when marked, 0 when cleared.
-            await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            try
+            {
+                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+            }
+            catch
+            {
+                item.IsFavorite = !item.IsFavorite;
+                throw;
+            }
         }
     }
 }
