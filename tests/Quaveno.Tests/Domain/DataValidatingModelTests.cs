@@ -32,5 +32,16 @@ namespace Quaveno.Tests.Domain
             Assert.Empty(item.GetErrors(nameof(Item.Name)).Cast<string>());
             Assert.Equal(new[] { nameof(Item.Name), nameof(Item.Name) }, changed);
         }
+
+        [Fact]
+        public void ErrorsOfPropertiesSharingALocalizedNameAreReportedTogether()
+        {
+            var item = new Item();
+            item.AddError(nameof(Item.Name), "Nome", "required");
+            item.AddError("Code", "Nome", "too long");
+
+            Assert.Equal(new[] { "required", "too long" }, Assert.Single(item.GetErrorDictionary()).Value);
+            Assert.Throws<DataErrorInfoException>(() => item.Throws());
+        }
     }
 }
