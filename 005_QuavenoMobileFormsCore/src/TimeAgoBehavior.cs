@@ -16,7 +16,7 @@ namespace Quaveno.Mobile.Forms.Core
             propertyChanged: ParametersChanged);
 
         public static readonly BindableProperty ServerTimeProperty =
-            BindableProperty.Create("ServerTime", typeof(DateTime?), typeof(TimeAgoBehavior), null, propertyChanged: ParametersChanged, defaultBindingMode: BindingMode.OneWay);
+            BindableProperty.Create("ServerTime", typeof(DateTime?), typeof(TimeAgoBehavior), null, propertyChanged: ServerTimeChanged, defaultBindingMode: BindingMode.OneWay);
 
         private string displayFormat;
         private string fullDisplayFormat;
@@ -171,6 +171,12 @@ namespace Quaveno.Mobile.Forms.Core
 
             this.UpdateTime();
             this.IsDisplayingFullTime = false;
+        }
+
+        private static void ServerTimeChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+            ((TimeAgoBehavior)bindable).LocalTime = DateTime.Now;
+            ParametersChanged(bindable, oldValue, newValue);
         }
 
         private static void ParametersChanged(BindableObject bindable, object _, object __)
