@@ -19,7 +19,7 @@ namespace Quaveno.Mobile.Logbook.Views.Templates
 			typeof(NoteItemHeaderTemplateHighlightable),
 			defaultValue: string.Empty,
 			defaultBindingMode: BindingMode.OneWay,
-			validateValue: null, propertyChanged: null);
+			validateValue: null, propertyChanged: (bindable, oldValue, newValue) => ((NoteItemHeaderTemplateHighlightable)bindable).OnPropertyChanged(nameof(HasHighlightText)));
 
 		public NoteItemHeaderTemplateHighlightable()
 		{
