@@ -40,6 +40,7 @@ namespace Quaveno.Mobile.Forms.Core
              BindingMode.OneWay, propertyChanged: (self, _, __) =>
             {
                 ((HighlightableLabel)self).ProcessLabel();
+                ((HighlightableLabel)self).OnPropertyChanged(nameof(HasHighlightText));
             });
 
         public new string Text
