@@ -146,7 +146,7 @@ namespace Quaveno.Mobile.Forms.Core
             LinesThreshold = LengthThreshold = .25;
         }
 
-        public static readonly BindableProperty HighlightTextProperty = BindableProperty.Create(nameof(HighlightText), typeof(string), typeof(TruncatableLabel), string.Empty, propertyChanged: (self, _, __) => ((TruncatableLabel)self).ProcessLabel());
+        public static readonly BindableProperty HighlightTextProperty = BindableProperty.Create(nameof(HighlightText), typeof(string), typeof(TruncatableLabel), string.Empty, propertyChanged: (self, _, __) => { ((TruncatableLabel)self).ProcessLabel(); ((TruncatableLabel)self).OnPropertyChanged(nameof(HasHighlightText)); });
 
         /// <summary>
         /// Rebuilds FormattedText from Text and HighlightText. It runs when Text, HighlightText,
