@@ -69,6 +69,30 @@ namespace Quaveno.Tests.FormsCore
         }
 
         [Fact]
+        public async Task AnAnonymousLoginWithoutAServerAddressStaysOnTheLoginScreen()
+        {
+            var app = await Get();
+            await Bootstrapper.ResetToAuthenticationViewAsync();
+            var login = await Screen<DefaultLoginViewModel>();
+            var succeeded = false;
+            login.Succeeded += (_, __) => succeeded = true;
+            login.ServerEndpoint = "plant-server"; // typed without its scheme: no server is defined
+            login.Email = "visitor@plant.example";
+
+            try
+            {
+                await login.AnonymousLoginCommand.TryExecuteAsync();
+
+                Assert.False(succeeded);
+                Assert.Same(login, await Screen<DefaultLoginViewModel>());
+            }
+            finally
+            {
+                Settings.UserSettings.ServerEndPoint = app.ServerUrl;
+            }
+        }
+
+        [Fact]
         public async Task AboutShowsTheServerInfo()
         {
             var app = await Get();

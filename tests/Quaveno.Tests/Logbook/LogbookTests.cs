@@ -68,7 +68,12 @@ namespace Quaveno.Tests.Logbook
         {
             var feed = await FeedAsync();
 
+            // A new post first asks how to start (blank or from a template kind); the user picks a blank one.
+            string[] offered = null;
+            Xamarin.Forms.MessagingCenter.Subscribe<Xamarin.Forms.Page, Xamarin.Forms.Internals.ActionSheetArguments>(feed, "Xamarin.ShowActionSheet", (_, a) => { offered = a.Buttons.ToArray(); a.SetResult(GalraTec.Strings.New); });
             await LogbookApp.Run(feed.AddCommand);
+            Xamarin.Forms.MessagingCenter.Unsubscribe<Xamarin.Forms.Page, Xamarin.Forms.Internals.ActionSheetArguments>(feed, "Xamarin.ShowActionSheet");
+            Assert.Contains(GalraTec.Strings.Template, offered ?? new string[0]);
             var editor = await LogbookApp.Until(LogbookApp.Top<NoteEditorViewModel>, vm => vm?.RefreshCommand.ExecutedSuccessfullyAtLeastOnce == true);
             editor.Type = NoteType.News;
             editor.Criticality = "Low";
