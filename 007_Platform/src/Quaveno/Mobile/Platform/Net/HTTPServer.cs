@@ -365,7 +365,7 @@ namespace Quaveno.Mobile.Platform.Net
 			{
 				Console.WriteLine("{0} - Server - Url: {1}, IP: {2}", context.Request.RequestTraceIdentifier, context.Request.Url, context.Request.LocalEndPoint);
 				Console.WriteLine("{0} - Request - Url: {1}, IP: {2}", context.Request.RequestTraceIdentifier, context.Request.UrlReferrer, context.Request.RemoteEndPoint);
-				var absolutePath = context.Request.Url.AbsolutePath;
+				var absolutePath = Uri.UnescapeDataString(context.Request.Url.AbsolutePath);
 				Console.WriteLine(absolutePath);
 				var relativePath = absolutePath.Substring(1);
 				var resource = Path.GetFileName(relativePath);
@@ -433,7 +433,7 @@ namespace Quaveno.Mobile.Platform.Net
 				}
 
 				response.ContentLength64 = stream.Length;
-				response.AddHeader("Date", DateTime.Now.ToString("r"));
+				response.AddHeader("Date", DateTime.UtcNow.ToString("r"));
 				// Embedded resources cannot change while the app runs, so clients may cache them
 				// for 360 days (31,104,000 seconds).
 				response.AddHeader("Cache-Control", string.Format("max-age={0}", (int)TimeSpan.FromDays(360).TotalSeconds));
