@@ -135,15 +135,14 @@ namespace Quaveno.Service.Shared.Storage
             return Set(key, content, closeAfterUse, cancellationToken);
         }
         /// <summary>
-        /// OpenOrCreate does not truncate. Writing shorter content over a longer cached file leaves
-        /// the old tail bytes in place.
+        /// Create truncates, so shorter content written over a longer cached file replaces it whole.
         /// </summary>
         public IObservable<FileInfo> Set(string key, Stream content, bool closeAfterUse, CancellationToken cancellationToken)
         {
             return GetObservableForCreatedFile(key, async cacheFile => {
                 try
                 {
-                    using (var cacheFileStream = File.Open(cacheFile.FullName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite))
+                    using (var cacheFileStream = File.Open(cacheFile.FullName, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
                     {
                         await content.CopyToAsync(cacheFileStream);
                         if (content.CanWrite)
