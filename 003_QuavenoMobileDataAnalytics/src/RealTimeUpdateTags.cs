@@ -124,6 +124,7 @@ namespace Quaveno.Mobile.DataAnalytics
                     e.Report();
                 }
             });
+            LastUpdate = DateTime.Now;
             // This is not awaited, so the watchdog runs in the background until its token is
             // cancelled.
             ConnectivityWatchDog(ReconnectionCancellationToken);
