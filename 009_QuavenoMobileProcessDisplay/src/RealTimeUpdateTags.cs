@@ -77,6 +77,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 				catch (Exception ex) { ex.Report(); } ///This happens when connection fails somehow.
 			});
 
+			LastUpdate = DateTime.Now;
 			// Not awaited, so the watchdog loops in the background until the token is cancelled.
 			ConnectivityWatchDog(ReconnectionCancellationToken);
 			// Removing before adding keeps exactly one handler across repeated setups.
