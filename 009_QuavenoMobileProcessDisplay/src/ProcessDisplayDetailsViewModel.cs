@@ -906,6 +906,7 @@ namespace Quaveno.Mobile.ProcessDisplay
                 }
             });
 
+            LastUpdate = DateTime.Now;
             // The watchdog gets the freshly created token, so the next call to this method or to
             // teardown stops it.
             ConnectivityWatchDog(ReconnectionCancellationToken);
