@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
@@ -152,6 +153,32 @@ namespace Quaveno.Tests.MobilePlatform
 
             await store.ResetAsync();
             Assert.Empty(await store.GetAllAsync<Dimension1>());
+        }
+    }
+
+    /// <summary>007's file server, as the apps get it through IHTTPServerFactory.</summary>
+    [Collection("Settings")]
+    public class FileServerTests
+    {
+        public FileServerTests() => Forms.Init(null, null);
+
+        [Fact]
+        public async Task FileServerServesAFileWhoseNameHasASpace()
+        {
+            var folder = Directory.CreateTempSubdirectory("www").FullName;
+            File.WriteAllText(Path.Combine(folder, "line 7.txt"), "notes");
+            using (var server = DependencyService.Get<IHTTPServerFactory>().CreateFileSystemServer(0, folder))
+            using (var http = new HttpClient())
+            {
+                server.Start();
+                HttpResponseMessage response = null;
+                // Start opens the port on a background task.
+                for (var end = DateTime.Now.AddSeconds(10); response == null && DateTime.Now < end; await Task.Delay(50))
+                    try { response = await http.GetAsync($"http://127.0.0.1:{server.Port}/line%207.txt"); } catch (HttpRequestException) { }
+
+                Assert.Equal(HttpStatusCode.OK, response?.StatusCode);
+                Assert.Equal("notes", await response.Content.ReadAsStringAsync());
+            }
         }
     }
 }
