@@ -10,7 +10,7 @@ namespace Quaveno.Service.Shared
 		/// </summary>
 		public override HttpStatusCode HttpStatusCode { get; set; } = HttpStatusCode.NotFound;
 
-		public MissingResourceException(string resource) : base(string.Format(Strings.ItemWasNotFoundFormat, resource))
+		public MissingResourceException(string resource) : base("{0}", string.Format(Strings.ItemWasNotFoundFormat, resource))
 		{
 		}
 	}

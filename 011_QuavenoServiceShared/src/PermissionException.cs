@@ -11,7 +11,7 @@ namespace Quaveno.Service.Shared
 		{
 		}
 
-		public PermissionException(string message) : base(message)
+		public PermissionException(string message) : base("{0}", message)
 		{
 		}
 	}

@@ -15,7 +15,7 @@ namespace Quaveno.Service.Shared
 		{
 		}
 
-		public ResourceRemovalDependencyException(string errorMessage) : base(errorMessage)
+		public ResourceRemovalDependencyException(string errorMessage) : base("{0}", errorMessage)
 		{
 		}
 	}

@@ -9,7 +9,7 @@ namespace Quaveno.Service.Shared
 		/// <summary>
 		/// The given text is appended after the standard cancel message, joined by " - ".
 		/// </summary>
-		public UserOperationCancelledException(string errorMessage) : base(Strings.UserCancelledOperation + " - " + errorMessage) { }
+		public UserOperationCancelledException(string errorMessage) : base("{0} - {1}", Strings.UserCancelledOperation, errorMessage) { }
 
 		/// <summary>
 		/// For example, module "Sales" and operation "Save" give "&lt;cancel text&gt; - Module:
