@@ -111,7 +111,7 @@ namespace Quaveno.Shared.Service.Clients {
                     if (errorData.Errors != null) {
                         exception = new DataErrorInfoException(errorData.Errors);
                     } else {
-                        exception = new GenericServerResponseDomainException(errorData.Message);
+                        exception = new GenericServerResponseDomainException("{0}", errorData.Message);
                     }
                     // The server's error ID is kept whichever exception type was chosen.
                     exception.ID = errorData.ID;
