@@ -104,15 +104,17 @@ namespace Quaveno.Tests.Clients
             Assert.Equal(new[] { "required" }, ex.Errors["Name"]);
         }
 
-        [Fact]
-        public async Task HttpErrorWithoutErrorsKeepsItsMessage()
+        [Theory]
+        [InlineData("server says no")]
+        [InlineData("tag {TT-102} not found")]
+        public async Task HttpErrorWithoutErrorsKeepsItsMessage(string message)
         {
             _status = 500;
-            _body = "{\"Message\":\"server says no\"}";
+            _body = "{\"Message\":\"" + message + "\"}";
 
             var ex = await Assert.ThrowsAsync<GenericServerResponseDomainException>(() => RestServicesWrapper.For<ISystemClient>().PingAsync());
 
-            Assert.Equal("server says no", ex.Message);
+            Assert.Equal(message, ex.Message);
         }
     }
 }
