@@ -1137,9 +1137,7 @@ namespace Quaveno.Mobile.Logbook.ViewModels
 			{
 				var selectedkeywords = note.Keywords?.ToArray() ?? new string[0];
 				var selectedCriticality = note.CriticalityID;
-				// This throws when note.Groups is null; the exception is rewrapped below as
-				// DevDomainException.
-				var selectedGroups = note.Groups.ToArray();
+				var selectedGroups = note.Groups?.ToArray() ?? new string[0];
 
 				// Groups and keywords are matched by name, not ID, because NoteDTO carries names.
 				// A name that no longer exists on the server is silently dropped.
