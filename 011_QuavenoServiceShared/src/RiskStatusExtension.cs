@@ -37,12 +37,12 @@ namespace Quaveno.Service.Shared
         {
             if (factor > 0.8)
                 return RiskFactorStatus.Ok;
-            if (factor > 0.6)
+            if (factor > 0.6f)
                 return RiskFactorStatus.Ok;
 
             else if (factor > 0.4)
                 return RiskFactorStatus.Warning;
-            else if (factor > 0.2)
+            else if (factor > 0.2f)
                 return RiskFactorStatus.Warning;
             return RiskFactorStatus.Alarm;
         }
