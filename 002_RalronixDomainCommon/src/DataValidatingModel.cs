@@ -177,10 +177,11 @@ namespace Ralronix.Domain.Common
         }
 
         /// <summary>
-        /// Keyed by localized name when one is set, else by property name. Two keys that map to the
-        /// same text make ToDictionary throw.
+        /// Keyed by localized name when one is set, else by property name. Entries that map to the
+        /// same text are combined under it.
         /// </summary>
-        public IDictionary<string, ICollection<string>> GetErrorDictionary() => Errors.ToDictionary(k => string.IsNullOrWhiteSpace(k.Key.LocalizedName) ? k.Key.Name : k.Key.LocalizedName, v => v.Value);
+        public IDictionary<string, ICollection<string>> GetErrorDictionary() => Errors.GroupBy(k => string.IsNullOrWhiteSpace(k.Key.LocalizedName) ? k.Key.Name : k.Key.LocalizedName, v => v.Value)
+            .ToDictionary(g => g.Key, g => g.Count() == 1 ? g.First() : g.SelectMany(v => v).ToList());
 
         public virtual DataErrorInfoException CreateException(Exception innerException = null)
         {
