@@ -12,8 +12,6 @@ namespace Quaveno.Service.Shared.Configuration
     [DataContract]
     public class RealtimeBRCsvToDatabaseDriverSettings : ConnectorDriverSettings
     {
-        public event PropertyChangedEventHandler PropertyChanged;
-
         /// <summary>
         /// DataContractSerializer does not run field initializers, so a payload without this member
         /// yields default(DateTime), not today.

@@ -142,12 +142,5 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance {
                 OnPropertyChanged(nameof(UpdatedTimestamp));
             }
         }
-
-        /// <summary>
-        /// This event hides any same-named event from the base. Nothing in this class raises it, so
-        /// anyone subscribed through INotifyPropertyChanged may get no notifications from the
-        /// setters' OnPropertyChanged calls.
-        /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -477,11 +477,5 @@ namespace Quaveno.Service.Shared.WoodTracker
                 OnPropertyChanged(nameof(TruckID));
             }
         }
-
-        /// <summary>
-        /// This event is declared here while OnPropertyChanged(string) is called throughout the
-        /// class.
-        /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged;
     }
 }
