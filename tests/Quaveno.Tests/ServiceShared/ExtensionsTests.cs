@@ -43,6 +43,16 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(expected, factor.ToInspectionRiskStatus());
         }
 
+        [Theory]
+        [InlineData(0.7f, RiskFactorStatus.Ok)]
+        [InlineData(0.6f, RiskFactorStatus.Warning)]
+        [InlineData(0.2f, RiskFactorStatus.Alarm)]
+        public void NonInspectionRiskFallsWithTheFactorAndItsBoundsAreExclusive(float factor, RiskFactorStatus expected)
+        {
+            Assert.Equal(expected, factor.ToNonInspectionRiskStatus());
+            Assert.Equal(expected, new CheckListItemOption { Factor = factor, RouteType = RouteType.Service }.Status);
+        }
+
         [Fact]
         public void MissingInspectionFactorIsUndefined()
         {
