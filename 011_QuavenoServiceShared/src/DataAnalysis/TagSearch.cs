@@ -1451,7 +1451,7 @@ namespace Quaveno.Service.Shared.DataAnalysis
         /// The upper normal limit.
         /// </value>
         [DataMember(Order = 52)]
-        [System.ComponentModel.DataAnnotations.Display(Name = "LowerNormalLimit", ResourceType = typeof(GalraTec.Strings))]
+        [System.ComponentModel.DataAnnotations.Display(Name = "UpperNormalLimit", ResourceType = typeof(GalraTec.Strings))]
         public double UpperNormalLimit
         {
             get => this._upperNormalLimit;
