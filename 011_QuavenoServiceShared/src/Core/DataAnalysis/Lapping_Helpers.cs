@@ -54,8 +54,8 @@ namespace Quaveno.Service.Shared.Core.DataAnalysis
 
             for (int i = 0; i < iterations; i++)
             {
-                // Average throws on an empty list, so an empty input, or an iteration that removed
-                // every point, fails here.
+                // Average throws on an empty list, so an empty input fails here; a pass that
+                // removes every point ends the loop below.
                 mean = dataString.Average();
                 sD = GetStandardDev(dataString);
                 var deviation = thresholdFactor * sD;
@@ -82,6 +82,8 @@ namespace Quaveno.Service.Shared.Core.DataAnalysis
                 // data 1, 2, 3, 100 and factor 1, the mean is 26.5 and SD is about 42.7, so 100 is
                 // removed, and the next pass uses 1, 2, 3.
                 dataString = new List<double>(computeList);
+                if (dataString.Count == 0)
+                    break;
             }
 
             FilterUpper = upper;
@@ -102,8 +104,8 @@ namespace Quaveno.Service.Shared.Core.DataAnalysis
             double upper = 0;
 
             var num = true;
-            // Repeats until a pass removes fewer than minOutlier points or removes none. With
-            // minOutlierPercent 0 the loop ends on the first pass that removes nothing.
+            // Repeats until a pass removes fewer than minOutlier points, removes none or leaves
+            // none. With minOutlierPercent 0 the loop ends on the first pass that removes nothing.
             while (num)
             {
                 var mean = dataString.Average();
@@ -129,7 +131,7 @@ namespace Quaveno.Service.Shared.Core.DataAnalysis
                     result++;
                 }
                 dataString = new List<double>(computeList);
-                if (numOutlier < minOutlier || numOutlier == 0)
+                if (numOutlier < minOutlier || numOutlier == 0 || dataString.Count == 0)
                     num = false;
             }
             FilterUpper = upper;
