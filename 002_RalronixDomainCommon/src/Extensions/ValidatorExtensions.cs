@@ -35,10 +35,11 @@ namespace Ralronix.Domain.Common.Extensions
                 .Where(a => a.method != null && a.method.IsPublic && !a.method.IsStatic)
                 .Select(a => a.propertyInfo);
 
-            // Select is lazy, but All stops at the first false, so properties after the first
-            // failing one are never validated and add nothing to results.
+            // Every property is validated before the outcomes are combined, so all failures are
+            // added to results.
             return propertyMethodInfos
                 .Select(propertyInfo => @object.ValidateProperty(propertyInfo, results))
+                .ToList()
                 .All(o => o);
         }
 
