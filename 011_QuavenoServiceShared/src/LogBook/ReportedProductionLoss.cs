@@ -30,18 +30,19 @@ namespace Quaveno.Service.Shared.Logbook
         public DateTime? EndTimestamp { get; set; }
 
         /// <summary>
-        /// Private and read-only; it is exposed as hours through DurationHours.
+        /// Private and computed; its setter ignores the value. It is exposed as hours through
+        /// DurationHours.
         /// </summary>
         [DataMember]
         [Display(AutoGenerateField = false, ResourceType = typeof(Strings), Name = "Duration")]
-        private TimeSpan? Duration { get => EndTimestamp - StartTimestamp; }
+        private TimeSpan? Duration { get => EndTimestamp - StartTimestamp; set { } }
 
         /// <summary>
         /// Whole hours truncated toward zero; null while the loss is open.
         /// </summary>
         [DataMember]
         [Display(Order = 4, ResourceType = typeof(Strings), Name = "DurationHours")]
-        public int? DurationHours { get => (int?)Duration?.TotalHours; }
+        public int? DurationHours { get => (int?)Duration?.TotalHours; private set { } }
 
         /// <summary>
         /// The part of the loss that lies inside [StartTimestampFilter, EndTimestampFilter]. An
@@ -75,7 +76,7 @@ namespace Quaveno.Service.Shared.Logbook
         /// </summary>
         [DataMember]
         [Display(Order = 5)]
-        public int? FilteredDurationHours { get => (int?)FilteredDuration.TotalHours; }
+        public int? FilteredDurationHours { get => (int?)FilteredDuration.TotalHours; private set { } }
 
         [DataMember]
         [Display(Order = 6, ResourceType = typeof(Strings), Name = "Shift")]
@@ -103,7 +104,7 @@ namespace Quaveno.Service.Shared.Logbook
 
         [DataMember]
         [Display(Order = 12, ResourceType = typeof(Strings), Name = "Active")]
-        public bool IsActive { get => !EndTimestamp.HasValue; }
+        public bool IsActive { get => !EndTimestamp.HasValue; private set { } }
 
         [DataMember]
         [Display(Order = 13, ResourceType = typeof(Strings), Name = "InstallationLocal")]
@@ -170,7 +171,7 @@ namespace Quaveno.Service.Shared.Logbook
         /// </summary>
         [DataMember]
         [Display(ResourceType = typeof(Strings), Name = "DayOfWeek")]
-        public DayOfWeek DayOfWeek { get => Timestamp.DayOfWeek; }
+        public DayOfWeek DayOfWeek { get => Timestamp.DayOfWeek; private set { } }
 
         [DataMember]
         [Display(AutoGenerateField = false)]
