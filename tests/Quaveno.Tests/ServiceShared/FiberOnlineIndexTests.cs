@@ -1,0 +1,26 @@
+using Newtonsoft.Json;
+using Quaveno.Service.Shared.Configuration;
+using Quaveno.Service.Shared.FiberOnlineIndex;
+using Xunit;
+
+namespace Quaveno.Tests.ServiceShared
+{
+    public class FiberOnlineIndexTests
+    {
+        [Fact]
+        public void FactorParameterRangesKeepFollowingTheTagAfterAJsonRoundTrip()
+        {
+            var parameter = new FactorParameter { Tag = new SimpleTagInfo { EngLow = 0, EngHigh = 10 } };
+
+            var copy = JsonConvert.DeserializeObject<FactorParameter>(JsonConvert.SerializeObject(parameter));
+            copy.Tag = new SimpleTagInfo { EngLow = 5, EngHigh = 50 };
+            Assert.Equal(5, copy.MinRange);
+            Assert.Equal(50, copy.MaxRange);
+
+            parameter.MinRange = 2;
+            copy = JsonConvert.DeserializeObject<FactorParameter>(JsonConvert.SerializeObject(parameter));
+            Assert.Equal(2, copy.MinRange);
+            Assert.Equal(10, copy.MaxRange);
+        }
+    }
+}
