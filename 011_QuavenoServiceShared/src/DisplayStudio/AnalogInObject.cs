@@ -11,6 +11,14 @@ namespace Quaveno.Service.Shared.DisplayStudio
     [DataContract]
     public class AnalogInObject : FaceplateObject, ITransform, ITranslate, IScale, IClone
     {
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         double lowLimit;
 
         [DataMember]
@@ -22,9 +30,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             set
             {
                 if (lowLimit == value) return;
-                // A low limit not below HighLimit is dropped and the old value kept. With 0..100,
+                // Outside loading, a low limit not below HighLimit is dropped and the old value kept. With 0..100,
                 // setting 150 leaves 0, though LowLimit is still notified.
-                lowLimit = value < HighLimit ? value : lowLimit;
+                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
 
                 this.OnPropertyChanged("LowLimit");
             }
@@ -41,9 +49,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             set
             {
                 if (highLimit == value) return;
-                // Same rule in reverse: with 0..100, setting HighLimit to -5 keeps 100. To move
+                // Outside loading, same rule in reverse: with 0..100, setting HighLimit to -5 keeps 100. To move
                 // the range upward, raise HighLimit before LowLimit.
-                highLimit = value > LowLimit ? value : highLimit;
+                highLimit = deserializing || value > LowLimit ? value : highLimit;
 
                 this.OnPropertyChanged("HighLimit");
             }

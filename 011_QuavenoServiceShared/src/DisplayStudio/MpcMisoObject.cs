@@ -12,6 +12,14 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -21,9 +29,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (lowLimit == value)
                     return;
-                // A refused value keeps the old one. For example, with a range of 0..100, setting
+                // Outside loading, a refused value keeps the old one. For example, with a range of 0..100, setting
                 // 100 leaves 0.
-                lowLimit = (value < this.HighLimit) ? value : lowLimit;
+                lowLimit = (deserializing || value < this.HighLimit) ? value : lowLimit;
                 this.OnPropertyChanged("LowLimit");
             }
         }
@@ -37,9 +45,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (highLimit == value)
                     return;
-                // A refused value keeps the old one. For example, with a range of 0..100, setting
+                // Outside loading, a refused value keeps the old one. For example, with a range of 0..100, setting
                 // 0 or -5 leaves 100.
-                highLimit = (value > this.LowLimit) ? value : highLimit;
+                highLimit = (deserializing || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }

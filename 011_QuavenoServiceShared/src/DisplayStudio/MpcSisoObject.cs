@@ -12,6 +12,14 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -21,9 +29,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (lowLimit == value)
                     return;
-                // A refused value keeps the old one. The notification still fires so the editor
+                // Outside loading, a refused value keeps the old one. The notification still fires so the editor
                 // shows the kept value.
-                lowLimit = (value < this.HighLimit) ? value : lowLimit;
+                lowLimit = (deserializing || value < this.HighLimit) ? value : lowLimit;
                 this.OnPropertyChanged("LowLimit");
             }
         }
@@ -37,8 +45,8 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (highLimit == value)
                     return;
-                // A value at or below LowLimit is refused, so the range always stays non-empty.
-                highLimit = (value > this.LowLimit) ? value : highLimit;
+                // Outside loading, a value at or below LowLimit is refused, so the range always stays non-empty.
+                highLimit = (deserializing || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }

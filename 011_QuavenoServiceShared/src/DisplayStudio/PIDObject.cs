@@ -11,6 +11,14 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -20,9 +28,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (lowLimit == value)
                     return;
-                // A value at or above HighLimit is refused and the old one kept. The notification
+                // Outside loading, a value at or above HighLimit is refused and the old one kept. The notification
                 // still fires so the editor reverts its display.
-                lowLimit = (value < this.HighLimit) ? value : lowLimit;
+                lowLimit = (deserializing || value < this.HighLimit) ? value : lowLimit;
                 this.OnPropertyChanged("LowLimit");
             }
         }
@@ -36,9 +44,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (highLimit == value)
                     return;
-                // A value at or below LowLimit is refused, so the range can never collapse to a
+                // Outside loading, a value at or below LowLimit is refused, so the range can never collapse to a
                 // single value.
-                highLimit = (value > this.LowLimit) ? value : highLimit;
+                highLimit = (deserializing || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }

@@ -26,6 +26,14 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
 
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         private double lowLimit;
         [Display(GroupName = "Misc", Order = 1)]
         [DataMember]
@@ -35,9 +43,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             set
             {
                 if (lowLimit == value) return;
-                // A value not below HighLimit is silently dropped; with HighLimit 100, setting 100
+                // Outside loading, a value not below HighLimit is silently dropped; with HighLimit 100, setting 100
                 // keeps the old low limit.
-                lowLimit = value < HighLimit ? value : lowLimit;
+                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged(nameof(LowLimit));
             }
         }
@@ -51,9 +59,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             set
             {
                 if (highLimit == value) return;
-                // A value not above LowLimit is silently dropped, and the notification is raised
+                // Outside loading, a value not above LowLimit is silently dropped, and the notification is raised
                 // either way.
-                highLimit = value > LowLimit ? value : highLimit;
+                highLimit = deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged(nameof(HighLimit));
             }
         }

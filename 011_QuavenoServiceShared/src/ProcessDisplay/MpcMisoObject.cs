@@ -16,6 +16,14 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         private double highLimit;
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         /// <summary>
         /// Gets or sets valve low limit.
         /// </summary>
@@ -30,9 +38,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (lowLimit == value)
                     return;
 
-                // Rejects any value not strictly below HighLimit but still raises the
+                // Outside loading, rejects any value not strictly below HighLimit but still raises the
                 // notification, keeping LowLimit < HighLimit.
-                lowLimit = value < HighLimit ? value : lowLimit;
+                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged("LowLimit");
             }
         }
@@ -51,9 +59,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (highLimit == value)
                     return;
 
-                // Rejects any value not strictly above LowLimit but still raises the notification,
+                // Outside loading, rejects any value not strictly above LowLimit but still raises the notification,
                 // keeping HighLimit > LowLimit.
-                highLimit = value > LowLimit ? value : highLimit;
+                highLimit = deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged("HighLimit");
             }
         }

@@ -16,6 +16,14 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         private double highLimit;
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         /// <summary>
         /// Gets or sets valve low limit.
         /// </summary>
@@ -30,9 +38,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (lowLimit == value)
                     return;
 
-                // Rejects any value not strictly below HighLimit but still notifies, so LowLimit <
+                // Outside loading, rejects any value not strictly below HighLimit but still notifies, so LowLimit <
                 // HighLimit is kept.
-                lowLimit = value < HighLimit ? value : lowLimit;
+                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged("LowLimit");
             }
         }
@@ -51,9 +59,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (highLimit == value)
                     return;
 
-                // Rejects any value not strictly above LowLimit but still notifies, so HighLimit >
+                // Outside loading, rejects any value not strictly above LowLimit but still notifies, so HighLimit >
                 // LowLimit is kept.
-                highLimit = value > LowLimit ? value : highLimit;
+                highLimit = deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged("HighLimit");
             }
         }

@@ -19,6 +19,14 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         private double highLimit;
 
+        private bool deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
+
         /// <summary>
         /// Gets or sets low limit.
         /// </summary>
@@ -33,9 +41,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (lowLimit == value)
                     return;
 
-                // A value not below HighLimit is dropped and the old one kept, yet the change is
+                // Outside loading, a value not below HighLimit is dropped and the old one kept, yet the change is
                 // still announced, so LowLimit < HighLimit always holds after a set.
-                lowLimit = value < HighLimit ? value : lowLimit;
+                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged("LowLimit");
             }
         }
@@ -54,9 +62,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (highLimit == value)
                     return;
 
-                // A value not above LowLimit is dropped and the old one kept, yet the change is
+                // Outside loading, a value not above LowLimit is dropped and the old one kept, yet the change is
                 // still announced, so HighLimit > LowLimit always holds after a set.
-                highLimit = value > LowLimit ? value : highLimit;
+                highLimit = deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged("HighLimit");
             }
         }
