@@ -104,6 +104,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 				base.OnPropertyChanged("CurrentValueRow");
 				base.OnPropertyChanged("CurrentValueCol");
 				base.OnPropertyChanged("ShowCurrent");
+				Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
+				Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
 			}
 		}
 		private CurrentGraphicPosition graphicPosition = CurrentGraphicPosition.Bottom;
@@ -128,6 +130,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 				base.OnPropertyChanged("CurrentValueRow");
 				base.OnPropertyChanged("CurrentValueCol");
 				base.OnPropertyChanged("GraphicPosition");
+				Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
+				Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
 			}
 		}
 
@@ -178,9 +182,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 					base.OnPropertyChanged("Size");
 				}
 
-				// Height and Width are recomputed only here. Toggling ShowCurrent or
-				// GraphicPosition alone does not resize the element until Size is set again.
-				// Example: size 80 with the current value at the bottom gives height 120 and width
+				// Height and Width are recomputed here and when ShowCurrent or GraphicPosition
+				// changes. Example: size 80 with the current value at the bottom gives height 120 and width
 				// 80.
 				Height = size + 15;
 				if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)
@@ -203,10 +206,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 		{
 			get
 			{
-				// Example: size 80 gives gridSize1 20, so 80 - 40 + 2 = 42. This reads the cached
-				// gridSize1 field, so GridSize1 must have been read after the last Size change for
-				// the result to match.
-				this.symbolSize = this.size - 2 * this.gridSize1 + 2;
+				// Example: size 80 gives gridSize1 20, so 80 - 40 + 2 = 42. This reads GridSize1,
+				// so the grid step follows the current size.
+				this.symbolSize = this.size - 2 * this.GridSize1 + 2;
 				return this.symbolSize;
 			}
 		}
@@ -229,8 +231,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 			get
 			{
 				// Example: gridSize1 20 and gridSize2 30 give 40 + 30 - 1 = 69. Both inputs are
-				// cached fields refreshed only by their own getters.
-				this.valueWidth = 2 * this.gridSize1 + this.gridSize2 - 1;
+				// read through their getters for the current size.
+				this.valueWidth = 2 * this.GridSize1 + this.GridSize2 - 1;
 				return this.valueWidth;
 			}
 		}

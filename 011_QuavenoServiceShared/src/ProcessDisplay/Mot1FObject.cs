@@ -153,10 +153,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // This uses the cached gridSize1 field, which only changes when GridSize1 is read.
-                // Bindings should read GridSize1 before SymbolSize. For size 80 (gridSize1 20)
-                // this gives 80-40+2 = 42.
-                symbolSize = Size - 2 * gridSize1 + 2;
+                // This reads GridSize1, so the grid step follows the current size. For size 80
+                // (gridSize1 20) this gives 80-40+2 = 42.
+                symbolSize = Size - 2 * GridSize1 + 2;
                 return symbolSize;
              }
         }
@@ -177,10 +176,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // This uses the cached gridSize1 and gridSize2 fields, so both getters must have
-                // run first. For size 80 it gives 2*20+30-1 = 69, and for size 120 it gives
-                // 2*24+62-1 = 109.
-                valueWidth = 2 * gridSize1 + gridSize2 - 1;
+                // This reads GridSize1 and GridSize2. For size 80 it gives 2*20+30-1 = 69, and
+                // for size 120 it gives 2*24+62-1 = 109.
+                valueWidth = 2 * GridSize1 + GridSize2 - 1;
                 return valueWidth;
             }
         }

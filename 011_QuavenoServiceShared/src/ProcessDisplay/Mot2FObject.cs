@@ -95,6 +95,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                     OnPropertyChanged("CurrentValueRow");
                     OnPropertyChanged("CurrentValueCol");
                     OnPropertyChanged("ShowCurrent");
+                    Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
+                    Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
                 }
             }
             private bool showCurrent = false;
@@ -118,6 +120,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                     OnPropertyChanged("CurrentValueRow");
                     OnPropertyChanged("CurrentValueCol");
                     OnPropertyChanged("GraphicPosition");
+                    Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
+                    Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
                 }
             }
             private CurrentGraphicPosition graphicPosition = CurrentGraphicPosition.Bottom;
@@ -156,7 +160,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                         OnPropertyChanged("GridSize2");
                         OnPropertyChanged("Size");
                     }
-                    // Height and Width are recomputed on every real change of Size, with room
+                    // Height and Width are recomputed on every real change of Size (and of ShowCurrent
+                    // and GraphicPosition), with room
                     // added for the current value. For example, size 80 gives 95 x 80, which
                     // matches the constructor defaults; with the current shown at the bottom that
                     // becomes 120 x 80, and at the right 95 x 150.
@@ -173,11 +178,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             {
                 get
                 {
-                    // This reads the gridSize1 field as last stored by the GridSize1 getter, not
-                    // the getter itself. A stale field gives a stale result, which is why the Size
-                    // setter raises GridSize1 along with this property. For example, size 80 with
-                    // gridSize1 20 gives 80 - 40 + 2 = 42.
-                    symbolSize = size - (2 * gridSize1) + 2;
+                    // This reads GridSize1, so the grid step follows the current size. For example,
+                    // size 80 with gridSize1 20 gives 80 - 40 + 2 = 42.
+                    symbolSize = size - (2 * GridSize1) + 2;
                     return symbolSize;
                 }
             }
@@ -201,9 +204,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             {
                 get
                 {
-                    // This uses the cached gridSize1 and gridSize2 fields. With size 80 it gives
+                    // This reads GridSize1 and GridSize2. With size 80 it gives
                     // 40 + 30 - 1 = 69; with size 120 it gives 48 + 62 - 1 = 109.
-                    valueWidth = (2 * gridSize1) + gridSize2 - 1;
+                    valueWidth = (2 * GridSize1) + GridSize2 - 1;
                     return valueWidth;
                 }
             }

@@ -106,10 +106,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // The result depends on the gridSize1 field, not on the GridSize1 getter, so it is
-                // only current after GridSize1 has been read since the last Size change. At size
+                // The result reads the GridSize1 getter, so it follows the current size. At size
                 // 80 with gridSize1 20, this gives 80 - 40 + 2 = 42.
-                symbolSize = size - 2 * gridSize1 + 2;
+                symbolSize = size - 2 * GridSize1 + 2;
                 return symbolSize;
             }
         }
@@ -159,7 +158,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // Like SymbolSize, this reads the cached gridSize1 field. At size 80 it gives 80 -
+                // This reads the cached gridSize1 field. At size 80 it gives 80 -
                 // 40 - 10 = 30, which matches the initial field value.
                 gridSize2 = size - 2 * gridSize1 - 10;
                 return gridSize2;
