@@ -836,10 +836,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr7 = "";
 
-        /// <summary>
-        /// Steps 5 to 10 carry no DataMember attribute, unlike steps 1 to 4. Under data-contract
-        /// serialization they are not written.
-        /// </summary>
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 47, Name = "Step 5")]
         public string ConditionStartStep5
         {
@@ -853,6 +850,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr8 = "";
 
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 48, Name = "Step 6")]
         public string ConditionStartStep6
         {
@@ -866,6 +864,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr9 = "";
 
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 49, Name = "Step 7")]
         public string ConditionStartStep7
         {
@@ -879,6 +878,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr10 = "";
 
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 50, Name = "Step 8")]
         public string ConditionStartStep8
         {
@@ -892,6 +892,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr11 = "";
 
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 51, Name = "Step 9")]
         public string ConditionStartStep9
         {
@@ -905,6 +906,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr12 = "";
 
+        [DataMember]
         [Display(GroupName = "Start condition: Link to block", Order = 52, Name = "Step 10")]
         public string ConditionStartStep10
         {
@@ -976,9 +978,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr17 = "";
 
-        /// <summary>
-        /// As in the start conditions, steps 5 to 10 carry no DataMember attribute.
-        /// </summary>
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 56, Name = "Step 5")]
         public string ConditionStopStep5
         {
@@ -992,6 +992,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr18 = "";
 
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 57, Name = "Step 6")]
         public string ConditionStopStep6
         {
@@ -1005,6 +1006,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr19 = "";
 
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 58, Name = "Step 7")]
         public string ConditionStopStep7
         {
@@ -1018,6 +1020,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr20 = "";
 
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 59, Name = "Step 8")]
         public string ConditionStopStep8
         {
@@ -1031,6 +1034,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr21 = "";
 
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 60, Name = "Step 9")]
         public string ConditionStopStep9
         {
@@ -1044,6 +1048,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
         private string linkBlockIDStr22 = "";
 
+        [DataMember]
         [Display(GroupName = "Stop condition: Link to block", Order = 61, Name = "Step 10")]
         public string ConditionStopStep10
         {
