@@ -336,7 +336,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
                 // Reading OutputText with blank text and a Name set writes Name into ButtonText,
                 // so the getter has side effects.
-                if (Name != null && buttonText.Trim().Length == 0)
+                if (Name != null && string.IsNullOrWhiteSpace(buttonText))
                 {
                     ButtonText = Name;
                 }
