@@ -356,6 +356,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
     /// <summary>
     /// Trend chart bound to a TagList. Its 100 x 100 default overrides TagListObject's 50 x 20.
     /// </summary>
+    [DataContract]
     public class ChartTagObject : TagListObject, IClone
     {
         /// <summary>

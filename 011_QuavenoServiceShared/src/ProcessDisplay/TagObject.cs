@@ -135,6 +135,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
     /// own size and change hook, because it shares no base with TagObject beyond
     /// PropertyChangedBaseObject.
     /// </summary>
+    [DataContract]
     public class TagListObject : PropertyChangedBaseObject<Quaveno.Service.Shared.DataAnalysis.TagList>, ILayout
     {
         private double width;
@@ -565,6 +566,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
     /// Trend chart bound to a TagList. Chart, EffectiveValue, the commands and IsDesignMode are
     /// runtime state and are excluded from serialization.
     /// </summary>
+    [DataContract]
     public class ChartTagObject : TagListObject, IClone
     {
         /// <summary>
