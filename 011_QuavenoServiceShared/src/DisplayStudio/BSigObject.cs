@@ -7,6 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Drawing;
 using System.Linq;
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 
 
 namespace Quaveno.Service.Shared.DisplayStudio
@@ -636,11 +637,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // The view, size, style, font and text settings are carried over. Data
-            // is shared by reference rather than copied, so changes to it show in both objects.
+            // The view, size, style, font and text settings are carried over, and the copy gets its
+            // own copy of Data.
             return new BSigObject()
             {
-                Data = this.Data,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
                 ShowManualMode = this.ShowManualMode,
                 ShowAutoMode = this.ShowAutoMode,
                 HighlightManualMode = this.HighlightManualMode,
