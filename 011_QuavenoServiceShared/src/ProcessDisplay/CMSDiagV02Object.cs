@@ -986,14 +986,37 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         #endregion ShowQBad
 
         /// <summary>
-        /// Only Data is carried over. Size, texts, threshold and the other settings come from the
-        /// constructor defaults of the new object.
+        /// Size, position, font, texts, threshold and limit are copied, and Data is copied into a
+        /// new instance.
         /// </summary>
         public object Clone()
         {
             var result = new CMSDiagV02Object
             {
-                Data = this.Data
+                SizeW = this.SizeW,
+                SizeH = this.SizeH,
+                DetailPosition = this.DetailPosition,
+                ShowDetails = this.showDetails,
+                FontSize = this.FontSize,
+                Fontweight = this.fontweight,
+                RecommendationText1 = this.RecommendationText1,
+                RecommendationText2 = this.RecommendationText2,
+                RecommendationText3 = this.RecommendationText3,
+                RecommendationText4 = this.RecommendationText4,
+                RecommendationText5 = this.RecommendationText5,
+                RecommendationText6 = this.RecommendationText6,
+                RecommendationText7 = this.RecommendationText7,
+                RecommendationText8 = this.RecommendationText8,
+                RecommendationText9 = this.RecommendationText9,
+                RecommendationText10 = this.RecommendationText10,
+                RecommendationText11 = this.RecommendationText11,
+                RecommendationText12 = this.RecommendationText12,
+                RecommendationText13 = this.RecommendationText13,
+                RecommendationText14 = this.RecommendationText14,
+                RecommendationText15 = this.RecommendationText15,
+                Threshold = this.Threshold,
+                MaxRecomandations = this.MaxRecomandations,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType())
             };
 
             return result;

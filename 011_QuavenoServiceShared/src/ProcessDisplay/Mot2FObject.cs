@@ -851,11 +851,34 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
         public object Clone()
         {
-            // Only Data is carried over, and the clone shares the same instance. Every other
-            // setting starts at its default.
+            // Data is carried over, and the clone shares the same instance. The view, size, font,
+            // value, style and interlock settings are copied.
             return new Mot2FObject()
             {
                 Data = Data,
+                ShowManualMode = ShowManualMode,
+                ShowAutoMode = ShowAutoMode,
+                ShowCurrent = ShowCurrent,
+                GraphicPosition = GraphicPosition,
+                Size = Size,
+                FontSizeValue = FontSizeValue,
+                FontweightValue = FontweightValue,
+                FontSizeUnit = FontSizeUnit,
+                FontweightUnit = FontweightUnit,
+                DisplayUnit = DisplayUnit,
+                DecimalPlaces = DecimalPlaces,
+                GraphicType = GraphicType,
+                RotaionAngleOff = RotaionAngleOff,
+                RotaionAngleOn = RotaionAngleOn,
+                Release_Forward = Release_Forward,
+                Release_Stop = Release_Stop,
+                Release_Reverse = Release_Reverse,
+                Protection_Forward = Protection_Forward,
+                Protection_StopForward = Protection_StopForward,
+                Protection_Stop = Protection_Stop,
+                Protection_StopReverse = Protection_StopReverse,
+                Protection_Reverse = Protection_Reverse,
+                ShowAutoModeButton = ShowAutoModeButton,
             };
         }
     }

@@ -239,13 +239,16 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
 
         /// <summary>
-        /// Description and FontSize are not set on the copy, so it keeps the constructor defaults
-        /// for them: a null description and size 10.
+        /// The copy takes the colours, Description, FontSize, Height and Width.
         /// </summary>
         public object Clone()
         {
             return new TwoStateBlockPropertyObject
             {
+                Description = this.Description,
+                FontSize = this.FontSize,
+                Height = this.Height,
+                Width = this.Width,
                 BackgroundColor = this.BackgroundColor,
                 ForegroundColor = this.ForegroundColor,
                 ColorFalse = this.ColorFalse,
