@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using Quaveno.Service.Shared.ProcessDisplay;
 using Xunit;
 
@@ -41,6 +42,30 @@ namespace Quaveno.Tests.ServiceShared
 
             Assert.Equal(14, dashboard.FontSize);
             Assert.False(dashboard.ShowEngUnits);
+        }
+
+        [Fact]
+        public void AStoredRangeLoadsAsSavedWhateverTheJsonOrder()
+        {
+            var item = (AnalogInObject)JsonConvert.DeserializeObject<BaseObject>(
+                "{\"ObjectType\":9,\"HighLimit\":-5,\"LowLimit\":-20}", new ObjectTypeJsonConverter());
+
+            Assert.Equal(-20, item.LowLimit);
+            Assert.Equal(-5, item.HighLimit);
+        }
+
+        [Fact]
+        public void ACloneKeepsTheSettingsAndItsOwnBlock()
+        {
+            var symbol = new BSigObject { SizeW = 100, GraphicType = BSigGraphicType.Button, TextOn = "run", Name = "M1" };
+
+            var copy = (BSigObject)symbol.Clone();
+            copy.Name = "M2";
+
+            Assert.Equal(100, copy.SizeW);
+            Assert.Equal(BSigGraphicType.Button, copy.GraphicType);
+            Assert.Equal("run", copy.TextOn);
+            Assert.Equal("M1", symbol.Name);
         }
     }
 }

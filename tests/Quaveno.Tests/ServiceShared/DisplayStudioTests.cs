@@ -1,0 +1,24 @@
+using Quaveno.Service.Shared.DisplayStudio;
+using Xunit;
+
+namespace Quaveno.Tests.ServiceShared
+{
+    public class DisplayStudioTests
+    {
+        [Fact]
+        public void MotorLayoutFollowsSizeAndTheCurrentValue()
+        {
+            var motor = new Mot1DObject { Size = 120 };
+
+            Assert.Equal(74, motor.SymbolSize);
+            Assert.Equal(109, motor.ValueWidth);
+
+            motor.ShowCurrent = true;
+            Assert.Equal(160, motor.Height);
+
+            motor.GraphicPosition = CurrentGraphicPosition.Right;
+            Assert.Equal(135, motor.Height);
+            Assert.Equal(190, motor.Width);
+        }
+    }
+}
