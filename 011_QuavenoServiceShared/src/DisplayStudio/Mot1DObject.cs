@@ -101,8 +101,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("ShowCurrent");
-                Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
-                Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
+                SetSizeAndPosition();
             }
         }
 
@@ -124,8 +123,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("GraphicPosition");
-                Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
-                Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
+                SetSizeAndPosition();
             }
         }
 
@@ -161,18 +159,25 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     OnPropertyChanged("Size");
                 }
 
-                // Height and width set
-                Height = size + 15;
-                if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)
-                {
-                    Height = size + 40;
-                }
+                SetSizeAndPosition();
+            }
+        }
 
-                Width = size;
-                if (showCurrent && graphicPosition == CurrentGraphicPosition.Right)
-                {
-                    Width = size + 70;
-                }
+        /// <summary>
+        /// Height and width set from Size, with room for the current value where it is shown.
+        /// </summary>
+        void SetSizeAndPosition()
+        {
+            Height = size + 15;
+            if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)
+            {
+                Height = size + 40;
+            }
+
+            Width = size;
+            if (showCurrent && graphicPosition == CurrentGraphicPosition.Right)
+            {
+                Width = size + 70;
             }
         }
 

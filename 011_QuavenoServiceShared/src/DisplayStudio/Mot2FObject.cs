@@ -139,7 +139,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("ShowCurrent");
-                UpdateBoxSize();
+                SetSizeAndPosition();
             }
         }
 
@@ -164,7 +164,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 OnPropertyChanged("CurrentValueRow");
                 OnPropertyChanged("CurrentValueCol");
                 OnPropertyChanged("GraphicPosition");
-                UpdateBoxSize();
+                SetSizeAndPosition();
             }
         }
 
@@ -211,16 +211,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 // 80, which are the constructor defaults. A reading placed below adds 40 instead
                 // of 15, so the height becomes 120. A reading placed to the right adds 70, so the
                 // width becomes 150.
-                Height = size + 15;
-                if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)
-                {
-                    Height = size + 40;
-                }
-                Width = size;
-                if (showCurrent && graphicPosition == CurrentGraphicPosition.Right)
-                {
-                    Width = size + 70;
-                }
+                SetSizeAndPosition();
             }
         }
 
@@ -879,7 +870,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
 
-        private void UpdateBoxSize()
+        private void SetSizeAndPosition()
         {
             Height = size + 15;
             if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)

@@ -104,8 +104,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 				base.OnPropertyChanged("CurrentValueRow");
 				base.OnPropertyChanged("CurrentValueCol");
 				base.OnPropertyChanged("ShowCurrent");
-				Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
-				Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
+				SetSizeAndPosition();
 			}
 		}
 		private CurrentGraphicPosition graphicPosition = CurrentGraphicPosition.Bottom;
@@ -130,8 +129,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 				base.OnPropertyChanged("CurrentValueRow");
 				base.OnPropertyChanged("CurrentValueCol");
 				base.OnPropertyChanged("GraphicPosition");
-				Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
-				Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
+				SetSizeAndPosition();
 			}
 		}
 
@@ -182,22 +180,26 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 					base.OnPropertyChanged("Size");
 				}
 
-				// Height and Width are recomputed here and when ShowCurrent or GraphicPosition
-				// changes. Example: size 80 with the current value at the bottom gives height 120 and width
-				// 80.
-				Height = size + 15;
-				if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)
-				{
-					Height = size + 40;
-				}
+				SetSizeAndPosition();
+			}
+		}
 
-				Width = size;
-				if (showCurrent && graphicPosition == CurrentGraphicPosition.Right)
-				{
-					Width = size + 70;
-				}
+		/// <summary>
+		/// Height and Width follow Size, ShowCurrent and GraphicPosition. Example: size 80 with the
+		/// current value at the bottom gives height 120 and width 80.
+		/// </summary>
+		void SetSizeAndPosition()
+		{
+			Height = size + 15;
+			if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom)
+			{
+				Height = size + 40;
+			}
 
-
+			Width = size;
+			if (showCurrent && graphicPosition == CurrentGraphicPosition.Right)
+			{
+				Width = size + 70;
 			}
 		}
 

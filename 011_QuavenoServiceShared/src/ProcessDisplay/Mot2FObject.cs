@@ -95,8 +95,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                     OnPropertyChanged("CurrentValueRow");
                     OnPropertyChanged("CurrentValueCol");
                     OnPropertyChanged("ShowCurrent");
-                    Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
-                    Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
+                    SetSizeAndPosition();
                 }
             }
             private bool showCurrent = false;
@@ -120,8 +119,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                     OnPropertyChanged("CurrentValueRow");
                     OnPropertyChanged("CurrentValueCol");
                     OnPropertyChanged("GraphicPosition");
-                    Height = (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) ? size + 40 : size + 15;
-                    Width = (showCurrent && graphicPosition == CurrentGraphicPosition.Right) ? size + 70 : size;
+                    SetSizeAndPosition();
                 }
             }
             private CurrentGraphicPosition graphicPosition = CurrentGraphicPosition.Bottom;
@@ -160,18 +158,22 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                         OnPropertyChanged("GridSize2");
                         OnPropertyChanged("Size");
                     }
-                    // Height and Width are recomputed on every real change of Size (and of ShowCurrent
-                    // and GraphicPosition), with room
-                    // added for the current value. For example, size 80 gives 95 x 80, which
-                    // matches the constructor defaults; with the current shown at the bottom that
-                    // becomes 120 x 80, and at the right 95 x 150.
-                    Height = size + 15;
-                    if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) { Height = size + 40; }
-                    Width = size;
-                    if (showCurrent && graphicPosition == CurrentGraphicPosition.Right) { Width = size + 70; }
+                    SetSizeAndPosition();
                 }
             }
             private int size = 80;
+
+            // Height and Width are recomputed on every real change of Size, ShowCurrent and
+            // GraphicPosition, with room added for the current value. For example, size 80 gives
+            // 95 x 80, which matches the constructor defaults; with the current shown at the
+            // bottom that becomes 120 x 80, and at the right 95 x 150.
+            void SetSizeAndPosition()
+            {
+                Height = size + 15;
+                if (showCurrent && graphicPosition == CurrentGraphicPosition.Bottom) { Height = size + 40; }
+                Width = size;
+                if (showCurrent && graphicPosition == CurrentGraphicPosition.Right) { Width = size + 70; }
+            }
 
             [Display(AutoGenerateField = false)]
             public int SymbolSize
