@@ -77,7 +77,8 @@ namespace Quaveno.Tests.ProcessEquipment
 
         static HomeViewModel Step(string server)
         {
-            if (Top<DefaultLoginViewModel>() is { } login && !login.LoginCommand.IsRunning)
+            // One login: the login screen stays up while home loads, and a second login would replace that home later.
+            if (Top<DefaultLoginViewModel>() is { } login && !login.LoginCommand.IsRunning && !Settings.UserSettings.IsAuthenticated)
             {
                 login.ServerEndpoint = server + "/";
                 login.UsernameOrEmail = "ana";
