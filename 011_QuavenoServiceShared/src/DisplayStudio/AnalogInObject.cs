@@ -11,14 +11,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     [DataContract]
     public class AnalogInObject : FaceplateObject, ITransform, ITranslate, IScale, IClone
     {
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         double lowLimit;
 
         [DataMember]
@@ -32,7 +24,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 if (lowLimit == value) return;
                 // Outside loading, a low limit not below HighLimit is dropped and the old value kept. With 0..100,
                 // setting 150 leaves 0, though LowLimit is still notified.
-                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
+                lowLimit = Deserializing || value < HighLimit ? value : lowLimit;
 
                 this.OnPropertyChanged("LowLimit");
             }
@@ -51,7 +43,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 if (highLimit == value) return;
                 // Outside loading, same rule in reverse: with 0..100, setting HighLimit to -5 keeps 100. To move
                 // the range upward, raise HighLimit before LowLimit.
-                highLimit = deserializing || value > LowLimit ? value : highLimit;
+                highLimit = Deserializing || value > LowLimit ? value : highLimit;
 
                 this.OnPropertyChanged("HighLimit");
             }

@@ -12,21 +12,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
-        // Set while saved values are being restored, so both limits are taken as saved.
-        private bool restoring;
-
-        [OnDeserializing]
-        private void OnDeserializing(StreamingContext context)
-        {
-            restoring = true;
-        }
-
-        [OnDeserialized]
-        private void OnDeserialized(StreamingContext context)
-        {
-            restoring = false;
-        }
-
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -39,7 +24,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     return;
                 // Outside of restoring saved values, a value at or above HighLimit is dropped and
                 // the old one kept. For example, with a range of 0..100, setting 120 leaves 0.
-                lowLimit = (restoring || value < this.HighLimit) ? value : lowLimit;
+                lowLimit = (Deserializing || value < this.HighLimit) ? value : lowLimit;
                 // This is raised even when the value was refused, so the editor shows the kept
                 // value again.
                 this.OnPropertyChanged("LowLimit");
@@ -57,7 +42,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     return;
                 // Outside of restoring saved values, a value at or below LowLimit is dropped, so
                 // HighLimit can never equal LowLimit.
-                highLimit = (restoring || value > this.LowLimit) ? value : highLimit;
+                highLimit = (Deserializing || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }

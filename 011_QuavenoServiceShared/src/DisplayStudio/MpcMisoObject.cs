@@ -12,14 +12,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -31,7 +23,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     return;
                 // Outside loading, a refused value keeps the old one. For example, with a range of 0..100, setting
                 // 100 leaves 0.
-                lowLimit = (deserializing || value < this.HighLimit) ? value : lowLimit;
+                lowLimit = (Deserializing || value < this.HighLimit) ? value : lowLimit;
                 this.OnPropertyChanged("LowLimit");
             }
         }
@@ -47,7 +39,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     return;
                 // Outside loading, a refused value keeps the old one. For example, with a range of 0..100, setting
                 // 0 or -5 leaves 100.
-                highLimit = (deserializing || value > this.LowLimit) ? value : highLimit;
+                highLimit = (Deserializing || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }

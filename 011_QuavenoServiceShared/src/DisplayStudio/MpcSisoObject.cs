@@ -12,14 +12,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -31,7 +23,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     return;
                 // Outside loading, a refused value keeps the old one. The notification still fires so the editor
                 // shows the kept value.
-                lowLimit = (deserializing || value < this.HighLimit) ? value : lowLimit;
+                lowLimit = (Deserializing || value < this.HighLimit) ? value : lowLimit;
                 this.OnPropertyChanged("LowLimit");
             }
         }
@@ -46,7 +38,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 if (highLimit == value)
                     return;
                 // Outside loading, a value at or below LowLimit is refused, so the range always stays non-empty.
-                highLimit = (deserializing || value > this.LowLimit) ? value : highLimit;
+                highLimit = (Deserializing || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }

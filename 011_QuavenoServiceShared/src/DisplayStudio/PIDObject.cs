@@ -11,14 +11,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     {
         private double lowLimit, highLimit;
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         [DataMember()]
         [System.ComponentModel.DataAnnotations.Display(GroupName = "Misc", Order = 1)]
         public double LowLimit
@@ -30,7 +22,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     return;
                 // Outside loading, a value at or above HighLimit is refused and the old one kept. The notification
                 // still fires so the editor reverts its display.
-                lowLimit = (deserializing || value < this.HighLimit) ? value : lowLimit;
+                lowLimit = (Deserializing || value < this.HighLimit) ? value : lowLimit;
                 this.OnPropertyChanged("LowLimit");
             }
         }
@@ -46,7 +38,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
                     return;
                 // Outside loading, a value at or below LowLimit is refused, so the range can never collapse to a
                 // single value.
-                highLimit = (deserializing || value > this.LowLimit) ? value : highLimit;
+                highLimit = (Deserializing || value > this.LowLimit) ? value : highLimit;
                 this.OnPropertyChanged("HighLimit");
             }
         }

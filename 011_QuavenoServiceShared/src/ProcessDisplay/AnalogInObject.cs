@@ -28,14 +28,6 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
 
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         private double lowLimit;
         [Display(GroupName = "Misc", Order = 1)]
         [DataMember]
@@ -48,7 +40,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 // Outside loading, a low limit not below HighLimit is ignored and the old value kept. With
                 // HighLimit 100, setting 150 leaves LowLimit at 0, but the change is still
                 // announced.
-                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
+                lowLimit = Deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged(nameof(LowLimit));
             }
         }
@@ -64,7 +56,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (highLimit == value) return;
                 // Outside loading, a high limit not above LowLimit is ignored. With LowLimit 0, setting -5 leaves
                 // HighLimit unchanged.
-                highLimit = deserializing || value > LowLimit ? value : highLimit;
+                highLimit = Deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged(nameof(HighLimit));
             }
         }

@@ -16,6 +16,18 @@ namespace Quaveno.Service.Shared.ProcessDisplay
     public abstract class FaceplateObject : PropertyChangedBaseObject<Faceplate>, ILayout, IFaceplateObject
     {
         /// <summary>
+        /// True while saved values are being restored, so setters that guard a value against another
+        /// (such as the low and high limits) take each one as it was stored.
+        /// </summary>
+        protected bool Deserializing { get; private set; }
+
+        [OnDeserializing]
+        private void OnDeserializingFaceplate(StreamingContext context) => Deserializing = true;
+
+        [OnDeserialized]
+        private void OnDeserializedFaceplate(StreamingContext context) => Deserializing = false;
+
+        /// <summary>
         /// Overridden only to attach the DataMember and Display attributes, so the block appears
         /// first in the "Data" group (Order -1) and is serialized.
         /// </summary>

@@ -26,14 +26,6 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
 
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         private double lowLimit;
         [Display(GroupName = "Misc", Order = 1)]
         [DataMember]
@@ -45,7 +37,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (lowLimit == value) return;
                 // Outside loading, a value not below HighLimit is silently dropped; with HighLimit 100, setting 100
                 // keeps the old low limit.
-                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
+                lowLimit = Deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged(nameof(LowLimit));
             }
         }
@@ -61,7 +53,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 if (highLimit == value) return;
                 // Outside loading, a value not above LowLimit is silently dropped, and the notification is raised
                 // either way.
-                highLimit = deserializing || value > LowLimit ? value : highLimit;
+                highLimit = Deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged(nameof(HighLimit));
             }
         }

@@ -16,14 +16,6 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         private double highLimit;
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         /// <summary>
         /// Gets or sets valve low limit.
         /// </summary>
@@ -40,7 +32,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
                 // Outside loading, rejects any value not strictly below HighLimit but still raises the
                 // notification, keeping LowLimit < HighLimit.
-                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
+                lowLimit = Deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged("LowLimit");
             }
         }
@@ -61,7 +53,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
                 // Outside loading, rejects any value not strictly above LowLimit but still raises the notification,
                 // keeping HighLimit > LowLimit.
-                highLimit = deserializing || value > LowLimit ? value : highLimit;
+                highLimit = Deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged("HighLimit");
             }
         }

@@ -16,14 +16,6 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         private double highLimit;
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         /// <summary>
         /// Gets or sets valve low limit.
         /// </summary>
@@ -40,7 +32,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
                 // Outside loading, rejects any value not strictly below HighLimit but still notifies, so LowLimit <
                 // HighLimit is kept.
-                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
+                lowLimit = Deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged("LowLimit");
             }
         }
@@ -61,7 +53,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
                 // Outside loading, rejects any value not strictly above LowLimit but still notifies, so HighLimit >
                 // LowLimit is kept.
-                highLimit = deserializing || value > LowLimit ? value : highLimit;
+                highLimit = Deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged("HighLimit");
             }
         }

@@ -19,14 +19,6 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         private double highLimit;
 
-        private bool deserializing;
-
-        [OnDeserializing]
-        private void OnDeserializingLimits(StreamingContext context) => deserializing = true;
-
-        [OnDeserialized]
-        private void OnDeserializedLimits(StreamingContext context) => deserializing = false;
-
         /// <summary>
         /// Gets or sets low limit.
         /// </summary>
@@ -43,7 +35,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
                 // Outside loading, a value not below HighLimit is dropped and the old one kept, yet the change is
                 // still announced, so LowLimit < HighLimit always holds after a set.
-                lowLimit = deserializing || value < HighLimit ? value : lowLimit;
+                lowLimit = Deserializing || value < HighLimit ? value : lowLimit;
                 OnPropertyChanged("LowLimit");
             }
         }
@@ -64,7 +56,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
                 // Outside loading, a value not above LowLimit is dropped and the old one kept, yet the change is
                 // still announced, so HighLimit > LowLimit always holds after a set.
-                highLimit = deserializing || value > LowLimit ? value : highLimit;
+                highLimit = Deserializing || value > LowLimit ? value : highLimit;
                 OnPropertyChanged("HighLimit");
             }
         }
