@@ -146,11 +146,12 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             BackgroundGaugeRange = value > 100 ? NormalColor : "#FFF5F5F5";
             EffectiveValue = value;
             // This wraps the value back into 0..100. For example, 150 shows as 50 and 250 shows as
-            // 50. An exact multiple such as 200 stops at 100. The infinity check stops an endless
-            // loop when USL is 0. A NaN value fails the comparison and stays as it is.
-            while (EffectiveValue > 100 && !double.IsInfinity(EffectiveValue))
+            // 50. An exact multiple such as 200 stops at 100. The infinity check leaves an infinite
+            // value as it is when USL is 0. A NaN value fails the comparison and stays as it is.
+            if (EffectiveValue > 100 && !double.IsInfinity(EffectiveValue))
             {
-                EffectiveValue -= 100;
+                double wrapped = EffectiveValue % 100;
+                EffectiveValue = wrapped == 0 ? 100 : wrapped;
             }
         }
 
