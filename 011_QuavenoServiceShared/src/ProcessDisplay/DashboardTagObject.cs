@@ -8,6 +8,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
     /// Dashboard tag widget that shows the live value clamped just outside its engineering range,
     /// so the display stays near the scale.
     /// </summary>
+    [DataContract]
     public class DashboardTagObject : TagObject, ITransform, ITranslate, IScale, ILabel, IClone
     {
         /// <summary>
