@@ -1403,6 +1403,29 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             return new PIDv2Object
             {
                 Data = this.Data,
+                GraphicType = this.GraphicType,
+                GraphicPosition = this.GraphicPosition,
+                ShowSetPointValue = this.showSetPointValue,
+                ShowActualValue = this.showActualValue,
+                ShowOutputValue = this.showOutputValue,
+                RotaionAngleOff = this.RotaionAngleOff,
+                RotaionAngleOn = this.RotaionAngleOn,
+                SizeH = this.SizeH,
+                SizeW = this.SizeW,
+                UnitTextSize = this.UnitTextSize,
+                FontSizeValue = this.FontSizeValue,
+                FontweightValue = this.FontweightValue,
+                FontSizeUnit = this.FontSizeUnit,
+                FontweightUnit = this.FontweightUnit,
+                Threshold_On = this.Threshold_On,
+                DisplayUnit = this.DisplayUnit,
+                DecimalPlaces = this.DecimalPlaces,
+                DisplayUnitOutput = this.DisplayUnitOutput,
+                DecimalPlacesOutput = this.DecimalPlacesOutput,
+                BarChartMin = this.BarChartMin,
+                BarChartMax = this.BarChartMax,
+                Protection_Force = this.Protection_Force,
+                ShowExternalModeButton = this.ShowExternalModeButton,
 
             };
 
