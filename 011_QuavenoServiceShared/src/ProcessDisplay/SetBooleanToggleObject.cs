@@ -368,10 +368,16 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// <returns>Object.</returns>
         public object Clone()
         {
-            // The copy shares Data; button type, sizes, font and text return to the defaults.
+            // The copy shares Data and carries over button type, sizes, font and text.
             return new SetBooleanToggleObject
             {
-                Data = Data
+                Data = Data,
+                ButtonType = ButtonType,
+                SizeW = SizeW,
+                SizeH = SizeH,
+                FontSize = FontSize,
+                Fontweight = Fontweight,
+                ButtonText = ButtonText
             };
         }
     }
