@@ -458,6 +458,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
     /// <summary>
     /// Indicator that shows one of two colours depending on the tag's state.
     /// </summary>
+    [DataContract]
     public class TwoStateTagObject : TagObject, IBrush, IClone
     {
 
