@@ -99,10 +99,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // This uses the gridSize1 field as the GridSize1 getter last set it, so that
-                // getter must run first to pick up a new Size. At size 80, gridSize1 is 20 and
-                // this gives 80 - 40 + 2 = 42.
-                symbolSize = size - 2 * gridSize1 + 2;
+                // This reads GridSize1, so it always reflects the current Size. At size 80,
+                // GridSize1 is 20 and this gives 80 - 40 + 2 = 42.
+                symbolSize = size - 2 * GridSize1 + 2;
                 return symbolSize;
             }
         }
@@ -126,9 +125,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // This uses the cached gridSize1 and gridSize2 fields. At size 80 it gives 40 + 30
+                // This reads GridSize1 and GridSize2 for the current Size. At size 80 it gives 40 + 30
                 // - 1 = 69.
-                valueWidth = 2 * gridSize1 + gridSize2 - 1;
+                valueWidth = 2 * GridSize1 + GridSize2 - 1;
                 return valueWidth;
             }
         }
@@ -373,11 +372,21 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         #region IClone
         public object Clone()
         {
-            // The clone starts from constructor defaults, and only the Data reference is carried
-            // over. Size, angles, view flags and interlock links keep their defaults.
+            // The clone copies size, angles, view flags and interlock links, and the Data
+            // reference is carried over.
             return new VlvShOffPObject()
             {
                 Data = this.Data,
+                Size = this.size,
+                ShowManualMode = this.showManualMode,
+                ShowAutoMode = this.showAutoMode,
+                RotaionAngleOff = this.rotaionAngleOff,
+                RotaionAngleOn = this.rotaionAngleOn,
+                Release_Open = this.linkBlockIDStr1,
+                Release_Close = this.linkBlockIDStr2,
+                Protection_Open = this.linkBlockIDStr3,
+                Protection_Close = this.linkBlockIDStr4,
+                ShowAutoModeButton = this.showAutoModeButton,
             };
         }
         #endregion
