@@ -215,9 +215,11 @@ namespace Quaveno.Service.Shared.ProductTracker
     public enum StorageExpressionType
     {
         /// <summary>
-        /// Declared as a DataContract without EnumMember attributes on its members.
+        /// Declared as a DataContract with EnumMember attributes on its members.
         /// </summary>
+        [EnumMember]
         Level =1,
+        [EnumMember]
         Production =2
     }
 
