@@ -74,33 +74,33 @@ namespace Quaveno.Service.Client.Core.Api
             //Update with the limit entry type
             tag.CpaTagInfo.LimitUpdateType = LimitUpdateType;
 
-            tag.CpaTagInfo.AutomaticModeTime.Limit = Convert.ToDouble(AbsAutomaticModeTime);
+            if (AbsAutomaticModeTime != null) tag.CpaTagInfo.AutomaticModeTime.Limit = Convert.ToDouble(AbsAutomaticModeTime);
             // The tag-side member is IdealMode, not IdealModeTime.
-            tag.CpaTagInfo.IdealMode.Limit = Convert.ToDouble(AbsIdealModeTime);
-            tag.CpaTagInfo.AverageError.Limit = Convert.ToDouble(AbsAverageError);
-            tag.CpaTagInfo.ProcessVariableVariability.Limit = Convert.ToDouble(AbsProcessVariableVariability);
-            tag.CpaTagInfo.ProcessVariableVarianceOverRange.Limit = Convert.ToDouble(AbsProcessVariableVarianceOverRange);
-            tag.CpaTagInfo.SetpointVariability.Limit = Convert.ToDouble(AbsSetpointVariability);
-            tag.CpaTagInfo.OutputVariability.Limit = Convert.ToDouble(AbsOutputVariability);
-            tag.CpaTagInfo.ProcessVariableTravelOverRange.Limit = Convert.ToDouble(AbsProcessVariableTravelOverRange);
-            tag.CpaTagInfo.SetpointTravelOverRange.Limit = Convert.ToDouble(AbsSetpointTravelOverRange);
-            tag.CpaTagInfo.OutputTravelOverRange.Limit = Convert.ToDouble(AbsOutputTravelOverRange);
-            tag.CpaTagInfo.ProcessVariableCpk.Limit = Convert.ToDouble(AbsProcessVariableCPK);
-            tag.CpaTagInfo.SetpointCpk.Limit = Convert.ToDouble(AbsSetpointCPK);
-            tag.CpaTagInfo.OutputCpk.Limit = Convert.ToDouble(AbsOutputCPK);
-            tag.CpaTagInfo.ProcessVariableOutOfLimitsTime.Limit = Convert.ToDouble(AbsProcessVariableOutOfLimitsTime);
-            tag.CpaTagInfo.OutputOutOfLimitsTime.Limit = Convert.ToDouble(AbsOutputOutOfLimitsTime);
-            tag.CpaTagInfo.ModeChanges.Limit = Convert.ToDouble(AbsModeChanges);
-            tag.CpaTagInfo.AutoLocalSetpointChanges.Limit = Convert.ToDouble(AbsAutoLocalSetpointChanges);
-            tag.CpaTagInfo.ManualOutputChanges.Limit = Convert.ToDouble(AbsManualOutputChanges);
-            tag.CpaTagInfo.SetpointCrossings.Limit = Convert.ToDouble(AbsSetpointCrossings);
-            tag.CpaTagInfo.Iae.Limit = Convert.ToDouble(AbsIAE);
-            tag.CpaTagInfo.ProcessVariableReversals.Limit = Convert.ToDouble(AbsProcessVariableReversals);
-            tag.CpaTagInfo.ProcessVariableOutOfRangeLimitsTime.Limit = Convert.ToDouble(AbsProcessVariableOutOfRangeLimitsTime);
-            tag.CpaTagInfo.ProcessVariableCp.Limit = Convert.ToDouble(AbsProcessVariableCp);
-            tag.CpaTagInfo.ProcessVariableDisturbance.Limit = Convert.ToDouble(AbsProcessVariableDisturbance);
-            tag.CpaTagInfo.SetpointDisturbance.Limit = Convert.ToDouble(AbsSetpointDisturbance);
-            tag.CpaTagInfo.OutputDisturbance.Limit = Convert.ToDouble(AbsOutputDisturbance);
+            if (AbsIdealModeTime != null) tag.CpaTagInfo.IdealMode.Limit = Convert.ToDouble(AbsIdealModeTime);
+            if (AbsAverageError != null) tag.CpaTagInfo.AverageError.Limit = Convert.ToDouble(AbsAverageError);
+            if (AbsProcessVariableVariability != null) tag.CpaTagInfo.ProcessVariableVariability.Limit = Convert.ToDouble(AbsProcessVariableVariability);
+            if (AbsProcessVariableVarianceOverRange != null) tag.CpaTagInfo.ProcessVariableVarianceOverRange.Limit = Convert.ToDouble(AbsProcessVariableVarianceOverRange);
+            if (AbsSetpointVariability != null) tag.CpaTagInfo.SetpointVariability.Limit = Convert.ToDouble(AbsSetpointVariability);
+            if (AbsOutputVariability != null) tag.CpaTagInfo.OutputVariability.Limit = Convert.ToDouble(AbsOutputVariability);
+            if (AbsProcessVariableTravelOverRange != null) tag.CpaTagInfo.ProcessVariableTravelOverRange.Limit = Convert.ToDouble(AbsProcessVariableTravelOverRange);
+            if (AbsSetpointTravelOverRange != null) tag.CpaTagInfo.SetpointTravelOverRange.Limit = Convert.ToDouble(AbsSetpointTravelOverRange);
+            if (AbsOutputTravelOverRange != null) tag.CpaTagInfo.OutputTravelOverRange.Limit = Convert.ToDouble(AbsOutputTravelOverRange);
+            if (AbsProcessVariableCPK != null) tag.CpaTagInfo.ProcessVariableCpk.Limit = Convert.ToDouble(AbsProcessVariableCPK);
+            if (AbsSetpointCPK != null) tag.CpaTagInfo.SetpointCpk.Limit = Convert.ToDouble(AbsSetpointCPK);
+            if (AbsOutputCPK != null) tag.CpaTagInfo.OutputCpk.Limit = Convert.ToDouble(AbsOutputCPK);
+            if (AbsProcessVariableOutOfLimitsTime != null) tag.CpaTagInfo.ProcessVariableOutOfLimitsTime.Limit = Convert.ToDouble(AbsProcessVariableOutOfLimitsTime);
+            if (AbsOutputOutOfLimitsTime != null) tag.CpaTagInfo.OutputOutOfLimitsTime.Limit = Convert.ToDouble(AbsOutputOutOfLimitsTime);
+            if (AbsModeChanges != null) tag.CpaTagInfo.ModeChanges.Limit = Convert.ToDouble(AbsModeChanges);
+            if (AbsAutoLocalSetpointChanges != null) tag.CpaTagInfo.AutoLocalSetpointChanges.Limit = Convert.ToDouble(AbsAutoLocalSetpointChanges);
+            if (AbsManualOutputChanges != null) tag.CpaTagInfo.ManualOutputChanges.Limit = Convert.ToDouble(AbsManualOutputChanges);
+            if (AbsSetpointCrossings != null) tag.CpaTagInfo.SetpointCrossings.Limit = Convert.ToDouble(AbsSetpointCrossings);
+            if (AbsIAE != null) tag.CpaTagInfo.Iae.Limit = Convert.ToDouble(AbsIAE);
+            if (AbsProcessVariableReversals != null) tag.CpaTagInfo.ProcessVariableReversals.Limit = Convert.ToDouble(AbsProcessVariableReversals);
+            if (AbsProcessVariableOutOfRangeLimitsTime != null) tag.CpaTagInfo.ProcessVariableOutOfRangeLimitsTime.Limit = Convert.ToDouble(AbsProcessVariableOutOfRangeLimitsTime);
+            if (AbsProcessVariableCp != null) tag.CpaTagInfo.ProcessVariableCp.Limit = Convert.ToDouble(AbsProcessVariableCp);
+            if (AbsProcessVariableDisturbance != null) tag.CpaTagInfo.ProcessVariableDisturbance.Limit = Convert.ToDouble(AbsProcessVariableDisturbance);
+            if (AbsSetpointDisturbance != null) tag.CpaTagInfo.SetpointDisturbance.Limit = Convert.ToDouble(AbsSetpointDisturbance);
+            if (AbsOutputDisturbance != null) tag.CpaTagInfo.OutputDisturbance.Limit = Convert.ToDouble(AbsOutputDisturbance);
         }
 
         public class LimitGeneratorCpaKPI
