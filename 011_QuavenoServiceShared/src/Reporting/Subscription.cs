@@ -17,10 +17,10 @@ namespace Quaveno.Service.Shared.Reporting
     public class Subscription : DataValidatingModel
     {
         /// <summary>
-        /// Set once in the constructor and never null, because a default validator replaces a null
-        /// argument.
+        /// Set in the constructor or after deserialization and never null, because a default
+        /// validator replaces a null argument.
         /// </summary>
-        private readonly ISubscriptionScheduleValidator SubscriptionScheduleValidator;
+        private ISubscriptionScheduleValidator SubscriptionScheduleValidator;
 
         private int _id;
         [DataMember(Order = 1)]
@@ -136,8 +136,8 @@ namespace Quaveno.Service.Shared.Reporting
 
 
         /// <summary>
-        /// These events are raised from the constructor's PropertyChanged handler, so they fire
-        /// only when SetProperty reports a change.
+        /// These events are raised from the PropertyChanged handler attached in the constructor or
+        /// after deserialization, so they fire only when SetProperty reports a change.
         /// </summary>
         public event EventHandler<DateTime?> DateExpiryChanged;
         public event EventHandler<RepeatDateType> RepeatDateTypeChanged;
@@ -230,6 +230,23 @@ namespace Quaveno.Service.Shared.Reporting
             SubscriptionScheduleValidator = subscriptionScheduleValidator ?? new SubscriptionScheduleValidator();
             DateStart = DateTime.Now;
 
+            AttachTypedChangeEvents();
+        }
+
+        [OnDeserialized]
+        private void OnSubscriptionDeserialized(StreamingContext context)
+        {
+            // Json.NET runs the constructor first and calls this too; only a serializer that
+            // skipped the constructor leaves the validator null, so the handler is attached once.
+            if (SubscriptionScheduleValidator != null)
+                return;
+
+            SubscriptionScheduleValidator = new SubscriptionScheduleValidator();
+            AttachTypedChangeEvents();
+        }
+
+        private void AttachTypedChangeEvents()
+        {
             // Maps generic property notifications onto the typed events, passing the current
             // property value.
             PropertyChanged += (s, e) =>
