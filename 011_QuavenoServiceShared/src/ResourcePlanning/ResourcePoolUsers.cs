@@ -259,10 +259,9 @@ namespace Quaveno.Service.Shared.ResourcePlanning
 
             set
             {
-                // This compares against the membership ID, not UserID. When the value equals ID,
-                // nothing is set even if UserID differs; when ID is 5 and UserID is 9, setting 5
-                // leaves UserID at 9.
-                if (this.ID == value)
+                // This compares against UserID, the value the getter exposes, so nothing is set
+                // only when UserID already holds the value.
+                if (this.UserID == value)
                 {
                     return;
                 }
