@@ -305,6 +305,7 @@ namespace Quaveno.Service.Shared.ResourcePlanning
 
                 return resources;
             }
+            private set { }
         }
         #endregion Resources
 
