@@ -259,6 +259,9 @@ namespace Quaveno.Service.Shared.ResourcePlanning
 
 				return result;
 			}
+
+			// Derived from the other members; an incoming value is ignored.
+			private set { }
 		}
 
 		[DataMember]
