@@ -357,6 +357,10 @@ namespace Quaveno.Service.Shared.Rezolve
             }
         }
 
+        public ConfigurationCollection()
+        {
+        }
+
         public ConfigurationCollection(Configuration owner)
         {
             Owner = owner;
