@@ -341,10 +341,10 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance
         }
 
         /// <summary>
-        /// Description reuses the Name resource key for its label.
+        /// Description takes its label from the Description resource key.
         /// </summary>
         [DataMember]
-        [Display(AutoGenerateField = true, Name = nameof(Strings.Name), ResourceType = typeof(Strings))]
+        [Display(AutoGenerateField = true, Name = nameof(Strings.Description), ResourceType = typeof(Strings))]
         [MaxLength(50)]
         public string Description
         {
