@@ -1786,9 +1786,9 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance.RiskSummary
             var minChildrenItems = childrenItems.Min(t => t.DaysLeft);
 
             // A lifted comparison with a null operand is false, so the right-hand value wins. If
-            // the children have no value, this.DaysLeft is taken. If this.DaysLeft is null, that
-            // null is taken. Example: children min 3, own 7, result 3.
-            var aggregatedMinchildrenItems = minChildrenItems <= this.DaysLeft ? minChildrenItems : this.DaysLeft;
+            // the children have no value, this.DaysLeft is taken. If this.DaysLeft is null, the
+            // children's value is taken. Example: children min 3, own 7, result 3.
+            var aggregatedMinchildrenItems = this.DaysLeft == null || minChildrenItems <= this.DaysLeft ? minChildrenItems : this.DaysLeft;
             // With no parent-side value, the child and own result stands as it is, including null.
             if (minParentItems == null)
             {
@@ -1796,8 +1796,8 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance.RiskSummary
             }
 
             // Example: parent-side min 2 against 3 gives 2. If the child and own result is null,
-            // the comparison is false and null is returned.
-            return minParentItems <= aggregatedMinchildrenItems ? minParentItems : aggregatedMinchildrenItems;
+            // the parent-side min is returned.
+            return aggregatedMinchildrenItems == null || minParentItems <= aggregatedMinchildrenItems ? minParentItems : aggregatedMinchildrenItems;
         }
 
         /// <summary>
