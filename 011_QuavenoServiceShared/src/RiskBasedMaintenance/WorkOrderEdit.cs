@@ -15,6 +15,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance
         /// </summary>
         private int workOrderRevisionID;
 
+        [DataMember]
         public int WorkOrderRevisionID
         {
             get => workOrderRevisionID;
@@ -32,6 +33,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance
 
         private float numberOfHours;
 
+        [DataMember]
         public float NumberOfHours
         {
             get => numberOfHours;
@@ -50,6 +52,7 @@ namespace Quaveno.Service.Shared.RiskBasedMaintenance
 
         private int numberOfExecutants;
 
+        [DataMember]
         public int NumberOfExecutants
         {
             get => numberOfExecutants;
