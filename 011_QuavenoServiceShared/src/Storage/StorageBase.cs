@@ -104,12 +104,12 @@ namespace Quaveno.Service.Shared.Storage
 		}
 
 		/// <summary>
-		/// Returns false for a null value or a non-blank string. Any other value, including a blank
-		/// string, throws ArgumentNullException with the caller's member, file and line.
+		/// Returns false for a non-null value that is not a blank string. A null value or a blank
+		/// string throws ArgumentNullException with the caller's member, file and line.
 		/// </summary>
 		protected bool ThrowOnNullIfDebugging<T>(T value, [CallerMemberName] string memberName = "", [CallerFilePath] string sourceFilePath = "", [CallerLineNumber] int sourceLineNumber = 0)
 		{
-			bool isValid = value == null || (value is string text && !string.IsNullOrWhiteSpace(text));
+			bool isValid = value != null && !(value is string text && string.IsNullOrWhiteSpace(text));
 			if (isValid)
 				return false;
 
