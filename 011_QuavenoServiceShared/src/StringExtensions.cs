@@ -88,13 +88,13 @@ namespace Quaveno.Service.Shared
                 return text;
             // Only \n is removed, so a \r from Windows line endings stays.
             text = text.Trim().Replace("\n", "");
-            var i = maxCharsPerLine;
-            // A break goes in every maxCharsPerLine characters, counting the inserted newlines,
+            int i = maxCharsPerLine;
+            // A break goes in every maxCharsPerLine characters, not counting the inserted newlines,
             // and none when at most one character would follow.
             while (text.Length - i > 1)
             {
                 text = text.Insert(i, Environment.NewLine);
-                i += maxCharsPerLine;
+                i += maxCharsPerLine + Environment.NewLine.Length;
             }
             return text;
         }
