@@ -103,12 +103,12 @@ namespace Quaveno.Service.Shared.WoodTracker
                 // below is still raised.
                 if (!String.IsNullOrWhiteSpace(value) && !(value.Length < 15))
                 {
-                    // For a value of at least 15 characters, characters 0-6 go to BarCode2Number,
-                    // 7 to BarCode1Serial, 8-10 to BarCode0Region and 11-14 to BarCode3Source;
+                    // For a value of at least 15 characters, characters 0-2 go to BarCode0Region,
+                    // 3 to BarCode1Serial, 4-10 to BarCode2Number and 11-14 to BarCode3Source;
                     // anything past index 14 is ignored.
-                    BarCode0Region = value.Substring(8, 3);
-                    BarCode1Serial = value.Substring(7, 1);
-                    BarCode2Number = value.Substring(0, 7);
+                    BarCode0Region = value.Substring(0, 3);
+                    BarCode1Serial = value.Substring(3, 1);
+                    BarCode2Number = value.Substring(4, 7);
                     BarCode3Source = value.Substring(11, 4);
                 }
 
