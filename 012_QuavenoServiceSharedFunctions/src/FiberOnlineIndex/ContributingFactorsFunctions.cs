@@ -147,7 +147,7 @@ namespace Quaveno.Service.Shared.Functions.FiberOnlineIndex
                 // The temperature is clamped to 150–169 °C and converted to kelvin.
                 double Tc = 273d + Math.Max(150d, Math.Min(169, temperature));
                 int H = 25;
-                int dT = H / 40;
+                double dT = H / 40d;
                 double v = 210;
                 double k = 5081 + (Tc - 150 - 273) * 4 / 19;
                 double kc1 = 1 / (1 / k + 4.35E+15 * Math.Exp(-21538/Tc) * Math.Pow(dT, 1.77) * v);

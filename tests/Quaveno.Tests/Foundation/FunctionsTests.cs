@@ -72,8 +72,9 @@ namespace Quaveno.Tests.Foundation
         {
             var factor = ContributingFactorsFunctions.AlkalineDoseToCooking(27, true);
             var cooking = ContributingFactorsFunctions.CookingTemperature(160);
-            // trend -3.6/0.12/6 = -5 beats yield -0.5; cooking adds 0; 100 - 5 - (5.5 + 0.1) uncertainty.
-            Assert.Equal(89.4, QualityIndexFunctions.PulpQualityIndex(new object[] { factor, cooking }), 6);
+            // trend -3.6/0.12/6 = -5 beats yield -0.5; cooking at 160 C changes yield by -0.05109, adding
+            // -0.05109/0.12/6 = -0.07096; 100 - 5 - 0.07096 - (5.5 + 0.1) uncertainty.
+            Assert.Equal(89.32904, QualityIndexFunctions.PulpQualityIndex(new object[] { factor, cooking }), 6);
         }
     }
 }
