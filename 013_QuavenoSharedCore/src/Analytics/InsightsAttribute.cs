@@ -107,7 +107,6 @@ namespace Quaveno.Shared.Core.Analytics
 			set => _longerThan = value;
 		}
 
-		[ReportDuration("", LongerThan = 90)]
 		public override void HandleEntry()
 		{
 			_watch = Stopwatch.StartNew();
