@@ -38,14 +38,15 @@ namespace Quaveno.Shared.Core
         /// </summary>
         public Task<IDisposable> LockAsync(CancellationToken token = new CancellationToken())
         {
-            var waitTask = _semaphore.WaitAsync();
+            var waitTask = _semaphore.WaitAsync(token);
 
             // If the wait finished synchronously, the cached completed task is returned.
             // Otherwise, the continuation yields the same releaser once the semaphore is entered.
-            return waitTask.IsCompleted
+            return waitTask.Status == TaskStatus.RanToCompletion
                 ? _releaser
-                : waitTask.ContinueWith((_, state) => (IDisposable) state, _releaser.Result, token,
-                                        TaskContinuationOptions.ExecuteSynchronously, TaskScheduler.Default);
+                : waitTask.ContinueWith((_, state) => (IDisposable) state, _releaser.Result, CancellationToken.None,
+                                        TaskContinuationOptions.ExecuteSynchronously | TaskContinuationOptions.OnlyOnRanToCompletion,
+                                        TaskScheduler.Default);
         }
     }
 }
