@@ -45,10 +45,10 @@ namespace Quaveno.Shared.Core
 
             // Placeholders: {0} entity, {1} attachment ID, {2} file name, which ends up as the
             // last path segment.
-            var url = string.Format($"{UserSettings.WebApiEndPoint}/{urlFormat}", entity, attachment.ID, attachment.Filename);
-            // Escapes spaces and similar characters in the file name, for example "a b.pdf"
+            var url = string.Format($"{UserSettings.WebApiEndPoint}/{urlFormat}", entity, attachment.ID, Uri.EscapeDataString(attachment.Filename ?? string.Empty));
+            // The file name is escaped, including spaces, '#' and '?', for example "a b.pdf"
             // becomes "a%20b.pdf".
-            return Uri.EscapeUriString(url);
+            return url;
         }
 
         public static string GetRelativeLocalPath(this AttachmentDTO attachment)

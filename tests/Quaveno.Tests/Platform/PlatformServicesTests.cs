@@ -54,6 +54,7 @@ namespace Quaveno.Tests.MobilePlatform
         }
 
         static readonly string Root = Path.Combine(Path.GetTempPath(), "quaveno-platform-" + Guid.NewGuid().ToString("N"));
+        static string _path;
 
         public PlatformServicesTests()
         {
@@ -83,6 +84,7 @@ namespace Quaveno.Tests.MobilePlatform
                 while (listener.IsListening)
                 {
                     var context = await listener.GetContextAsync();
+                    _path = context.Request.RawUrl;
                     var bytes = respond();
                     context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     context.Response.Close();
@@ -122,6 +124,19 @@ namespace Quaveno.Tests.MobilePlatform
                 Assert.Equal(1, requests);
                 Assert.Equal("photo", File.ReadAllText(path));
                 Assert.True(service.ExistsLocally(attachment));
+            }
+        }
+
+        [Fact]
+        public async Task AttachmentWithHashInItsNameIsFetchedByItsWholeName()
+        {
+            using (Serve(() => Encoding.UTF8.GetBytes("report")))
+            {
+                var attachment = new AttachmentDTO { ID = Guid.NewGuid(), SubjectID = 3, Filename = "pump report #2.txt" };
+
+                await new OfflineAttachmentsService().DownloadAndSaveAttachment(attachment);
+
+                Assert.EndsWith("/content/pump%20report%20%232.txt?maxHeight=750", _path);
             }
         }
 
