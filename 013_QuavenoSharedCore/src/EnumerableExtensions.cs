@@ -85,6 +85,11 @@ namespace Quaveno.Shared.Core
                     // the collection event has returned.
                     RunOnUiThread.Invoke(() =>
                     {
+                        if (e.Action == NotifyCollectionChangedAction.Reset)
+                        {
+                            source.Clear();
+                        }
+
                         if (e.OldItems != null)
                         {
                             foreach (var oldItem in e.OldItems.OfType<TSource>())
@@ -793,7 +798,7 @@ namespace Quaveno.Shared.Core
             // The items selected by the inverse search are removed in one batch, raising a single
             // Reset notification instead of one event per item.
             collection.RemoveRange(
-                items.SearchUnmactingByInner(selector, filter)
+                items.SearchUnmactingByInner(selector, filter ?? string.Empty)
                     .Select(c => c.Item1),
                 NotifyCollectionChangedAction.Reset);
         }
@@ -907,9 +912,9 @@ namespace Quaveno.Shared.Core
                         .Select((field) => field.TrimStart().ToLowerInvariant())
                         .ToArray();
 
-                // Items with no field starting with the filter are yielded first. Only items that
-                // have a prefix match are tested against the later branches.
-                if (!valuesFiltered.Any((value) => value.StartsWith(trimmedStartFilter)))
+                // Items with no field containing the filter are yielded first. Only items that
+                // have a match are tested against the later branches.
+                if (!valuesFiltered.Any((value) => value.Contains(trimmedStartFilter)))
                 {
                     yield return (item, true);
                 }
@@ -1024,7 +1029,7 @@ namespace Quaveno.Shared.Core
             }
 
             // Only the item is kept from each ranked pair, so the order is by descending score.
-            return items.SearchByInner(searchPhrase, includeUnmatched, false, weights).Select(c => c.Item2);
+            return items.SearchByInner(searchPhrase, includeUnmatched, useAllWeights, weights).Select(c => c.Item2);
         }
 
         /// <summary>
@@ -1121,7 +1126,7 @@ namespace Quaveno.Shared.Core
                 searchPhrase = string.Empty;
             }
 
-            return items.SearchByInner(searchPhrase, includeUnmatched, false, weights);
+            return items.SearchByInner(searchPhrase, includeUnmatched, useAllWeights, weights);
         }
 
         /// <summary>
