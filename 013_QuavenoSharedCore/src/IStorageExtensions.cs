@@ -56,7 +56,7 @@ namespace Quaveno.Shared.Core
         public static T GetOrFetch<T>(this IStorage @this, string key, Func<T> fetch)
         {
             var cached = @this.Get<T>(key, default(T));
-            if (cached != null)
+            if (!EqualityComparer<T>.Default.Equals(cached, default(T)))
                 return cached;
 
             cached = fetch();
