@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
+using System.Threading;
 using Ralronix.Domain.Common;
 
 namespace Quaveno.Shared.Core.MVVM
@@ -13,15 +14,15 @@ namespace Quaveno.Shared.Core.MVVM
         public bool IsBusy => dictionary.Any();
 
         /// <summary>
-        /// Ordered by tick key, so messages appear in the order their scopes started.
+        /// Ordered by key, so messages appear in the order their scopes started.
         /// </summary>
         public string BusyContent => string.Join(Environment.NewLine, from pair in dictionary.OrderBy(pair => pair.Key) select pair.Value);
 
         public IDisposable Running(object busyContent)
         {
-            // Two calls within the same tick share a key; the second add fails and gets
+            // Each call gets its own increasing key; if the add fails the caller gets
             // Disposable.Empty, so its message is never shown.
-            var key = DateTime.Now.Ticks;
+            var key = Interlocked.Increment(ref lastKey);
             if (!TryAdd(key, busyContent))
             {
                 return Disposable.Empty;
@@ -52,5 +53,7 @@ namespace Quaveno.Shared.Core.MVVM
         }
 
         private readonly ConcurrentDictionary<long, object> dictionary = new ConcurrentDictionary<long, object>();
+
+        private long lastKey;
     }
 }
