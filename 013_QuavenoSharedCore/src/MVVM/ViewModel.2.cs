@@ -128,9 +128,9 @@ namespace Quaveno.Shared.Core.MVVM
 			get => Commands.All(commands => commands.IsEnabled);
 			set
 			{
-				// Setting false while any command is already disabled changes nothing, since the
-				// getter already reads false.
-				if (this.IsActionable == value)
+				// Setting false still disables every command that remains enabled, even though the
+				// getter may already read false.
+				if (value ? this.IsActionable : !this.Commands.Any(c => c.IsEnabled))
 					return;
 
 				foreach (var command in this.Commands)
@@ -198,9 +198,9 @@ namespace Quaveno.Shared.Core.MVVM
 			{
 				if (this.initTask?.IsFaulted == true)
 				{
-					return null;
+					this.initTask = null;
 				}
-				// OnInit is started once, and every later caller gets the same task.
+				// OnInit is started once, and every later caller gets the same task unless it faulted.
 				return this.initTask ?? (this.initTask = OnInit());
 			}
 		}
@@ -254,9 +254,8 @@ namespace Quaveno.Shared.Core.MVVM
 					this.ActivatedAtLeastOnce = true;
 					await OnFirstActivation().IgnoreContext();
 				}
-				// Continues as soon as either overload finishes, so the other may still be
-				// running. WhenAny does not rethrow faults from either.
-				await Task.WhenAny(OnActivated(), OnActivated(this.ActivationCount)).IgnoreContext();
+				// Continues once both overloads finish. WhenAll rethrows a fault from either.
+				await Task.WhenAll(OnActivated(), OnActivated(this.ActivationCount)).IgnoreContext();
 
 				Activated?.Invoke(this, EventArgs.Empty);
 			}
