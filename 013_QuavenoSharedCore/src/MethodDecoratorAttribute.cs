@@ -42,12 +42,14 @@ public class MethodDecoratorAttribute : Attribute, IMethodDecorator
     }
 
     void UpdateFromInstance (MethodBase method) {
-        DecoratedMethod = method;
         // Reads back the attribute instance applied to the method and copies every read/write
         // property from it, so values set at the usage site reach this decorator.
         var instance = method.GetCustomAttribute (this.GetType ());
-        foreach (var p in _properties) {
-            p.SetValue (this, p.GetValue (instance));
+        if (instance != null) {
+            foreach (var p in _properties) {
+                p.SetValue (this, p.GetValue (instance));
+            }
         }
+        DecoratedMethod = method;
     }
 }
