@@ -37,7 +37,7 @@ namespace Quaveno.Shared.Serializers.Utils {
     internal static void SaveStringLines(StreamWriter writer, List<string[]> lines, SerializerSettings settings) {
       if (settings.RowOffset > 0) {
         // insert blank spaces for top row offset
-        var blankSpaceItem = Enumerable.Repeat(string.Empty, lines.FirstOrDefault().Length).ToArray();
+        var blankSpaceItem = Enumerable.Repeat(string.Empty, lines.FirstOrDefault()?.Length ?? 0).ToArray();
         foreach (var _ in Enumerable.Range(0, settings.RowOffset)) {
           writer.WriteLine(ParseStringWithColumnOffset(blankSpaceItem, settings.ColumnOffset));
         }
@@ -74,6 +74,10 @@ namespace Quaveno.Shared.Serializers.Utils {
       // read rows and pass into lines
       for (var rowNo = settings.RowOffset; rowNo <= endRow; rowNo++) {
         var row = sheet.GetRow(rowNo);
+        if (row == null) {
+          yield return Array.Empty<string>();
+          continue;
+        }
         var cells = new List<string>();
         // LastCellNum is one past the last cell, so the loop stops at the last cell of the row.
         for (var cellNo = settings.ColumnOffset; cellNo < row.LastCellNum; cellNo++) {
@@ -162,7 +166,7 @@ namespace Quaveno.Shared.Serializers.Utils {
       var notFoundRequiredColumn = new List<string>();
       // populate headers
       if (headerLine == null && columnDefinition != ColumnDefinitionType.IndexPosition)
-        headerLine = columnMap.Select(cm => cm.Name).ToList();
+        headerLine = columnMap.Select(cm => columnDefinition == ColumnDefinitionType.CustomName ? cm.CustomName : cm.Name).ToList();
       var newParse = new Dictionary<string, (bool required, int index)>();
       foreach (var cm in columnMap) {
         var colIdx = columnDefinition switch
@@ -198,10 +202,16 @@ namespace Quaveno.Shared.Serializers.Utils {
       var templateType = GetTemplateType(typeof(T));
       var parsedItems = GetParsedItemsFromDictionary(templateType, contentLines, parseMap);
       var item = dType.IsGenericType ? (T)(object)parsedItems :
-                 dType.IsArray ? (T)(object)parsedItems :
+                 dType.IsArray ? (T)(object)ToTypedArray(parsedItems, templateType) :
                  (T)parsedItems[0];
 
       return item;
+    }
+
+    private static Array ToTypedArray(IList items, Type elementType) {
+      var array = Array.CreateInstance(elementType, items.Count);
+      items.CopyTo(array, 0);
+      return array;
     }
 
     /// <summary>
@@ -221,7 +231,7 @@ namespace Quaveno.Shared.Serializers.Utils {
         foreach (var parserItem in parseMap) {
           var dInstanceProperty = dInstance.GetType().GetProperty(parserItem.Key);
           try {
-            if (dInstanceProperty.PropertyType.IsGenericType) {
+            if (dInstanceProperty.PropertyType.IsGenericType && Nullable.GetUnderlyingType(dInstanceProperty.PropertyType) == null) {
               var dNestedGenericTypeProperty = dInstanceProperty.PropertyType.GetGenericArguments().FirstOrDefault().GetProperties().FirstOrDefault().PropertyType;
               dInstanceProperty.SetValue(dItem, ChangeType(csvLine[parserItem.Value.Item2], dNestedGenericTypeProperty));
             } else if (dInstanceProperty.PropertyType == typeof(object)) {
@@ -315,7 +325,8 @@ namespace Quaveno.Shared.Serializers.Utils {
         foreach (var property in GetMapProperties(settings)) {
           var prop = dProps.Where(ap => ap.Name == property).FirstOrDefault();
           // A null property value ends up as an empty cell.
-          var parsedValue = Convert.ChangeType(prop.GetValue(item), prop.PropertyType, System.Globalization.CultureInfo.InvariantCulture);
+          var value = prop.GetValue(item);
+          var parsedValue = value == null ? null : Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType, System.Globalization.CultureInfo.InvariantCulture);
           lineBytes.Add(parsedValue?.ToString() ?? string.Empty);
         }
         newParse.Add(lineBytes.ToArray());
