@@ -26,9 +26,9 @@ namespace Quaveno.Shared.Serializers.Utils
                         {
                             var date = cell.DateCellValue;
                             var style = cell.CellStyle;
-                            // Only lowercase m is swapped, so minutes written as "mm" also become
-                            // months.
-                            var format = style.GetDataFormatString().Replace('m', 'M'); //Excel writes months as 'm', .NET as 'M'
+                            // Lowercase m after an hour or before a seconds part stays as minutes;
+                            // every other lowercase m is swapped to a month.
+                            var format = ConvertMonthTokens(style.GetDataFormatString()); //Excel writes months as 'm', .NET as 'M'
                             return date.ToString(format);
                         }
                         return cell.NumericCellValue.ToString();
@@ -51,6 +51,27 @@ namespace Quaveno.Shared.Serializers.Utils
                 }
             }
             return string.Empty;
+        }
+
+        private static string ConvertMonthTokens(string format)
+        {
+            var chars = format.ToCharArray();
+            for (int i = 0; i < chars.Length; i++)
+            {
+                if (chars[i] != 'm') continue;
+                int end = i;
+                while (end < chars.Length && chars[end] == 'm') end++;
+                int prev = i - 1;
+                while (prev >= 0 && !char.IsLetter(chars[prev])) prev--;
+                int next = end;
+                while (next < chars.Length && !char.IsLetter(chars[next])) next++;
+                bool minutes = (prev >= 0 && char.ToLower(chars[prev]) == 'h')
+                    || (next < chars.Length && char.ToLower(chars[next]) == 's');
+                if (!minutes)
+                    for (int j = i; j < end; j++) chars[j] = 'M';
+                i = end - 1;
+            }
+            return new string(chars);
         }
     }
 }
