@@ -48,7 +48,8 @@ namespace Quaveno.Service.Shared.Clients
         
         // The keys are copied into a list first because the loop replaces or removes dictionary
         // entries, which is not allowed while enumerating it.
-        foreach (var key in props.Where(x => !(x.Value is string) && x.Value is IEnumerable).Select(x => x.Key).ToList())
+        var listKeys = props.Where(x => !(x.Value is string) && x.Value is IEnumerable).Select(x => x.Key).ToList();
+        foreach (var key in listKeys)
         {
             var arr = (props[key] as IEnumerable).Cast<object>().Select(ToString).ToArray();
             var prefix = "&" + key + "=";
@@ -60,7 +61,7 @@ namespace Quaveno.Service.Shared.Clients
                 props.Remove(key);
         }
 
-        return string.Join("&", props.Select(x => x.Key + "=" + ToString(x.Value)));
+        return string.Join("&", props.Select(x => x.Key + "=" + (listKeys.Contains(x.Key) ? (string)x.Value : ToString(x.Value))));
     }
 
     /// <summary>
@@ -68,7 +69,7 @@ namespace Quaveno.Service.Shared.Clients
     /// is emitted as ab rather than "ab"; the result is then URI-escaped.
     /// </summary>
     public static string ToString(object value) 
-        => Uri.EscapeUriString(JsonConvert.SerializeObject(value).Replace("\\\"", "\"").Trim('"'));
+        => Uri.EscapeDataString(JsonConvert.SerializeObject(value).Replace("\\\"", "\"").Trim('"'));
 
    }
 }
