@@ -88,9 +88,9 @@ namespace Quaveno.Shared.Service.Clients {
                 };
             } catch (Ralronix.Domain.Common.DomainException) {
                 // Domain exceptions from inner handlers pass through unchanged; any other failure
-                // is wrapped as NetworkException.
+                // except cancellation is wrapped as NetworkException.
                 throw;
-            } catch (Exception ex) {
+            } catch (Exception ex) when (!(ex is OperationCanceledException)) {
                 // Hmmn, something went wrong on lower levels of the stack - again wrap in a proper exception
                 throw new Ralronix.Domain.Common.NetworkException(ex);
             }
