@@ -94,7 +94,7 @@ namespace Quaveno.Service.Shared.Storage
                 // The folder is renamed to a unique sibling before deletion. The original path is
                 // then free at once, even if the recursive delete is slow or fails.
                 var emptyToDir = Path.Combine(dir.Parent.FullName, $"{dir.Name}-{Guid.NewGuid()}-{DateTime.Now:yyyy_MM_dd_HH_mm_ss}-deleted");
-                dir.MoveTo(emptyToDir);
+                Directory.Move(dir.FullName, emptyToDir);
                 Directory.Delete(emptyToDir, true);
             });
         }
@@ -117,8 +117,8 @@ namespace Quaveno.Service.Shared.Storage
                 content.Refresh();
                 if (!content.Exists)
                     return;
-                // CopyTo without overwrite throws if the cache file already exists.
-                content.CopyTo(cache.FullName);
+                // CopyTo overwrites the cache file, which already exists at this point.
+                content.CopyTo(cache.FullName, true);
             });
         }
 
