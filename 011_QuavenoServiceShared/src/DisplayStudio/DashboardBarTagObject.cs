@@ -129,11 +129,13 @@ namespace Quaveno.Service.Shared.DisplayStudio
             EffectiveValue = effectiveValue;
 
 
-            // Wraps the percentage into the range above 0 and up to 100, e.g. 250 becomes 50 and
-            // exactly 200 becomes 100. The infinity check stops the loop from never ending.
-            while (EffectiveValue > 100 && !double.IsInfinity(EffectiveValue))
+            // Wraps the percentage into the range above 0 and up to 100 in one step, e.g. 250
+            // becomes 50 and exactly 200 becomes 100. The infinity check leaves an infinite value
+            // as it is.
+            if (EffectiveValue > 100 && !double.IsInfinity(EffectiveValue))
             {
-                EffectiveValue -= 100;
+                var wrapped = EffectiveValue % 100;
+                EffectiveValue = wrapped == 0 ? 100 : wrapped;
             }
 
         }
