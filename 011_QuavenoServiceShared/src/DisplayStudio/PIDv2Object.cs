@@ -1665,11 +1665,35 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // Only Data is carried over, and as the same reference. All display settings take the
-            // constructor defaults.
+            // Data is carried over as the same reference, and the style, size, font, threshold,
+            // value, bar range and link settings are copied. GraphicType goes first, since the
+            // width minimum depends on it.
             var clonedObject = new PIDv2Object()
             {
-                Data = this.Data
+                Data = this.Data,
+                GraphicType = this.GraphicType,
+                GraphicPosition = this.GraphicPosition,
+                ShowSetPointValue = this.showSetPointValue,
+                ShowActualValue = this.showActualValue,
+                ShowOutputValue = this.showOutputValue,
+                RotaionAngleOff = this.RotaionAngleOff,
+                RotaionAngleOn = this.RotaionAngleOn,
+                SizeH = this.SizeH,
+                SizeW = this.SizeW,
+                UnitTextSize = this.UnitTextSize,
+                FontSizeValue = this.FontSizeValue,
+                FontweightValue = this.FontweightValue,
+                FontSizeUnit = this.FontSizeUnit,
+                FontweightUnit = this.FontweightUnit,
+                Threshold_On = this.Threshold_On,
+                DisplayUnit = this.DisplayUnit,
+                DecimalPlaces = this.DecimalPlaces,
+                DisplayUnitOutput = this.DisplayUnitOutput,
+                DecimalPlacesOutput = this.DecimalPlacesOutput,
+                BarChartMin = this.BarChartMin,
+                BarChartMax = this.BarChartMax,
+                Protection_Force = this.Protection_Force,
+                ShowExternalModeButton = this.ShowExternalModeButton
             };
 
             return clonedObject;

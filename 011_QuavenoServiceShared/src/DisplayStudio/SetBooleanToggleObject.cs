@@ -346,11 +346,20 @@ namespace Quaveno.Service.Shared.DisplayStudio
         #region Implementation of IClone
 
         /// <summary>
-        /// Only Data is carried over. Size, type and text are reset to the defaults.
+        /// Data is carried over, and type, size, font and text are copied.
         /// </summary>
         public object Clone()
         {
-            return new SetBooleanToggleObject() { Data = this.Data };
+            return new SetBooleanToggleObject()
+            {
+                Data = this.Data,
+                ButtonType = this.ButtonType,
+                SizeW = this.SizeW,
+                SizeH = this.SizeH,
+                FontSize = this.FontSize,
+                Fontweight = this.Fontweight,
+                ButtonText = this.ButtonText
+            };
         }
         #endregion
     }

@@ -483,14 +483,24 @@ namespace Quaveno.Service.Shared.DisplayStudio
         #region Interfaces
 
         /// <summary>
-        /// Only Data is carried over. Size, angles, mode flags and interlock links take the
-        /// constructor defaults in the new instance.
+        /// Data is carried over as the same reference, and size, angles, mode flags and interlock
+        /// links are copied.
         /// </summary>
         public object Clone()
         {
             return new VlvShOffPObject()
             {
                 Data = this.Data,
+                Size = this.size,
+                ShowManualMode = this.showManualMode,
+                ShowAutoMode = this.showAutoMode,
+                RotaionAngleOff = this.rotaionAngleOff,
+                RotaionAngleOn = this.rotaionAngleOn,
+                Release_Open = this.linkBlockIDStr1,
+                Release_Close = this.linkBlockIDStr2,
+                Protection_Open = this.linkBlockIDStr3,
+                Protection_Close = this.linkBlockIDStr4,
+                ShowAutoModeButton = this.showAutoModeButton,
             };
         }
         #endregion
