@@ -169,10 +169,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // This uses the gridSize1 field as last written by the GridSize1 getter, so
-                // GridSize1 must be read first for the result to match the current size. For
-                // example, size 80 gives 80 - 40 + 2 = 42.
-                symbolSize = size - 2 * gridSize1 + 2;
+                // This reads GridSize1, so the grid step follows the current size. For example,
+                // size 80 gives 80 - 40 + 2 = 42.
+                symbolSize = size - 2 * GridSize1 + 2;
                 return symbolSize;
             }
         }
@@ -193,9 +192,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // This relies on the gridSize1 and gridSize2 fields from their getters' last
-                // reads. For example, size 80 gives 40 + 30 - 1 = 69.
-                valueWidth = (2 * gridSize1) + gridSize2 - 1;
+                // This reads GridSize1 and GridSize2 for the current size. For example, size 80
+                // gives 40 + 30 - 1 = 69.
+                valueWidth = (2 * GridSize1) + GridSize2 - 1;
                 return valueWidth;
             }
         }
