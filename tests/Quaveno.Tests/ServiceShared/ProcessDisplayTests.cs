@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Quaveno.Service.Shared.ProcessDisplay;
 using Xunit;
@@ -30,6 +32,20 @@ namespace Quaveno.Tests.ServiceShared
             old.Value = 30;
 
             Assert.Equal(20, dashboard.EffectiveValue);
+        }
+
+        [Fact]
+        public void ABarWrapsAValueFarAboveItsLimitAtOnce()
+        {
+            var tag = new Tag { USL = 1, Value = 0.5 };
+            var bar = new DashboardBarTagObject { Data = tag };
+
+            tag.Value = 2.5;
+            Assert.Equal(50, bar.EffectiveValue);
+
+            var wrap = Task.Run(() => tag.Value = 1e17);
+            Assert.True(wrap.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(100, bar.EffectiveValue);
         }
 
         [Fact]
