@@ -13,8 +13,8 @@ using GalraTec;
 
 namespace Quaveno.Service.Shared.RiskBasedMaintenance {
     /// <summary>
-    /// Stored work center with audit fields. It implements INotifyPropertyChanged again and
-    /// declares its own PropertyChanged event.
+    /// Stored work center with audit fields. It implements INotifyPropertyChanged again; the
+    /// PropertyChanged event is the one inherited from the base, which the setters raise.
     /// </summary>
     [DataContract]
     public class WorkCenter : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, INotifyPropertyChanged {
