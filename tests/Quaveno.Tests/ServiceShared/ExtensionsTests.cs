@@ -60,6 +60,15 @@ namespace Quaveno.Tests.ServiceShared
         }
 
         [Fact]
+        public void ForcedLineBreaksComeEveryWidthCharactersOfTextAndEndForNarrowWidths()
+        {
+            var nl = System.Environment.NewLine;
+
+            Assert.Equal("abc" + nl + "def" + nl + "ghij", "abcdefghij".ForceLineBreaks(3));
+            Assert.Equal("a" + nl + "b" + nl + "cd", "abcd".ForceLineBreaks(1));
+        }
+
+        [Fact]
         public void AsReadOnlyWrapsADictionaryAndKeepsAReadOnlyOne()
         {
             var source = new Dictionary<string, int> { ["a"] = 1 };
