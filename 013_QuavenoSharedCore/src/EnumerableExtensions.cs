@@ -163,6 +163,11 @@ namespace Quaveno.Shared.Core
                 {
                     RunOnUiThread.Invoke(() =>
                     {
+                        if (e.Action == NotifyCollectionChangedAction.Reset)
+                        {
+                            source.Clear();
+                        }
+
                         if (e.OldItems != null)
                         {
                             foreach (var oldItem in e.OldItems.OfType<TSource>())
