@@ -120,5 +120,24 @@ namespace Quaveno.Tests.SharedCore
 
             Assert.True(await reevaluated.Task.WaitAsync(TimeSpan.FromSeconds(5)));
         }
+
+        sealed class LoadingViewModel : Quaveno.Shared.Core.MVVM.ViewModel
+        {
+            public int Loads;
+            protected override Task OnInit() => ++Loads == 1 ? Task.FromException(new InvalidOperationException("offline")) : Task.CompletedTask;
+        }
+
+        /// <summary>A screen whose first load failed (the server was out of reach) loads again when it is shown again.</summary>
+        [Fact]
+        public async Task ViewModel_WhoseInitFailedInitialisesOnTheNextActivation()
+        {
+            var viewModel = new LoadingViewModel();
+
+            await Assert.ThrowsAsync<InvalidOperationException>(viewModel.Activate);
+            await viewModel.Activate();
+
+            Assert.True(viewModel.IsInitialized);
+            Assert.Equal(2, viewModel.Loads);
+        }
     }
 }
