@@ -110,10 +110,15 @@ namespace Quaveno.Tests.ProcessDisplay
             var modules = await ProcessDisplayApp.Screen<ModulesViewModel>();
             await FormsCoreApp.Until(() => modules.FilteredItems?.Count == 2);
 
-            await modules.FilterCommand.TryExecuteAsync("wash");
+            // The search bar runs the filter on the main thread, where the list's two-way binding also
+            // applies each result; from another thread a stale result could be written back.
+            Task filtered = null;
+            await FormsCoreApp.OnMain(() => filtered = modules.FilterCommand.TryExecuteAsync("wash"));
+            await filtered;
 
             Assert.Equal(new[] { "Washer" }, modules.FilteredItems.Select(i => i.ProcessDisplayName));
-            await modules.FilterCommand.TryExecuteAsync("");
+            await FormsCoreApp.OnMain(() => filtered = modules.FilterCommand.TryExecuteAsync(""));
+            await filtered;
         }
 
         /// <summary>Opening a display lays out its objects by kind; their values follow what the server pushes;
