@@ -1,4 +1,4 @@
-extern alias Platform007;
+extern alias PlatformAndroid;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,10 +32,10 @@ namespace Quaveno.Tests.ProcessEquipment
 
     /// <summary>The app head, as 004's: the [Application] class and the launcher activity on 007's wrappers.</summary>
     [Activity(Label = "ProcessEquipment", MainLauncher = true)]
-    public class EquipmentLaunchActivity : Platform007::Quaveno.Mobile.Platform.DefaultNativeAppWrapper<EquipmentTestApp, DefaultProcessEquipmentBootstrapper> { }
+    public class EquipmentLaunchActivity : PlatformAndroid::Quaveno.Mobile.Platform.DefaultNativeAppWrapper<EquipmentTestApp, DefaultProcessEquipmentBootstrapper> { }
 
     [Application]
-    public class EquipmentAndroidApp : Platform007::Quaveno.Mobile.Platform.ApplicationBase<EquipmentTestApp, DefaultProcessEquipmentBootstrapper> { }
+    public class EquipmentAndroidApp : PlatformAndroid::Quaveno.Mobile.Platform.ApplicationBase<EquipmentTestApp, DefaultProcessEquipmentBootstrapper> { }
 
     /// <summary>The steps, run in the app's load context; a check that fails throws with the screen as the phone shows it.</summary>
     public static class EquipmentDriver
