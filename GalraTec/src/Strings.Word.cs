@@ -1,7 +1,7 @@
 namespace GalraTec {
     public partial class Strings {
 
-        // Keys read by 011 and 006 that had no property; their resource value is the key itself.
+        // Keys read by Quaveno.Service.Shared and Quaveno.Mobile.Logbook that had no property; their resource value is the key itself.
         public static string ABBPIDCONADerivError => ResourceManager.GetString("ABBPIDCONADerivError", resourceCulture);
         public static string ABBPIDCONADerivMeas => ResourceManager.GetString("ABBPIDCONADerivMeas", resourceCulture);
         public static string ABBPIDCONDerivError => ResourceManager.GetString("ABBPIDCONDerivError", resourceCulture);
@@ -54,7 +54,7 @@ namespace GalraTec {
         public static string About => ResourceManager.GetString("About", resourceCulture);
 
         /// <summary>
-        ///   The same texts as the top-level properties, under the names 011 reads as nameof(Strings.Word.X).
+        ///   The same texts as the top-level properties, under the names Quaveno.Service.Shared reads as nameof(Strings.Word.X).
         /// </summary>
         public static class Word {
             public static string AboveNominalCount => Strings.AboveNominalCount;

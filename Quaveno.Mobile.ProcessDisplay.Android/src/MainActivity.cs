@@ -9,7 +9,7 @@ using static ZXing.Mobile.MobileBarcodeScanner;
 namespace Quaveno.Mobile.ProcessDisplay
 {
     /// <summary>
-    /// The ProcessDisplay launcher: hosts 009's App with its ProcessDisplayBootstrapper, and starts the chart and
+    /// The ProcessDisplay launcher: hosts Quaveno.Mobile.ProcessDisplay's App with its ProcessDisplayBootstrapper, and starts the chart and
     /// scanner renderers its trend and scanner views use.
     /// </summary>
     [Activity(Icon = "@drawable/ic_launcher_large", Label = "ProcessDisplay", MainLauncher = true,

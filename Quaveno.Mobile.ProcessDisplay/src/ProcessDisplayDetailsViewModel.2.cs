@@ -14,7 +14,7 @@ namespace Quaveno.Mobile.ProcessDisplay
     public partial class ProcessDisplayDetailsViewModel
     {
         /// <summary>
-        /// A tag object's ObjectID is its tag's id (as 011's GetTagAccessors reads it).
+        /// A tag object's ObjectID is its tag's id (as BaseObjectExtensions.GetTagAccessors reads it).
         /// </summary>
         private int GetTagId(BaseObject component) => component.ObjectID;
 

@@ -10,7 +10,7 @@ namespace Quaveno.Service.Shared.CheckList
     [DataContract]
     public class CheckListFeedback : ItemInfo
     {
-        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        // Read by Quaveno.Mobile.Platform's offline store (OfflineDataService.SerializeAndSave).
         [DataMember]
         public string Title { get; set; }
 

@@ -6,7 +6,7 @@ using Quaveno.Service.Shared.Common;
 namespace Quaveno.Service.Shared.CheckList {
     [DataContract]
     public class FeedbackComment : StatusComment {
-        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        // Read by Quaveno.Mobile.Platform's offline store (OfflineDataService.SerializeAndSave).
         [DataMember]
         public string RouteFeedbackComment { get; set; }
 

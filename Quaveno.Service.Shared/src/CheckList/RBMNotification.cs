@@ -9,7 +9,7 @@ namespace Quaveno.Service.Shared.CheckList
     /// </summary>
     public class RBMNotification : RBMNotificationListItem
     {
-        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        // Read by Quaveno.Mobile.Platform's offline store (OfflineDataService.SerializeAndSave).
         [DataMember]
         public string ProductionPlantCode { get; set; }
 

@@ -17,7 +17,7 @@ namespace Quaveno.Service.Shared.CheckList
     [DataContract]
     public class Route : ItemInfo
     {
-        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        // Read by Quaveno.Mobile.Platform's offline store (OfflineDataService.SerializeAndSave).
         [DataMember]
         public string FileName { get; set; }
 

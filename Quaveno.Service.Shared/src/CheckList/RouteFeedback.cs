@@ -11,7 +11,7 @@ namespace Quaveno.Service.Shared.CheckList
     [DataContract]
     public class RouteFeedback : RouteFeedbackItem
     {
-        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        // Read by Quaveno.Mobile.Platform's offline store (OfflineDataService.SerializeAndSave).
         [DataMember]
         public string File { get; set; }
 

@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.CheckList
     /// </summary>
     public class WorkOrder : WorkOrderListItem
     {
-        // Read by 008's offline store (OfflineDataService.SerializeAndSave).
+        // Read by Quaveno.Mobile.Platform's offline store (OfflineDataService.SerializeAndSave).
         [DataMember]
         public string ProductionPlantID { get; set; }
 
