@@ -1,9 +1,10 @@
-// Stands in for Akavache and Akavache.Sqlite3 (not served), as 008 (StorageService, OfflineAttachmentsService,
-// the offline store's table classes, LinkerPreserve) and 007 use them: a key/value blob cache with
-// creation times and expiry. BlobCache.LocalMachine persists to a SQLite file (the served sqlite-net-pcl)
-// under the user's local application data folder, in a folder named BlobCache.ApplicationName;
-// BlobCache.InMemory is the same cache in an in-memory database. Objects are stored as JSON (Newtonsoft.Json),
-// results come as observables (System.Reactive), DownloadUrl fetches over HTTP once and keeps the bytes.
+// Stands in for Akavache and Akavache.Sqlite3 (not served), as Quaveno.Mobile.Platform (StorageService,
+// OfflineAttachmentsService, the offline store's table classes, LinkerPreserve) and Quaveno.Mobile.Platform.Android
+// use them: a key/value blob cache with creation times and expiry. BlobCache.LocalMachine persists to a SQLite file
+// (the served sqlite-net-pcl) under the user's local application data folder, in a folder named
+// BlobCache.ApplicationName; BlobCache.InMemory is the same cache in an in-memory database. Objects are stored as
+// JSON (Newtonsoft.Json), results come as observables (System.Reactive), DownloadUrl fetches over HTTP once and keeps
+// the bytes.
 using System;
 using System.Collections.Generic;
 using System.IO;

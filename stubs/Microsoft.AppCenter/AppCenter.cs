@@ -1,5 +1,5 @@
-// Stand-in for Microsoft.AppCenter (App Center SDK core, not served): only what 013's AppInsights calls.
-// Start records the app secret and the started services; LogLevel filters what the stand-in writes.
+// Stand-in for Microsoft.AppCenter (App Center SDK core, not served): only what Quaveno.Shared.Core's AppInsights
+// calls. Start records the app secret and the started services; LogLevel filters what the stand-in writes.
 using System;
 
 namespace Microsoft.AppCenter

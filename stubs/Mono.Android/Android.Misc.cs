@@ -1,5 +1,6 @@
 // Stands in for Mono.Android's Android.Net, .Provider, .Database, .Manifest, .Telephony, .Util, .Webkit, .Media and
-// .Speech.Tts: only the members 001/004/007 use. The device has no phone, no SIM and no speech engine.
+// .Speech.Tts: only the members the Android heads and Quaveno.Mobile.Platform.Android use. The device has no phone,
+// no SIM and no speech engine.
 using System;
 using System.Collections.Generic;
 using System.IO;

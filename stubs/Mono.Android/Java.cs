@@ -1,4 +1,5 @@
-// Stands in for Mono.Android's Java.* bindings (Java.Lang, Java.IO, Java.Util): only the members 001/004/007 use.
+// Stands in for Mono.Android's Java.* bindings (Java.Lang, Java.IO, Java.Util): only the members the Android heads
+// and Quaveno.Mobile.Platform.Android use.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
-// Stands in for OxyPlot.Xamarin.Forms.Platform.Android: PlotViewRenderer.Init, which 004 calls so the renderer's
-// assembly is loaded; plots are not drawn on this device.
+// Stands in for OxyPlot.Xamarin.Forms.Platform.Android: PlotViewRenderer.Init, which the DataAnalytics and
+// ProcessDisplay Android heads call so the renderer's assembly is loaded; plots are not drawn on this device.
 namespace OxyPlot.Xamarin.Forms.Platform.Android
 {
     public class PlotViewRenderer

@@ -1,8 +1,8 @@
 // Stands in for OxyPlot.Xamarin.Forms' PlotView (not served; OxyPlot.Core is, and does the plot work), as the
-// 009/010 XAML and PlotView subclasses of 003/009/010 use it: a Forms view with a bindable PlotModel that it
-// attaches to itself as OxyPlot's PlotView does (a model serves one view at a time). On this text device the
-// plot is drawn as text: the model's title and its annotations' tooltips (the values the bars show), redrawn
-// whenever the model is invalidated.
+// ProcessDisplay and ProcessEquipment XAML and the PlotView subclasses of DataAnalytics, ProcessDisplay and
+// ProcessEquipment use it: a Forms view with a bindable PlotModel that it attaches to itself as OxyPlot's PlotView
+// does (a model serves one view at a time). On this text device the plot is drawn as text: the model's title and its
+// annotations' tooltips (the values the bars show), redrawn whenever the model is invalidated.
 using System.Linq;
 using Xamarin.Forms;
 

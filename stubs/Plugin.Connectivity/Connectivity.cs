@@ -1,6 +1,6 @@
-// Stands in for Xam.Plugin.Connectivity (Plugin.Connectivity, not served), as 008's NetworkService uses it:
-// CrossConnectivity.Current reports the machine's network interfaces (IsConnected when one is up, the
-// loopback included, since the apps' server may run on it; ConnectionTypes from the interface kinds), raises
+// Stands in for Xam.Plugin.Connectivity (Plugin.Connectivity, not served), as Quaveno.Mobile.Platform's
+// NetworkService uses it: CrossConnectivity.Current reports the machine's network interfaces (IsConnected when one is
+// up, the loopback included, since the apps' server may run on it; ConnectionTypes from the interface kinds), raises
 // ConnectivityChanged when that changes, and tests reachability for real: IsReachable pings a host (for a URL,
 // connects to its host and port over TCP), IsRemoteReachable connects over TCP to host:port.
 using System;

@@ -1,7 +1,8 @@
-// Stands in for Xam.Plugin.Media (Plugin.Media, not served), as 008 (MediaFile, and the media service built on
-// CrossMedia) uses it. This device has no camera, so taking a photo or video is not supported (false, and the
-// Take calls throw NotSupportedException as the plugin does). A pick opens the device's file picker (the device
-// runner's `pick <file>`, or `back` for none: null); built portable (netstandard2.0) there is no device, so none.
+// Stands in for Xam.Plugin.Media (Plugin.Media, not served), as Quaveno.Mobile.Platform (MediaFile, and the media
+// service built on CrossMedia) uses it. This device has no camera, so taking a photo or video is not supported
+// (false, and the Take calls throw NotSupportedException as the plugin does). A pick opens the device's file picker
+// (the device runner's `pick <file>`, or `back` for none: null); built portable (netstandard2.0) there is no device,
+// so none.
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -1,7 +1,8 @@
-// Stands in for Plugin.Permissions (not served), as 005, 007 and 008 use it: CrossPermissions.Current answers
-// as this device's user does: every permission asked for is Granted (with no camera or microphone on the device,
-// granting them still gives the app no camera or recorder). PermissionsImplementation.OnRequestPermissionsResult is the Android activity's hook;
-// requests here are answered at once, so it has nothing to complete.
+// Stands in for Plugin.Permissions (not served), as Quaveno.Mobile.Forms.Core, Quaveno.Mobile.Platform and
+// Quaveno.Mobile.Platform.Android use it: CrossPermissions.Current answers as this device's user does: every
+// permission asked for is Granted (with no camera or microphone on the device, granting them still gives the app no
+// camera or recorder). PermissionsImplementation.OnRequestPermissionsResult is the Android activity's hook; requests
+// here are answered at once, so it has nothing to complete.
 using System;
 using System.Collections.Generic;
 using System.Linq;

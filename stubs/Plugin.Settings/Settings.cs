@@ -1,6 +1,6 @@
-// Stands in for Xam.Plugins.Settings (Plugin.Settings, not served), as 008's NativeUserSettings uses it:
-// CrossSettings.Current keeps the app's settings as Android keeps its shared preferences, here in a JSON file
-// per app (Settings.json in a folder named after the running Xamarin.Forms Application's assembly, else the
+// Stands in for Xam.Plugins.Settings (Plugin.Settings, not served), as Quaveno.Mobile.Platform's NativeUserSettings
+// uses it: CrossSettings.Current keeps the app's settings as Android keeps its shared preferences, here in a JSON
+// file per app (Settings.json in a folder named after the running Xamarin.Forms Application's assembly, else the
 // entry assembly, under the user's local application data folder), written on each change.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// Stand-in for the service back end: the REST routes the apps call through 015's Refit clients
-// (shared/reference/client-routes-called.tsv) and the plain image GETs. Filters and pages what the Db holds.
+// Stand-in for the service back end: the REST routes the apps call through Quaveno.Service.Shared.Clients'
+// Refit clients and the plain image GETs. Filters and pages what the Db holds.
 using System.Text.Json.Nodes;
 using static Quaveno.Stubs.Server.Db;
 

@@ -1,7 +1,7 @@
 // Stand-in for the service back end (the real Quaveno service cannot be had). It serves the REST routes the
-// apps call through 015's Refit clients, the plain image GETs, and the SignalR 2 hub "TagValues" (Hub.cs).
-// Its data comes from a JSON seed file (objects in the DTO shapes the clients read) and from what clients send,
-// kept in memory. Start: dotnet run --project stubs/Server -- <seed.json> [port]
+// apps call through Quaveno.Service.Shared.Clients' Refit clients, the plain image GETs, and the SignalR 2 hub
+// "TagValues" (Hub.cs). Its data comes from a JSON seed file (objects in the DTO shapes the clients read) and from
+// what clients send, kept in memory. Start: dotnet run --project stubs/Server -- <seed.json> [port]
 using System.Net;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -85,7 +85,7 @@ internal sealed class Db
     public static IResult Json(JsonNode node) => Results.Text(node?.ToJsonString(Options) ?? "null", "application/json");
     public static IResult Json(IEnumerable<JsonObject> items) => Json(new JsonArray(items.Select(x => x?.DeepClone()).ToArray()));
 
-    /// <summary>The HttpError {ID, Message, Errors} that 015's DomainExceptionHandler reads.</summary>
+    /// <summary>The HttpError {ID, Message, Errors} that Quaveno.Service.Shared.Clients' DomainExceptionHandler reads.</summary>
     public static IResult Error(int status, string message, string field = null) =>
         Results.Text(new JsonObject { ["ID"] = Guid.NewGuid().ToString(), ["Message"] = message,
             ["Errors"] = field == null ? null : new JsonObject { [field] = new JsonArray(message) } }.ToJsonString(Options), "application/json", null, status);

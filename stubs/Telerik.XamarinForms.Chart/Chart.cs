@@ -1,7 +1,7 @@
 // Stands in for Telerik UI for Xamarin's chart (Telerik.XamarinForms.Chart, not served), as the TrendsView and
-// LandingDataTagListView XAML and code of 003/009 use it: RadCartesianChart with axes, grid, behaviours and
-// LineSeries whose points come from ItemsSource through Category/Value bindings. On this text device the chart
-// draws each series as a line of text: its point count, range and last point; the chart behaviours are
+// LandingDataTagListView XAML and code of DataAnalytics and ProcessDisplay use it: RadCartesianChart with axes, grid,
+// behaviours and LineSeries whose points come from ItemsSource through Category/Value bindings. On this text device
+// the chart draws each series as a line of text: its point count, range and last point; the chart behaviours are
 // Forms behaviours attached to the chart (no point can be tapped here, so no point gets selected).
 using System;
 using System.Collections;

@@ -1,6 +1,7 @@
 // Stands in for Telerik UI for Xamarin's Telerik.XamarinForms.Common (not served): the shared types the
-// XAML of 009 declares as resources (AnimationSettings, RadPathGeometry/RadPathFigure/RadLineSegment used as
-// gauge indicator shapes) and the Orientation enum of the list view layouts.
+// XAML of DataAnalytics and ProcessDisplay declares as resources (AnimationSettings,
+// RadPathGeometry/RadPathFigure/RadLineSegment used as gauge indicator shapes) and the Orientation enum of the list
+// view layouts.
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 

@@ -1,8 +1,8 @@
 // Stands in for Telerik UI for Xamarin's RadListView (Telerik.XamarinForms.DataControls, not served), as the
-// 009 XAML (ModulesView, DashBoardView, LandingDataTagListView) and ModulesView.xaml.cs use it: a Forms
-// ListView (rows from ItemsSource through ItemTemplate, SelectedItem) that also raises Telerik's ItemTapped and
-// SelectionChanged events and keeps the layout, item styles and group descriptors it is given. Groups are not
-// formed: the rows show ungrouped.
+// DataAnalytics and ProcessDisplay XAML (ModulesView, DashBoardView, LandingDataTagListView) and ModulesView.xaml.cs
+// use it: a Forms ListView (rows from ItemsSource through ItemTemplate, SelectedItem) that also raises Telerik's
+// ItemTapped and SelectionChanged events and keeps the layout, item styles and group descriptors it is given. Groups
+// are not formed: the rows show ungrouped.
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;

@@ -1,8 +1,8 @@
 // Stands in for Telerik UI for Xamarin's gauges (Telerik.XamarinForms.DataVisualization, not served), as the
-// 009 XAML (ProcessDisplayDetailsView, DashBoardView, BarGraphsView, LandingDataTagListView) uses them:
-// RadRadialGauge and RadHorizontalGauge with a linear axis, ranges and needle/shape indicators whose values are
-// bound. On this text device a gauge reads as one line: its axis range and the value it points at (the needle,
-// or where no needle the end of its last range, the filled bar).
+// DataAnalytics and ProcessDisplay XAML (ProcessDisplayDetailsView, DashBoardView, BarGraphsView,
+// LandingDataTagListView) uses them: RadRadialGauge and RadHorizontalGauge with a linear axis, ranges and
+// needle/shape indicators whose values are bound. On this text device a gauge reads as one line: its axis range and
+// the value it points at (the needle, or where no needle the end of its last range, the filled bar).
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;

@@ -1,7 +1,7 @@
 // Stands in for Telerik UI for Xamarin's PDF viewer (Telerik.XamarinForms.PdfViewer) and Telerik Document
-// Processing's PdfFormatProvider (not served), as 005's DefaultPdfViewerView/ViewModel use them. The PDF is
-// read by the served PdfPig: Import gives a RadFixedDocument holding each page's text, and RadPdfViewer shows
-// one page at a time as text; the toolbar's items are buttons that zoom and turn pages.
+// Processing's PdfFormatProvider (not served), as Quaveno.Mobile.Forms.Core's DefaultPdfViewerView/ViewModel use
+// them. The PDF is read by the served PdfPig: Import gives a RadFixedDocument holding each page's text, and
+// RadPdfViewer shows one page at a time as text; the toolbar's items are buttons that zoom and turn pages.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,6 +1,7 @@
 // Stands in for Telerik UI for Xamarin's RadBusyIndicator (Telerik.XamarinForms.Primitives, not served), as
-// 005 (AutoUpdateView, DefaultPdfViewerView) and 006 (ReactionSummaryDetailsView) use it: a Forms view that
-// shows its Content while not busy and a running ActivityIndicator with the BusyContent while busy.
+// Quaveno.Mobile.Forms.Core (AutoUpdateView, DefaultPdfViewerView) and Quaveno.Mobile.Logbook
+// (ReactionSummaryDetailsView) use it: a Forms view that shows its Content while not busy and a running
+// ActivityIndicator with the BusyContent while busy.
 using Xamarin.Forms;
 
 namespace Telerik.XamarinForms.Primitives

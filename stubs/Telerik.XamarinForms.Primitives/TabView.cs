@@ -1,6 +1,6 @@
-// Stands in for Telerik UI for Xamarin's RadTabView (Telerik.XamarinForms.Primitives, not served), as 006
-// (ReactionSummaryDetailsView) and 009/003 (LandingDataTagListView) use it: a Forms view with a strip of tab
-// headers (tap one to select its tab) above or below the selected item's content.
+// Stands in for Telerik UI for Xamarin's RadTabView (Telerik.XamarinForms.Primitives, not served), as Logbook
+// (ReactionSummaryDetailsView) and ProcessDisplay and DataAnalytics (LandingDataTagListView) use it: a Forms view
+// with a strip of tab headers (tap one to select its tab) above or below the selected item's content.
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using Xamarin.Forms;

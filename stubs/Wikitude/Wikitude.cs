@@ -1,5 +1,5 @@
-// Stands in for the platform side of 010's augmented reality (the Wikitude SDK behind XamArchitectView, not
-// served): IWikitudeSupportService, registered with Xamarin.Forms' DependencyService for 010's
+// Stands in for the platform side of Quaveno.Mobile.ProcessEquipment's augmented reality (the Wikitude SDK behind
+// XamArchitectView, not served): IWikitudeSupportService, registered with Xamarin.Forms' DependencyService for its
 // RegisterXamarinDependency, answers that this device cannot track (AR needs a camera, and it has none), so
 // EquipmentInfoViewModel's AR command shows its "not supported" alert; ArchitectView is the IArchitect a
 // renderer would hand to XamArchitectView: it keeps the world it was told to load and has no camera view to

@@ -1,4 +1,5 @@
-// Stands in for ZXing.Net.Mobile.Forms.Android: Platform.Init, which 004 calls so the scanner renderers load.
+// Stands in for ZXing.Net.Mobile.Forms.Android: Platform.Init, which the DataAnalytics and ProcessDisplay Android
+// heads call so the scanner renderers load.
 namespace ZXing.Net.Mobile.Forms.Android
 {
     public static class Platform

@@ -1,7 +1,7 @@
-// Stands in for ZXing.Net.Mobile.Forms (not served), as 003/009/010 use it: ZXingBarcodeImageView encodes its
-// BarcodeValue in BarcodeFormat with BarcodeOptions through the served ZXing.Net and shows the code as a bitmap
-// image; ZXingScannerView and ZXingScannerPage read codes through the device camera, and this device has none,
-// so they never report a result.
+// Stands in for ZXing.Net.Mobile.Forms (not served), as DataAnalytics, ProcessDisplay and ProcessEquipment use it:
+// ZXingBarcodeImageView encodes its BarcodeValue in BarcodeFormat with BarcodeOptions through the served ZXing.Net
+// and shows the code as a bitmap image; ZXingScannerView and ZXingScannerPage read codes through the device camera,
+// and this device has none, so they never report a result.
 using System;
 using System.IO;
 using System.Windows.Input;

@@ -1,6 +1,7 @@
-// Stands in for ZXing.Net.Mobile's scanner (ZXing.Mobile, not served), as 003/009/010 and 004's start use it:
-// MobileBarcodeScanner scans through the device camera; this device has none, so a scan ends at once with no
-// result (null), as a scan the user cancels does. Results are the served ZXing.Net's Result.
+// Stands in for ZXing.Net.Mobile's scanner (ZXing.Mobile, not served), as DataAnalytics, ProcessDisplay,
+// ProcessEquipment and the Android heads' start use it: MobileBarcodeScanner scans through the device camera; this
+// device has none, so a scan ends at once with no result (null), as a scan the user cancels does. Results are the
+// served ZXing.Net's Result.
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
