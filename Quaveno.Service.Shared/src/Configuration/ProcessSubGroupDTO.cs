@@ -18,23 +18,23 @@ namespace Quaveno.Service.Shared.Configuration
     public class ProcessSubGroupDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mfk;
+        private int id;
 
         [DataMember(Order = 1)]
         public int ID
         {
-            get => mfk;
+            get => id;
             set
             {
                 // Equal values return early, so assigning the same ID raises no change notice.
-                if (mfk == value) return;
-                mfk = value;
+                if (id == value) return;
+                id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mfl;
+        private string name;
 
         [DataMember(Order = 2)]
         [Required(AllowEmptyStrings = false)]
@@ -42,19 +42,19 @@ namespace Quaveno.Service.Shared.Configuration
         [MaxLength(50)]
         public string Name
         {
-            get => mfl;
+            get => name;
             set
             {
                 // Ordinal comparison treats names that differ only in case as a change. Setting
                 // null over null stays silent.
-                if (string.Equals(mfl, value, StringComparison.Ordinal)) return;
-                mfl = value;
+                if (string.Equals(name, value, StringComparison.Ordinal)) return;
+                name = value;
                 OnPropertyChanged(nameof(Name));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mfm;
+        private int processGroupID;
 
         [DataMember(Order = 3)]
         [Display(Name = nameof(Strings.ProcessGroup), ResourceType = typeof(Strings))]
@@ -64,17 +64,17 @@ namespace Quaveno.Service.Shared.Configuration
             ErrorMessageResourceType = typeof(Strings))]
         public int ProcessGroupID
         {
-            get => mfm;
+            get => processGroupID;
             set
             {
-                if (mfm == value) return;
-                mfm = value;
+                if (processGroupID == value) return;
+                processGroupID = value;
                 OnPropertyChanged(nameof(ProcessGroupID));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mfn;
+        private string processGroup;
 
         /// <summary>
         /// Shares its display label with ProcessGroupID, so the group's name and its ID show the
@@ -84,61 +84,61 @@ namespace Quaveno.Service.Shared.Configuration
         [Display(Name = nameof(Strings.ProcessGroup), ResourceType = typeof(Strings))]
         public string ProcessGroup
         {
-            get => mfn;
+            get => processGroup;
             set
             {
-                if (string.Equals(mfn, value, StringComparison.Ordinal)) return;
-                mfn = value;
+                if (string.Equals(processGroup, value, StringComparison.Ordinal)) return;
+                processGroup = value;
                 OnPropertyChanged(nameof(ProcessGroup));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mfo;
+        private int editedBy;
 
         [DataMember(Order = 5)]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public int EditedBy
         {
-            get => mfo;
+            get => editedBy;
             set
             {
-                if (mfo == value) return;
-                mfo = value;
+                if (editedBy == value) return;
+                editedBy = value;
                 OnPropertyChanged(nameof(EditedBy));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mfp;
+        private string editedByName;
 
         [DataMember(Order = 6)]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public string EditedByName
         {
-            get => mfp;
+            get => editedByName;
             set
             {
-                if (string.Equals(mfp, value, StringComparison.Ordinal)) return;
-                mfp = value;
+                if (string.Equals(editedByName, value, StringComparison.Ordinal)) return;
+                editedByName = value;
                 OnPropertyChanged(nameof(EditedByName));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime mfq;
+        private DateTime editedTimestamp;
 
         [DataMember(Order = 7)]
         [Display(Name = nameof(Strings.EditedTimestamp), ResourceType = typeof(Strings))]
         public DateTime EditedTimestamp
         {
-            get => mfq;
+            get => editedTimestamp;
             set
             {
                 // Compares ticks only, so two times with the same ticks but a different Kind count
                 // as equal and raise no notice.
-                if (DateTime.Equals(mfq, value)) return;
-                mfq = value;
+                if (DateTime.Equals(editedTimestamp, value)) return;
+                editedTimestamp = value;
                 OnPropertyChanged(nameof(EditedTimestamp));
             }
         }

@@ -17,22 +17,22 @@ namespace Quaveno.Service.Shared.Configuration
     public class ProgramDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mfr;
+        private int id;
 
         [DataMember]
         public int ID
         {
-            get => mfr;
+            get => id;
             set
             {
-                if (mfr == value) return;
-                mfr = value;
+                if (id == value) return;
+                id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mfs;
+        private string name;
 
         [DataMember]
         [Required(AllowEmptyStrings = false)]
@@ -40,17 +40,17 @@ namespace Quaveno.Service.Shared.Configuration
         [MaxLength(50)]
         public string Name
         {
-            get => mfs;
+            get => name;
             set
             {
-                if (string.Equals(mfs, value, StringComparison.Ordinal)) return;
-                mfs = value;
+                if (string.Equals(name, value, StringComparison.Ordinal)) return;
+                name = value;
                 OnPropertyChanged(nameof(Name));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int? mft;
+        private int? portfolioID;
 
         /// <summary>
         /// Null fails Required and zero or a negative value fails the range, so a valid record
@@ -64,19 +64,19 @@ namespace Quaveno.Service.Shared.Configuration
             ErrorMessageResourceType = typeof(Strings))]
         public int? PortfolioID
         {
-            get => mft;
+            get => portfolioID;
             set
             {
                 // Compares through the property rather than the field, which gives the same result
                 // since the getter returns the field. Null to null is equal and raises no notice.
                 if (PortfolioID == value) return;
-                mft = value;
+                portfolioID = value;
                 OnPropertyChanged(nameof(PortfolioID));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mfu;
+        private string portfolio;
 
         /// <summary>
         /// Carries the business process name that goes with PortfolioID and shares its display
@@ -86,78 +86,78 @@ namespace Quaveno.Service.Shared.Configuration
         [Display(Name = nameof(Strings.BusinessProcess), ResourceType = typeof(Strings))]
         public string Portfolio
         {
-            get => mfu;
+            get => portfolio;
             set
             {
-                if (string.Equals(mfu, value, StringComparison.Ordinal)) return;
-                mfu = value;
+                if (string.Equals(portfolio, value, StringComparison.Ordinal)) return;
+                portfolio = value;
                 OnPropertyChanged(nameof(Portfolio));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mfv;
+        private int editedBy;
 
         [DataMember]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public int EditedBy
         {
-            get => mfv;
+            get => editedBy;
             set
             {
-                if (mfv == value) return;
-                mfv = value;
+                if (editedBy == value) return;
+                editedBy = value;
                 OnPropertyChanged(nameof(EditedBy));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mfw;
+        private string editedByName;
 
         [DataMember]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public string EditedByName
         {
-            get => mfw;
+            get => editedByName;
             set
             {
-                if (string.Equals(mfw, value, StringComparison.Ordinal)) return;
-                mfw = value;
+                if (string.Equals(editedByName, value, StringComparison.Ordinal)) return;
+                editedByName = value;
                 OnPropertyChanged(nameof(EditedByName));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime mfx;
+        private DateTime editedTimestamp;
 
         [DataMember]
         [Display(Name = nameof(Strings.EditedTimestamp), ResourceType = typeof(Strings))]
         public DateTime EditedTimestamp
         {
-            get => mfx;
+            get => editedTimestamp;
             set
             {
                 // Equal tick counts count as no change, whatever the Kind.
-                if (DateTime.Equals(mfx, value)) return;
-                mfx = value;
+                if (DateTime.Equals(editedTimestamp, value)) return;
+                editedTimestamp = value;
                 OnPropertyChanged(nameof(EditedTimestamp));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private PortfolioPerspective mfy;
+        private PortfolioPerspective perspective;
 
         [DataMember]
         [Display(Name = nameof(Strings.Perspective), ResourceType = typeof(Strings))]
         public PortfolioPerspective Perspective
         {
-            get => mfy;
+            get => perspective;
             set
             {
                 // Enum values compare by their underlying number, so only a different member
                 // raises a notice.
-                if (mfy == value) return;
-                mfy = value;
+                if (perspective == value) return;
+                perspective = value;
                 OnPropertyChanged(nameof(Perspective));
             }
         }

@@ -18,22 +18,22 @@ namespace Quaveno.Service.Shared.Configuration
     public class RiskDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName, Common.IRatable
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mfz;
+        private int id;
 
         [DataMember]
         public int ID
         {
-            get => mfz;
+            get => id;
             set
             {
-                if (mfz == value) return;
-                mfz = value;
+                if (id == value) return;
+                id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mga;
+        private string name;
 
         [DataMember]
         [Required(AllowEmptyStrings = false)]
@@ -41,17 +41,17 @@ namespace Quaveno.Service.Shared.Configuration
         [MaxLength(50)]
         public string Name
         {
-            get => mga;
+            get => name;
             set
             {
-                if (string.Equals(mga, value, StringComparison.Ordinal)) return;
-                mga = value;
+                if (string.Equals(name, value, StringComparison.Ordinal)) return;
+                name = value;
                 OnPropertyChanged(nameof(Name));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mgb;
+        private int riskGroupID;
 
         [DataMember]
         [Required]
@@ -61,17 +61,17 @@ namespace Quaveno.Service.Shared.Configuration
             ErrorMessageResourceType = typeof(Strings))]
         public int RiskGroupID
         {
-            get => mgb;
+            get => riskGroupID;
             set
             {
-                if (mgb == value) return;
-                mgb = value;
+                if (riskGroupID == value) return;
+                riskGroupID = value;
                 OnPropertyChanged(nameof(RiskGroupID));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mgc;
+        private string riskGroup;
 
         /// <summary>
         /// Holds the group name that goes with RiskGroupID, for display only. Nothing here keeps
@@ -81,11 +81,11 @@ namespace Quaveno.Service.Shared.Configuration
         [Display(Name = nameof(Strings.RiskGroup), ResourceType = typeof(Strings))]
         public string RiskGroup
         {
-            get => mgc;
+            get => riskGroup;
             set
             {
-                if (string.Equals(mgc, value, StringComparison.Ordinal)) return;
-                mgc = value;
+                if (string.Equals(riskGroup, value, StringComparison.Ordinal)) return;
+                riskGroup = value;
                 OnPropertyChanged(nameof(RiskGroup));
             }
         }
@@ -94,84 +94,84 @@ namespace Quaveno.Service.Shared.Configuration
         /// Starts true, so a new or default-built risk has the work permit enabled until someone
         /// clears it.
         /// </summary>
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool mgd = true;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] private bool safWorkPermitEnable = true;
 
         [DataMember]
         [Display(Name = nameof(Strings.SafWorkPermit), ResourceType = typeof(Strings))]
         public bool SAFWorkPermitEnable
         {
-            get => mgd;
+            get => safWorkPermitEnable;
             set
             {
-                if (mgd == value) return;
-                mgd = value;
+                if (safWorkPermitEnable == value) return;
+                safWorkPermitEnable = value;
                 OnPropertyChanged(nameof(SAFWorkPermitEnable));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mge;
+        private int editedBy;
 
         [DataMember]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public int EditedBy
         {
-            get => mge;
+            get => editedBy;
             set
             {
-                if (mge == value) return;
-                mge = value;
+                if (editedBy == value) return;
+                editedBy = value;
                 OnPropertyChanged(nameof(EditedBy));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mgf;
+        private string editedByName;
 
         [DataMember]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public string EditedByName
         {
-            get => mgf;
+            get => editedByName;
             set
             {
-                if (string.Equals(mgf, value, StringComparison.Ordinal)) return;
-                mgf = value;
+                if (string.Equals(editedByName, value, StringComparison.Ordinal)) return;
+                editedByName = value;
                 OnPropertyChanged(nameof(EditedByName));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime mgg;
+        private DateTime editedTimestamp;
 
         [DataMember]
         [Display(Name = nameof(Strings.EditedTimestamp), ResourceType = typeof(Strings))]
         public DateTime EditedTimestamp
         {
-            get => mgg;
+            get => editedTimestamp;
             set
             {
-                if (DateTime.Equals(mgg, value)) return;
-                mgg = value;
+                if (DateTime.Equals(editedTimestamp, value)) return;
+                editedTimestamp = value;
                 OnPropertyChanged(nameof(EditedTimestamp));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private RatingDTO mgh;
+        private RatingDTO rating;
 
         [DataMember]
         [Display(Name = nameof(Strings.Rating), ResourceType = typeof(Strings))]
         public RatingDTO Rating
         {
-            get => mgh;
+            get => rating;
             set
             {
                 // The static Equals handles null on either side. For a non-null value it defers to
                 // RatingDTO's own Equals, which may be reference equality, so even an equal copy
                 // can raise a notice.
-                if (Equals(mgh, value)) return;
-                mgh = value;
+                if (Equals(rating, value)) return;
+                rating = value;
                 OnPropertyChanged(nameof(Rating));
             }
         }

@@ -16,22 +16,22 @@ namespace Quaveno.Service.Shared.Configuration
     public class RiskGroupDTO : DataValidatingModel, IItem, IEntity, IEntity<int>, IName
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mgi;
+        private int id;
 
         [DataMember(Order = 1)]
         public int ID
         {
-            get => mgi;
+            get => id;
             set
             {
-                if (mgi == value) return;
-                mgi = value;
+                if (id == value) return;
+                id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mgj;
+        private string name;
 
         [DataMember(Order = 2)]
         [MaxLength(50)]
@@ -39,62 +39,62 @@ namespace Quaveno.Service.Shared.Configuration
         [Display(Name = nameof(Strings.RiskGroup), ResourceType = typeof(Strings))]
         public string Name
         {
-            get => mgj;
+            get => name;
             set
             {
                 // Case-sensitive ordinal check, so a change in case alone counts as an edit and
                 // raises a notice.
-                if (string.Equals(mgj, value, StringComparison.Ordinal)) return;
-                mgj = value;
+                if (string.Equals(name, value, StringComparison.Ordinal)) return;
+                name = value;
                 OnPropertyChanged(nameof(Name));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int mgk;
+        private int editedBy;
 
         [DataMember(Order = 3)]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public int EditedBy
         {
-            get => mgk;
+            get => editedBy;
             set
             {
-                if (mgk == value) return;
-                mgk = value;
+                if (editedBy == value) return;
+                editedBy = value;
                 OnPropertyChanged(nameof(EditedBy));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string mgl;
+        private string editedByName;
 
         [DataMember(Order = 4)]
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         public string EditedByName
         {
-            get => mgl;
+            get => editedByName;
             set
             {
-                if (string.Equals(mgl, value, StringComparison.Ordinal)) return;
-                mgl = value;
+                if (string.Equals(editedByName, value, StringComparison.Ordinal)) return;
+                editedByName = value;
                 OnPropertyChanged(nameof(EditedByName));
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime mgm;
+        private DateTime editedTimestamp;
 
         [DataMember(Order = 5)]
         [Display(Name = nameof(Strings.EditedTimestamp), ResourceType = typeof(Strings))]
         public DateTime EditedTimestamp
         {
-            get => mgm;
+            get => editedTimestamp;
             set
             {
                 // Same-tick timestamps raise no notice even when their Kind differs.
-                if (DateTime.Equals(mgm, value)) return;
-                mgm = value;
+                if (DateTime.Equals(editedTimestamp, value)) return;
+                editedTimestamp = value;
                 OnPropertyChanged(nameof(EditedTimestamp));
             }
         }

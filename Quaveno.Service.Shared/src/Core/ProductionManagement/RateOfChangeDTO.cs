@@ -18,51 +18,51 @@ namespace Quaveno.Service.Shared.Core.ProductionManagement
     public class RateOfChangeDTO : DataValidatingModel, IEntity, IRateChange<int>, IOrderable
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Int32 pje;
+        private Int32 id;
         [DataMember()]
         public Int32 ID
         {
-            get { return this.pje; }
+            get { return this.id; }
             set
             {
-                if (this.pje != value)
+                if (this.id != value)
                 {
-                    this.pje = value;
+                    this.id = value;
                     this.OnPropertyChanged("ID");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Int32 pjf;
+        private Int32 order;
         /// <summary>
         /// Order comes from IOrderable and sets the rule's position among its siblings.
         /// </summary>
         [DataMember()]
         public Int32 Order
         {
-            get { return this.pjf; }
+            get { return this.order; }
             set
             {
-                if (this.pjf != value)
+                if (this.order != value)
                 {
-                    this.pjf = value;
+                    this.order = value;
                     this.OnPropertyChanged("Order");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private GrowthDirection pjg;
+        private GrowthDirection growthDirection;
         [DataMember()]
         public GrowthDirection GrowthDirection
         {
-            get { return this.pjg; }
+            get { return this.growthDirection; }
             set
             {
-                if (this.pjg != value)
+                if (this.growthDirection != value)
                 {
-                    this.pjg = value;
+                    this.growthDirection = value;
                     this.OnPropertyChanged("GrowthDirection");
                 }
             }
@@ -73,69 +73,69 @@ namespace Quaveno.Service.Shared.Core.ProductionManagement
         /// accepted as given.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Single pjh;
+        private Single rangeStart;
         [DataMember()]
         public Single RangeStart
         {
-            get { return this.pjh; }
+            get { return this.rangeStart; }
             set
             {
                 // Single != is always true for NaN, so assigning NaN raises a notification every
                 // time, even when NaN is already stored.
-                if (this.pjh != value)
+                if (this.rangeStart != value)
                 {
-                    this.pjh = value;
+                    this.rangeStart = value;
                     this.OnPropertyChanged("RangeStart");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Single pji;
+        private Single rangeEnd;
         [DataMember()]
         public Single RangeEnd
         {
-            get { return this.pji; }
+            get { return this.rangeEnd; }
             set
             {
-                if (this.pji != value)
+                if (this.rangeEnd != value)
                 {
-                    this.pji = value;
+                    this.rangeEnd = value;
                     this.OnPropertyChanged("RangeEnd");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Int32 pjj;
+        private Int32 holdingTime;
         /// <summary>
         /// HoldingTime is a bare integer; its unit comes from whoever consumes the rule.
         /// </summary>
         [DataMember()]
         public Int32 HoldingTime
         {
-            get { return this.pjj; }
+            get { return this.holdingTime; }
             set
             {
-                if (this.pjj != value)
+                if (this.holdingTime != value)
                 {
-                    this.pjj = value;
+                    this.holdingTime = value;
                     this.OnPropertyChanged("HoldingTime");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Single pjk;
+        private Single delta;
         [DataMember()]
         public Single Delta
         {
-            get { return this.pjk; }
+            get { return this.delta; }
             set
             {
-                if (this.pjk != value)
+                if (this.delta != value)
                 {
-                    this.pjk = value;
+                    this.delta = value;
                     this.OnPropertyChanged("Delta");
                 }
             }

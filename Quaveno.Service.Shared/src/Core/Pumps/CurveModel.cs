@@ -27,7 +27,7 @@ namespace Quaveno.Service.Shared.Core.Pumps
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int pig;
+		private int id;
         /// <summary>
         /// Order fixes the data-contract member sequence; renumbering changes the serialised layout
         /// for any peer relying on it.
@@ -35,20 +35,20 @@ namespace Quaveno.Service.Shared.Core.Pumps
         [DataMember(Order=1)]
         public int ID
         {
-            get { return this.pig; }
+            get { return this.id; }
             set
             {
             	// An unchanged value returns before the field is written, so bindings see no
             	// redundant change events.
-            	if (this.pig == value)	return;
+            	if (this.id == value)	return;
 
-                this.pig = value;
+                this.id = value;
 				this.OnPropertyChanged("ID");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pih;
+		private string name;
         /// <summary>
         /// MaxLength caps the name at 50 characters, and NonDefaultRequired rejects an unset value
         /// during validation.
@@ -59,20 +59,20 @@ namespace Quaveno.Service.Shared.Core.Pumps
         [NonDefaultRequired]
         public string Name
         {
-            get { return this.pih; }
+            get { return this.name; }
             set
             {
             	// Ordinal comparison means a change that only alters case still counts as a change
             	// and raises a notification.
-            	if (string.Equals(this.pih, value, StringComparison.Ordinal))	return;
+            	if (string.Equals(this.name, value, StringComparison.Ordinal))	return;
 
-                this.pih = value;
+                this.name = value;
 				this.OnPropertyChanged("Name");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pii;
+		private string description;
         /// <summary>
         /// Description is capped at 250 characters; it is not required, so null passes validation.
         /// </summary>
@@ -81,72 +81,72 @@ namespace Quaveno.Service.Shared.Core.Pumps
         [MaxLength(250)]
         public string Description
         {
-            get { return this.pii; }
+            get { return this.description; }
             set
             {
-            	if (string.Equals(this.pii, value, StringComparison.Ordinal))	return;
+            	if (string.Equals(this.description, value, StringComparison.Ordinal))	return;
 
-                this.pii = value;
+                this.description = value;
 				this.OnPropertyChanged("Description");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pij;
+		private string secondaryDescription;
         [DataMember(Order=4)]
         public string SecondaryDescription
         {
-            get { return this.pij; }
+            get { return this.secondaryDescription; }
             set
             {
-            	if (string.Equals(this.pij, value, StringComparison.Ordinal))	return;
+            	if (string.Equals(this.secondaryDescription, value, StringComparison.Ordinal))	return;
 
-                this.pij = value;
+                this.secondaryDescription = value;
 				this.OnPropertyChanged("SecondaryDescription");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pik;
+		private string curveToken;
         [DataMember(Order=5)]
         public string CurveToken
         {
-            get { return this.pik; }
+            get { return this.curveToken; }
             set
             {
-            	if (string.Equals(this.pik, value, StringComparison.Ordinal))	return;
+            	if (string.Equals(this.curveToken, value, StringComparison.Ordinal))	return;
 
-                this.pik = value;
+                this.curveToken = value;
 				this.OnPropertyChanged("CurveToken");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pil;
+		private string title;
         [DataMember(Order=6)]
         public string Title
         {
-            get { return this.pil; }
+            get { return this.title; }
             set
             {
-            	if (string.Equals(this.pil, value, StringComparison.Ordinal))	return;
+            	if (string.Equals(this.title, value, StringComparison.Ordinal))	return;
 
-                this.pil = value;
+                this.title = value;
 				this.OnPropertyChanged("Title");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int pim;
+		private int curveId;
         [DataMember(Order=7)]
         public int CurveId
         {
-            get { return this.pim; }
+            get { return this.curveId; }
             set
             {
-            	if (this.pim == value)	return;
+            	if (this.curveId == value)	return;
 
-                this.pim = value;
+                this.curveId = value;
 				this.OnPropertyChanged("CurveId");
             }
         }
@@ -156,94 +156,94 @@ namespace Quaveno.Service.Shared.Core.Pumps
 		/// zero.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private byte? pin;
+		private byte? xAxisLabel;
         [DataMember(Order=8)]
         public byte? XAxisLabel
         {
-            get { return this.pin; }
+            get { return this.xAxisLabel; }
             set
             {
             	// Lifted equality on byte? treats two nulls as equal, so clearing an already empty
             	// label raises nothing.
-            	if (this.pin == value)	return;
+            	if (this.xAxisLabel == value)	return;
 
-                this.pin = value;
+                this.xAxisLabel = value;
 				this.OnPropertyChanged("XAxisLabel");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private byte? pio;
+		private byte? yAxisLabel;
         [DataMember(Order=9)]
         public byte? YAxisLabel
         {
-            get { return this.pio; }
+            get { return this.yAxisLabel; }
             set
             {
-            	if (this.pio == value)	return;
+            	if (this.yAxisLabel == value)	return;
 
-                this.pio = value;
+                this.yAxisLabel = value;
 				this.OnPropertyChanged("YAxisLabel");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pip;
+		private string xAxisUnit;
         [DataMember(Order=10)]
         public string XAxisUnit
         {
-            get { return this.pip; }
+            get { return this.xAxisUnit; }
             set
             {
-            	if (string.Equals(this.pip, value, StringComparison.Ordinal))	return;
+            	if (string.Equals(this.xAxisUnit, value, StringComparison.Ordinal))	return;
 
-                this.pip = value;
+                this.xAxisUnit = value;
 				this.OnPropertyChanged("XAxisUnit");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string piq;
+		private string yAxisUnit;
         [DataMember(Order=11)]
         public string YAxisUnit
         {
-            get { return this.piq; }
+            get { return this.yAxisUnit; }
             set
             {
-            	if (string.Equals(this.piq, value, StringComparison.Ordinal))	return;
+            	if (string.Equals(this.yAxisUnit, value, StringComparison.Ordinal))	return;
 
-                this.piq = value;
+                this.yAxisUnit = value;
 				this.OnPropertyChanged("YAxisUnit");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private ReferencePointAxis pir;
+		private ReferencePointAxis referencePointAxis;
         [DataMember(Order=12)]
         public ReferencePointAxis ReferencePointAxis
         {
-            get { return this.pir; }
+            get { return this.referencePointAxis; }
             set
             {
-            	if (this.pir == value)	return;
+            	if (this.referencePointAxis == value)	return;
 
-                this.pir = value;
+                this.referencePointAxis = value;
 				this.OnPropertyChanged("ReferencePointAxis");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int? pis;
+		private int? referencePointValue;
         [DataMember(Order=13)]
         public int? ReferencePointValue
         {
-            get { return this.pis; }
+            get { return this.referencePointValue; }
             set
             {
             	// Null and zero differ here, so changing null to 0 raises a notification.
-            	if (this.pis == value)	return;
+            	if (this.referencePointValue == value)	return;
 
-                this.pis = value;
+                this.referencePointValue = value;
 				this.OnPropertyChanged("ReferencePointValue");
             }
         }
@@ -253,34 +253,34 @@ namespace Quaveno.Service.Shared.Core.Pumps
 		/// other.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? pit;
+		private float? operationPointX;
         [DataMember(Order=14)]
         public float? OperationPointX
         {
-            get { return this.pit; }
+            get { return this.operationPointX; }
             set
             {
             	// Nullable.Equals uses float.Equals, which treats NaN as equal to NaN, so
             	// assigning NaN twice notifies only once, whereas == would report a change every
             	// time.
-            	if (Nullable.Equals(this.pit, value))	return;
+            	if (Nullable.Equals(this.operationPointX, value))	return;
 
-                this.pit = value;
+                this.operationPointX = value;
 				this.OnPropertyChanged("OperationPointX");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? piu;
+		private float? operationPointY;
         [DataMember(Order=15)]
         public float? OperationPointY
         {
-            get { return this.piu; }
+            get { return this.operationPointY; }
             set
             {
-            	if (Nullable.Equals(this.piu, value))	return;
+            	if (Nullable.Equals(this.operationPointY, value))	return;
 
-                this.piu = value;
+                this.operationPointY = value;
 				this.OnPropertyChanged("OperationPointY");
             }
         }
@@ -290,136 +290,136 @@ namespace Quaveno.Service.Shared.Core.Pumps
 		/// not check that a minimum stays below its maximum.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? piv;
+		private float? applicationMinimumX;
         [DataMember(Order=16)]
         public float? ApplicationMinimumX
         {
-            get { return this.piv; }
+            get { return this.applicationMinimumX; }
             set
             {
-            	if (Nullable.Equals(this.piv, value))	return;
+            	if (Nullable.Equals(this.applicationMinimumX, value))	return;
 
-                this.piv = value;
+                this.applicationMinimumX = value;
 				this.OnPropertyChanged("ApplicationMinimumX");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? piw;
+		private float? applicationMinimumY;
         [DataMember(Order=17)]
         public float? ApplicationMinimumY
         {
-            get { return this.piw; }
+            get { return this.applicationMinimumY; }
             set
             {
-            	if (Nullable.Equals(this.piw, value))	return;
+            	if (Nullable.Equals(this.applicationMinimumY, value))	return;
 
-                this.piw = value;
+                this.applicationMinimumY = value;
 				this.OnPropertyChanged("ApplicationMinimumY");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? pix;
+		private float? applicationMaximumX;
         [DataMember(Order=18)]
         public float? ApplicationMaximumX
         {
-            get { return this.pix; }
+            get { return this.applicationMaximumX; }
             set
             {
-            	if (Nullable.Equals(this.pix, value))	return;
+            	if (Nullable.Equals(this.applicationMaximumX, value))	return;
 
-                this.pix = value;
+                this.applicationMaximumX = value;
 				this.OnPropertyChanged("ApplicationMaximumX");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? piy;
+		private float? applicationMaximumY;
         [DataMember(Order=19)]
         public float? ApplicationMaximumY
         {
-            get { return this.piy; }
+            get { return this.applicationMaximumY; }
             set
             {
-            	if (Nullable.Equals(this.piy, value))	return;
+            	if (Nullable.Equals(this.applicationMaximumY, value))	return;
 
-                this.piy = value;
+                this.applicationMaximumY = value;
 				this.OnPropertyChanged("ApplicationMaximumY");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? piz;
+		private float? definitionMinimumX;
         [DataMember(Order=20)]
         public float? DefinitionMinimumX
         {
-            get { return this.piz; }
+            get { return this.definitionMinimumX; }
             set
             {
-            	if (Nullable.Equals(this.piz, value))	return;
+            	if (Nullable.Equals(this.definitionMinimumX, value))	return;
 
-                this.piz = value;
+                this.definitionMinimumX = value;
 				this.OnPropertyChanged("DefinitionMinimumX");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? pja;
+		private float? definitionMinimumY;
         [DataMember(Order=21)]
         public float? DefinitionMinimumY
         {
-            get { return this.pja; }
+            get { return this.definitionMinimumY; }
             set
             {
-            	if (Nullable.Equals(this.pja, value))	return;
+            	if (Nullable.Equals(this.definitionMinimumY, value))	return;
 
-                this.pja = value;
+                this.definitionMinimumY = value;
 				this.OnPropertyChanged("DefinitionMinimumY");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? pjb;
+		private float? definitionMaximumX;
         [DataMember(Order=22)]
         public float? DefinitionMaximumX
         {
-            get { return this.pjb; }
+            get { return this.definitionMaximumX; }
             set
             {
-            	if (Nullable.Equals(this.pjb, value))	return;
+            	if (Nullable.Equals(this.definitionMaximumX, value))	return;
 
-                this.pjb = value;
+                this.definitionMaximumX = value;
 				this.OnPropertyChanged("DefinitionMaximumX");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private float? pjc;
+		private float? definitionMaximumY;
         [DataMember(Order=23)]
         public float? DefinitionMaximumY
         {
-            get { return this.pjc; }
+            get { return this.definitionMaximumY; }
             set
             {
-            	if (Nullable.Equals(this.pjc, value))	return;
+            	if (Nullable.Equals(this.definitionMaximumY, value))	return;
 
-                this.pjc = value;
+                this.definitionMaximumY = value;
 				this.OnPropertyChanged("DefinitionMaximumY");
             }
         }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int pjd;
+		private int configurationID;
         [DataMember(Order=24)]
         public int ConfigurationID
         {
-            get { return this.pjd; }
+            get { return this.configurationID; }
             set
             {
-            	if (this.pjd == value)	return;
+            	if (this.configurationID == value)	return;
 
-                this.pjd = value;
+                this.configurationID = value;
 				this.OnPropertyChanged("ConfigurationID");
             }
         }

@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.Core.ProductionManagement.Expression
     public class ExpressionContainerDto : ExpressionContainerBase<PmFormulaParameterDto>
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Guid pjp;
+        private Guid storageElementGuid;
         /// <summary>
         /// This class does not keep the Guid and the integer ID consistent; each setter changes
         /// only its own field.
@@ -22,30 +22,30 @@ namespace Quaveno.Service.Shared.Core.ProductionManagement.Expression
         [DataMember]
         public Guid StorageElementGuid
         {
-            get { return this.pjp; }
+            get { return this.storageElementGuid; }
             set
             {
                 // Notifications go through the base class's OnPropertyChanged, and only when the
                 // value changes.
-                if (this.pjp != value)
+                if (this.storageElementGuid != value)
                 {
-                    this.pjp = value;
+                    this.storageElementGuid = value;
                     this.OnPropertyChanged("StorageElementGuid");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Int32 pjq;
+        private Int32 storageElementID;
         [DataMember]
         public Int32 StorageElementID
         {
-            get { return this.pjq; }
+            get { return this.storageElementID; }
             set
             {
-                if (this.pjq != value)
+                if (this.storageElementID != value)
                 {
-                    this.pjq = value;
+                    this.storageElementID = value;
                     this.OnPropertyChanged("StorageElementID");
                 }
             }

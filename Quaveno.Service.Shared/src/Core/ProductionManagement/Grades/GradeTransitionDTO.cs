@@ -14,59 +14,59 @@ namespace Quaveno.Service.Shared.Core.ProductionManagement.Grades
     public class GradeTransitionDTO : DataValidatingModel, IEntity
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Int32 pjl;
+        private Int32 id;
         [DataMember]
         public Int32 ID
         {
-            get { return this.pjl; }
+            get { return this.id; }
             set
             {
-                if (this.pjl != value)
+                if (this.id != value)
                 {
-                    this.pjl = value;
+                    this.id = value;
                     this.OnPropertyChanged("ID");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Int32 pjm;
+        private Int32 gradeID;
         /// <summary>
         /// GradeID and GradeUniqueID both name the grade; nothing here keeps the two in step.
         /// </summary>
         [DataMember]
         public Int32 GradeID
         {
-            get { return this.pjm; }
+            get { return this.gradeID; }
             set
             {
-                if (this.pjm != value)
+                if (this.gradeID != value)
                 {
-                    this.pjm = value;
+                    this.gradeID = value;
                     this.OnPropertyChanged("GradeID");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Guid pjn;
+        private Guid gradeUniqueID;
         [DataMember]
         public Guid GradeUniqueID
         {
-            get { return this.pjn; }
+            get { return this.gradeUniqueID; }
             set
             {
                 // Guid compares by value, so assigning an equal Guid raises no notification.
-                if (this.pjn != value)
+                if (this.gradeUniqueID != value)
                 {
-                    this.pjn = value;
+                    this.gradeUniqueID = value;
                     this.OnPropertyChanged("GradeUniqueID");
                 }
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime pjo;
+        private DateTime timestamp;
         /// <summary>
         /// DateTime equality compares ticks only and ignores Kind, so re-assigning the same instant
         /// as local or as UTC raises nothing.
@@ -74,12 +74,12 @@ namespace Quaveno.Service.Shared.Core.ProductionManagement.Grades
         [DataMember]
         public DateTime Timestamp
         {
-            get { return this.pjo; }
+            get { return this.timestamp; }
             set
             {
-                if (this.pjo != value)
+                if (this.timestamp != value)
                 {
-                    this.pjo = value;
+                    this.timestamp = value;
                     this.OnPropertyChanged("Timestamp");
                 }
             }
