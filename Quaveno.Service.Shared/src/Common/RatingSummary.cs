@@ -26,7 +26,7 @@ namespace Quaveno.Service.Shared.Common
                         return 0;
 
                     // Weighted mean: items (5, 2) and (3, 2) give (10 + 6) / 4 = 4.
-                    return (Items.Sum(o => (double)(o.Value * o.Count)) / this.Count);
+                    return (Items.Sum(o => o.Value * o.Count) / this.Count);
                 }
                 catch
                 {
@@ -41,7 +41,7 @@ namespace Quaveno.Service.Shared.Common
             get
             {
                 // Throws when Items is null.
-                return Items.Sum(o => (long)(o.Count));
+                return Items.Sum(o => o.Count);
             }
         }
 
@@ -52,7 +52,7 @@ namespace Quaveno.Service.Shared.Common
             {
                 // Returns the largest count, not the largest rating value. It returns 0 on an empty
                 // list, including when serializing a newly constructed summary.
-                return Items.Count == 0 ? 0 : Items.Max(o => (long)(o.Count));
+                return Items.Count == 0 ? 0 : Items.Max(o => o.Count);
             }
         }
 

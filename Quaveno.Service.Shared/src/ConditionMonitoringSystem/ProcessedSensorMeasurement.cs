@@ -255,7 +255,7 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
                     var stepSize = (float)measureTime / (float)totalFrequencies;
                     for (int i = 1; i <= totalFrequencies; i++)
                     {
-                        WaveFormFrequencies[i - 1] = (float)(i * stepSize);
+                        WaveFormFrequencies[i - 1] = i * stepSize;
 
                     }
                     var xyResult = WaveFormFrequencies.Zip(data, (left, right) => new Xy<double, double> { X = left, Y = right }).Where(filter).ToArray();

@@ -254,7 +254,7 @@ namespace Quaveno.Service.Shared.DataMining.NeuralNetwork
                 UniqueName = input.Description,
                 NodeName = input.Name,
                 NodeRule = DoubleNodeRule.Parse(input.NodeRule),
-                Value = input.Distribution.Where(distribution => !double.IsNaN(distribution.Value)).Select(distribution => (double)distribution.Value).FirstOrDefault()
+                Value = input.Distribution.Where(distribution => !double.IsNaN(distribution.Value)).Select(distribution => distribution.Value).FirstOrDefault()
             })
             .ToArray();
 
@@ -268,7 +268,7 @@ namespace Quaveno.Service.Shared.DataMining.NeuralNetwork
                                 .Select(a => new Attribute
                                 {
                                     Name = a.distribution.Name,
-                                    Value = (double)a.distribution.Value
+                                    Value = a.distribution.Value
                                 })
                                 .ToArray()
             })
@@ -286,7 +286,7 @@ namespace Quaveno.Service.Shared.DataMining.NeuralNetwork
                                 .Select(a => new Attribute
                                 {
                                     Name = a.distribution.Name,
-                                    Value = (double)a.distribution.Value
+                                    Value = a.distribution.Value
                                 })
                                 .ToArray()
             })
