@@ -161,9 +161,7 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
             VibrationFFT result = ConvertToVibrationFFT(lowpass);
             // The result of ConvertToVibrationFFT carries no Frequencies. The frequency scale is
             // rebuilt here from the sampling frequency.
-            VibrationFFT result2 = CalculateFFTAcc(result.Horizontal, result.Axial, result.Vertical, samplingFrequency);
-
-            return result2;
+            return CalculateFFTAcc(result.Horizontal, result.Axial, result.Vertical, samplingFrequency);
         }
 
         /// <summary>
