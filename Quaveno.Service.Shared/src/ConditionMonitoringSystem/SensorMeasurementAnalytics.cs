@@ -1,5 +1,6 @@
 using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.Connector.Spectral;
+using Ralronix.Domain.Common.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -152,7 +153,7 @@ namespace Quaveno.Service.Shared.ConditionMonitoringSystem
 					TagID = tag,
 					Timestamp = timestamp,
 					Value = (float)Math.Round(value.GetValueOrDefault(), 4),
-					Status = 192
+					Status = (byte)OpcQuality.GOOD
 				};
 			}
 		}
