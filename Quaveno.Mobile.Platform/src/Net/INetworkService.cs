@@ -1,26 +1,25 @@
 using System;
+
 using System.Threading.Tasks;
 
 namespace Quaveno.Mobile.Platform.Net
 {
-    public interface INetworkService
+    public interface INetworkService : IDownloadService
     {
         bool IsConnected { get; }
-        bool IsWifi { get; }
         bool IsMobile { get; }
+        bool IsWifi { get; }
 
-        Task Download(string url, string filename, string description = null, params Header[] headers);
-
-        /// <summary>
-        /// Fires false without probing while offline, and OnConnected fires only when connected.
-        /// </summary>
-        event EventHandler<bool> ServerReachabilityChanged;
-        event EventHandler<bool> StatusChanged;
         event EventHandler OnConnected;
+        /// <summary>
+        /// The bool argument carries the new state, so handlers need not read IsConnected again.
+        /// </summary>
+        event EventHandler<bool> StatusChanged;
+        event EventHandler<bool> ServerReachabilityChanged;
 
         /// <summary>
-        /// NetworkService uses 15 seconds when timeout is null.
+        /// The timeout is null unless the caller supplies one.
         /// </summary>
-        Task<bool> IsHostReachable(string host, TimeSpan? timeout = null);
+        Task<bool> IsHostReachable(string host, TimeSpan? timeout = default(TimeSpan?));
     }
 }
