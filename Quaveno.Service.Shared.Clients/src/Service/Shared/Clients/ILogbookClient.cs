@@ -10,102 +10,97 @@ using System.Threading.Tasks;
 namespace Quaveno.Service.Shared.Clients
 {
     /// <summary>
-    /// Methods without a verb attribute here carry no route of their own, so Refit cannot call them
-    /// through this interface alone; only the update checks name their routes.
+    /// Route prefix read by the Api attribute; every route below is relative to it, so changing it
+    /// moves all logbook endpoints.
     /// </summary>
+    [Api("api/logbook")]
     public interface ILogbookClient
     {
         /// <summary>
-        /// Refit sends each member of the options object as a query parameter, and collection
-        /// members repeat the key once per value rather than joining them.
+        /// Refit flattens the options object into query-string parameters, since a GET carries no
+        /// body.
         /// </summary>
-        Task<ObservableCollection<NoteDTO>> GetNotesInnerAsync([Query(CollectionFormat.Multi)] _NoteQueryOptions options, CancellationToken token = default(CancellationToken));
+        [Get("/notes")]
+        Task<ObservableCollection<NoteDTO>> GetNotesInnerAsync([Query(CollectionFormat.Multi)] _NoteQueryOptions options, CancellationToken token = default);
+        [Get("/notecreationoptions")]
         Task<NoteCreationOptionsDTO> GetNoteCreationOptionsAsync(CancellationToken token = default);
         /// <summary>
-        /// Returns an int, which the server chooses; for a new note this is presumably its id, but
-        /// only the type is fixed here.
+        /// Returns an int, likely the saved note's id, for both create and update since PUT is used
+        /// for each.
         /// </summary>
-        Task<int> SaveNoteAsync(NoteEditDTO note, CancellationToken token = default(CancellationToken));
+        [Put("/notes")]
+        Task<int> SaveNoteAsync([Body] NoteEditDTO note, CancellationToken token = default);
+        [Get("/notes/{id}/servicerequest")]
         Task<NoteServiceRequest> GetNoteServiceRequest(int id, CancellationToken token = default);
 
-        // Reactions
-        Task<ReactionEdit> ReactToPostAsync(int id, ReactionEdit reaction);
-
+        // notes reactions
+        [Put("/notes/{id}/reactions")]
+        Task<ReactionEdit> ReactToPostAsync(int id, [Body] ReactionEdit reaction);
+        [Get("/notes/{noteId}/reactionsummary")]
         Task<ReactionSummary> GetNoteReactionSummariesAsync(int noteId);
-
+        [Get("/notes/{noteId}/reactions")]
         Task<IList<ReactionSummaryDetails>> GetNoteReactionSummaryDetailsAsync(int noteId);
+        [Get("/notes/{noteId}/reactioncountsummary")]
         Task<ReactionSummaryDTO> GetReactionsCountSummaryAsync(int noteId);
         /// <summary>
-        /// The id array goes into the query string, so a very long list can make the request URL
-        /// too long.
+        /// POST only so the id array can travel in the body; it reads summaries for many notes in
+        /// one call.
         /// </summary>
-        Task<IList<ReactionSummaryDTO>> GetReactionsCountSummariesAsync(int[] noteIds);
-
-        //Groups
-        Task<ObservableCollection<GroupDTO>> GetGroupsAsync(AccessType accesstype = AccessType.Read, CancellationToken token = default(CancellationToken));
-
-        //Templates
-        Task<ObservableCollection<NoteTemplateDescription>> GetTemplatesAsync(NoteType? type = null, CancellationToken token = default(CancellationToken));
-
-        //Detailed template
-        Task<NoteTemplateDetail> GetTemplateAsync(int id, CancellationToken token = default(CancellationToken));
-
-        //Feedbacks
-        Task<ObservableCollection<FeedbackDTO>> GetFeedbacksAsync(int noteId, CancellationToken token = default(CancellationToken));
-
+        [Post("/notesreactioncountsummaries")]
+        Task<IList<ReactionSummaryDTO>> GetReactionsCountSummariesAsync([Body] int[] noteIds);
         /// <summary>
-        /// The server's copy of the feedback comes back, so use the returned object rather than the
-        /// one sent.
+        /// The access type is sent as a query parameter named accesstype, matching the parameter
+        /// name.
         /// </summary>
-        Task<FeedbackDTO> SendFeedbackAsync(FeedbackDTO feedbackDTO, CancellationToken token = default(CancellationToken));
-
-        //Feedback reactions
-        Task<ReactionEdit> ReactToFeedbackAsync(int feedbackId, ReactionEdit reaction, CancellationToken token = default(CancellationToken));
-
-        Task<ReactionSummary> GetFeedbackReactionSummariesAsync(int feedbackId, CancellationToken token = default(CancellationToken));
-
-        Task<IList<ReactionSummaryDetails>> GetFeedbackReactionSummaryDetailsAsync(int feedbackId, CancellationToken token = default(CancellationToken));
-
-        //Rankings
-        Task<ObservableCollection<TopHashtag>> TopHashtagsAsync(DateTime start, DateTime end, [AliasAs("limit")] int limit = 20, CancellationToken token = default(CancellationToken));
-
+        [Get("/groups")]
+        Task<ObservableCollection<GroupDTO>> GetGroupsAsync(AccessType accesstype, CancellationToken token = default);
         /// <summary>
-        /// Limit is sent under the key "limit"; with allGroups false the ranking is narrowed to a
-        /// subset of groups rather than covering every group.
+        /// When type is null Refit omits the parameter, so the server receives no type filter.
         /// </summary>
-        Task<ObservableCollection<TrendingTopic>> TrendingTopicsAsync(DateTime start, DateTime end, bool allGroups = false, [AliasAs("limit")] int limit = 20, CancellationToken token = default(CancellationToken));
+        [Get("/templates")]
+        Task<ObservableCollection<NoteTemplateDescription>> GetTemplatesAsync(NoteType? type = null, CancellationToken token = default);
+        [Get("/templates/{id}")]
+        Task<NoteTemplateDetail> GetTemplateAsync(int id, CancellationToken token = default);
 
-        Task<ObservableCollection<Contribution>> TopContributorsAsync(DateTime start, DateTime end, bool allGroups = false, [AliasAs("limit")] int limit = 20, CancellationToken token = default(CancellationToken));
+        // feedback
+        [Get("/feedbacks")]
+        Task<ObservableCollection<FeedbackDTO>> GetFeedbacksAsync(int noteId, CancellationToken token = default);
+        [Put("/feedbacks")]
+        Task<FeedbackDTO> SendFeedbackAsync([Body]FeedbackDTO feedbackDTO, CancellationToken token = default);
+        [Put("/feedbacks/{feedbackId}/reactions")]
+        Task<ReactionEdit> ReactToFeedbackAsync(int feedbackId, [Body] ReactionEdit reaction, CancellationToken token = default);
+        [Get("/feedbacks/{feedbackId}/reactionsummary")]
+        Task<ReactionSummary> GetFeedbackReactionSummariesAsync(int feedbackId, CancellationToken token = default);
+        [Get("/feedbacks/{feedbackId}/reactions")]
+        Task<IList<ReactionSummaryDetails>> GetFeedbackReactionSummaryDetailsAsync(int feedbackId, CancellationToken token = default);
 
+        // stats
+        [Get("/tophashtags")]
+        Task<ObservableCollection<TopHashtag>> TopHashtagsAsync(System.DateTime start, System.DateTime end, int limit, CancellationToken token = default);
         /// <summary>
-        /// Start and end bound the period; callers keep start before end, as no check is made on
-        /// this side.
+        /// allGroups and limit go into the query as well; limit caps how many entries come back.
         /// </summary>
-        Task<ObservableCollection<Contribution>> GetUserContributionAsync(DateTime start, DateTime end, CancellationToken token = default(CancellationToken));
-
+        [Get("/trendingtopics")]
+        Task<ObservableCollection<TrendingTopic>> TrendingTopicsAsync(System.DateTime start, System.DateTime end, bool allGroups,int limit, CancellationToken token = default);
+        [Get("/topcontributors")]
+        Task<ObservableCollection<Contribution>> TopContributorsAsync(DateTime start, DateTime end, bool allGroups, int limit, CancellationToken token = default);
+        [Get("/contribution")]
+        Task<ObservableCollection<Contribution>> GetUserContributionAsync(DateTime start, DateTime end, CancellationToken token = default);
+        [Get("/contributionsummary")]
+        Task<ContributionSummary> GetContributionSummaryAsync(DateTime start, DateTime end, bool allGroups = false, int limit = 20, CancellationToken token = default);
         /// <summary>
-        /// Unlike the ranking calls, limit has no alias here and is sent under the parameter name.
+        /// maxCount defaults to 5 when the caller leaves it out, and it is always sent.
         /// </summary>
-        Task<ContributionSummary> GetContributionSummaryAsync(DateTime start, DateTime end, bool allGroups = false, int limit = 20, CancellationToken token = default(CancellationToken));
-
-
-        // Updates
-
-        /// <summary>Gets notes for providing updates since a given timestamp.</summary>
-        /// <param name="since">The timestamp since when updated notes may be returned.</param>
-        /// <param name="maxCount">The maximum number of notes to return, 100 by default.</param>
-        /// <returns>The update report for the notes.</returns>
-        Task<NotesUpdateReport> GetUpdatesAsync(DateTime since, int maxCount = 100);
-
-        /// <summary>Counts the number of notes that have been created or updated since a given timestamp.</summary>
-        /// <param name="since">The timestamp since when updates are counted.</param>
-        [Get("/LogbookUpdates/Count")]
+        [Get("/updates")]
+        Task<NotesUpdateReport> GetUpdatesAsync(DateTime since, int maxCount = 5);
+        [Get("/updates/count")]
         Task<int> UpdatesCountAsync(DateTime since);
-
-        /// <summary>Checks whether notes have been updated since a given timestamp.</summary>
-        /// <param name="since">The timestamp since when updates are checked.</param>
-        /// <returns>True if notes have been updated or added, otherwise false.</returns>
-        [Get("/LogbookUpdates")]
+        /// <summary>
+        /// Cheaper than the two calls above when only presence of updates since the given time
+        /// matters.
+        /// </summary>
+        [Get("/updates/exist")]
         Task<bool> CheckUpdatesAsync(DateTime since);
+
     }
 }

@@ -5,50 +5,43 @@ using System.Threading.Tasks;
 
 namespace Quaveno.Service.Shared.Clients
 {
-    /// <summary>
-    /// Client proxy for process display models.
-    /// </summary>
+    [Api("api/processdisplays")]
     public interface IProcessDisplayClient
     {
-        [Get("/ProcessDisplayModels")]
+        /// <summary>
+        /// Empty route so the request hits the api/processdisplays prefix itself.
+        /// </summary>
+        [Get("")]
         Task<ICollection<Model>> GetModelsAsync();
 
-        [Get("/ProcessDisplayModels/{id}")]
+        [Get("/{id}")]
         Task<Model> GetModelAsync(int id);
 
-        [Get("/ProcessDisplayModels/{modelId}/Objects")]
+        [Get("/{modelId}/objects")]
         Task<BaseObject[]> GetObjectsAsync(int modelId);
 
         /// <summary>
-        /// A null maxHeight leaves the height placeholder empty, so the server picks the image
-        /// size.
+        /// maxHeight is omitted from the query when null; the raw image bytes come back.
         /// </summary>
-        [Get("/ProcessDisplayModels/{id}/Image?height={maxHeight}")]
-        Task<byte[]> GetModelBackgroundAsync(int id, int? maxHeight);
+        [Get("/{id}/background")]
+        Task<byte[]> GetModelBackgroundAsync(int id, int? maxHeight = null);
 
         /// <summary>
-        /// The object type travels in the query, so the same id can resolve to different objects
-        /// depending on the type given.
+        /// objectType travels as a query parameter next to the id in the route.
         /// </summary>
-        [Get("/ProcessDisplayObjects/{id}/?objectType={objectType}")]
+        [Get("/objects/{id}")]
         Task<BaseObject> GetObjectAsync(int id, ObjectType objectType);
 
-        /// <summary>
-        /// Gets the menus the user has access to.
-        /// </summary>
-        [Get("/ProcessDisplayMenus")]
+        [Get("/menus")]
         Task<IList<Menu>> GetMenusAsync();
 
-        /// <summary>
-        /// Gets the items of a menu.
-        /// </summary>
-        [Get("/ProcessDisplayMenus/{id}/Items")]
+        [Get("/menus/{id}/items")]
         Task<IList<MenuItem>> GetMenuItemsAsync(int id);
 
         /// <summary>
-        /// Thumbnails come back as one raw byte array, not one entry per menu item.
+        /// Returns raw bytes of a single thumbnail despite the plural name.
         /// </summary>
-        [Get("/ProcessDisplayMenus/{id}/Thumbnails")]
+        [Get("/menus/{id}/thumbnail")]
         Task<byte[]> GetMenuThumbnailsAsync(int id);
     }
 }
