@@ -1,55 +1,56 @@
 using System;
 using System.Linq;
-using System.Collections.Generic;
 using System.Reflection;
-
-[AttributeUsage (AttributeTargets.Assembly | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Module)]
-public class MethodDecoratorAttribute : Attribute, IMethodDecorator
+using Ralronix.Domain.Common;
+namespace Quaveno.Shared.Core
 {
-    private IEnumerable<PropertyInfo> _properties;
+	/// <summary>
+	/// Base for method decorators. The hooks do nothing by default except OnException.
+	/// </summary>
+	public abstract class MethodDecoratorAttribute : Attribute, IMethodDecorator
+	{
+		// instance, method and args can be captured here and stored in attribute instance fields
+		// for future usage in OnEntry/OnExit/OnException methods
 
+		public virtual void Init(object instance, MethodBase method, object[] args)
+		{
+		}
 
-    public MethodBase DecoratedMethod
-    {
-        get;
-        private set;
-    }
+		/// <summary>
+		/// Gets the description for the MethodDescriptionAttribute or the method name
+		/// </summary>
+		protected virtual string MethodDescription
+		{
+			get
+			{
+                // Reads MethodDescriptionAttribute from this type's OnException method, matching
+                // the name case-insensitively. Falls back to the attribute's type name.
+                var attrib = this.GetType().GetRuntimeMethods().FirstOrDefault(m => string.Equals(m.Name, nameof(OnException), StringComparison.OrdinalIgnoreCase)).GetCustomAttribute<MethodDescriptionAttribute>();
+    			if (attrib != null)
+					return attrib.Description;
+				return this.GetType().Name;
+			}
+		}
 
-    public MethodDecoratorAttribute () {
-        _properties = GetType ().GetRuntimeProperties ().Where (p => p.CanRead && p.CanWrite );
-    }
-
-    public string MethodDescription { get; private set; }
-
-    public virtual void Init (object instance, MethodBase method, object[] args)
-    {
-        // Runs before MethodDescription is assigned, because the copy below also overwrites
-        // MethodDescription with the value from the attribute instance.
-        UpdateFromInstance (method);
-        MethodDescription = method.DeclaringType.Name + "." + method.Name;
-    }
-
-    public virtual void OnEntry ()
-    {
-    }
-
-    public virtual void OnExit ()
-    {
-    }
-
-    public virtual void OnException (Exception exception)
-    {
-    }
-
-    void UpdateFromInstance (MethodBase method) {
-        // Reads back the attribute instance applied to the method and copies every read/write
-        // property from it, so values set at the usage site reach this decorator.
-        var instance = method.GetCustomAttribute (this.GetType ());
-        if (instance != null) {
-            foreach (var p in _properties) {
-                p.SetValue (this, p.GetValue (instance));
-            }
+		public virtual void OnEntry()
+        {
         }
-        DecoratedMethod = method;
-    }
+
+		public virtual void OnExit()
+		{
+		}
+
+		public virtual void OnException(Exception exception)
+		{
+			Platform.ExecuteSafely(exception.LogIfDebug);
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Method)]
+	public class MethodDescriptionAttribute : Attribute
+	{
+		public MethodDescriptionAttribute(string description) => Description = description;
+
+		public string Description { get; }
+	}
 }
