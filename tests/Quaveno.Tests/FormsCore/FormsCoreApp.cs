@@ -21,7 +21,7 @@ namespace Quaveno.Tests.FormsCore
     /// <summary>The app the tests start: the shared screens with the default bootstrapper.</summary>
     public class TestApp : Application<DefaultBootstrapper> { }
 
-    /// <summary>What the device answers about itself (007's DeviceInfo on a phone).</summary>
+    /// <summary>What the device answers about itself (Quaveno.Mobile.Platform.Android's DeviceInfo on a phone).</summary>
     sealed class TestDevice : IDeviceInfo
     {
         public int ScreenHeight => 640;
@@ -39,7 +39,7 @@ namespace Quaveno.Tests.FormsCore
         public Task<Stream> TakeScreenshot(short compressionQuality = 90) => Task.FromResult<Stream>(new MemoryStream());
     }
 
-    /// <summary>The portable media service (007's Android one derives from it).</summary>
+    /// <summary>The portable media service (Quaveno.Mobile.Platform.Android's one derives from it).</summary>
     sealed class PortableMedia : Quaveno.Mobile.Platform.Media.MediaService { }
 
     /// <summary>

@@ -1,5 +1,5 @@
-// Starts the Logbook app (006) the way its Android head does (Forms.Init, App, SendStart on the main looper),
-// against the server stand-in started in-process on a free loopback port with this folder's seed.
+// Starts the Logbook app (Quaveno.Mobile.Logbook) the way its Android head does (Forms.Init, App, SendStart on the
+// main looper), against the server stand-in started in-process on a free loopback port with this folder's seed.
 using System;
 using System.IO;
 using System.Linq;
@@ -34,7 +34,8 @@ namespace Quaveno.Tests.Logbook
     }
 
     /// <summary>
-    /// The Android services 007 registers for the app; here every member does nothing and returns its default.
+    /// The Android services Quaveno.Mobile.Platform.Android registers for the app; here every member does nothing and
+    /// returns its default.
     /// </summary>
     public class Inert : DispatchProxy
     {

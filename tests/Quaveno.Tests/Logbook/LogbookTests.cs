@@ -1,4 +1,4 @@
-// One test per Logbook job (issue 10's "Done"), driving the view models the app creates, against the server stand-in.
+// One test per Logbook job, driving the view models the app creates, against the server stand-in.
 using System;
 using System.Linq;
 using System.Net.Http;

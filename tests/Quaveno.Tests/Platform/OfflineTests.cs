@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Quaveno.Tests.MobilePlatform
 {
-    /// <summary>008's offline attachment cache and offline store, on this machine's disk and loopback.</summary>
+    /// <summary>Quaveno.Mobile.Platform's offline attachment cache and offline store, on this machine's disk and loopback.</summary>
     [Collection("Settings")]
     public class OfflineTests
     {

@@ -20,11 +20,11 @@ using Xunit;
 
 namespace Quaveno.Tests.MobilePlatform
 {
-    /// <summary>008's portable services as the apps use them, on this machine's disk and loopback.</summary>
+    /// <summary>Quaveno.Mobile.Platform's portable services as the apps use them, on this machine's disk and loopback.</summary>
     [Collection("Settings")]
     public class PlatformServicesTests
     {
-        /// <summary>A folder-backed file system, for when no platform registers one (007 does in the apps).</summary>
+        /// <summary>A folder-backed file system, for when no platform registers one (Quaveno.Mobile.Platform.Android does in the apps).</summary>
         public class DiskProxy : DispatchProxy
         {
             string _path;
@@ -171,7 +171,7 @@ namespace Quaveno.Tests.MobilePlatform
         }
     }
 
-    /// <summary>007's file server, as the apps get it through IHTTPServerFactory.</summary>
+    /// <summary>Quaveno.Mobile.Platform.Android's file server, as the apps get it through IHTTPServerFactory.</summary>
     [Collection("Settings")]
     public class FileServerTests
     {

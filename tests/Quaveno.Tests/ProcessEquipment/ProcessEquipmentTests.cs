@@ -30,7 +30,8 @@ namespace Quaveno.Tests.ProcessEquipment
 
     public class EquipmentTestApp : Application<DefaultProcessEquipmentBootstrapper> { }
 
-    /// <summary>The app head, as 004's: the [Application] class and the launcher activity on 007's wrappers.</summary>
+    /// <summary>The app head, as Quaveno.Mobile.DataAnalytics.Android's: the [Application] class and the launcher activity on
+    /// Quaveno.Mobile.Platform.Android's wrappers.</summary>
     [Activity(Label = "ProcessEquipment", MainLauncher = true)]
     public class EquipmentLaunchActivity : PlatformAndroid::Quaveno.Mobile.Platform.DefaultNativeAppWrapper<EquipmentTestApp, DefaultProcessEquipmentBootstrapper> { }
 
