@@ -270,10 +270,10 @@ internal static partial class Api
         }, false);
         foreach (var kind in new[] { "content", "preview" })
         {
-            on("GET", "/api/attachments/{entity}/{id:guid}/" + kind, r => File(db, $"attachments/{r.Id_()}"), true);
-            on("GET", "/api/attachments/{entity}/{id:guid}/" + kind + "/{name}", r => File(db, $"attachments/{r.Id_()}"), true);
+            on("GET", "/api/attachments/{entity}/{id:guid}/" + kind, r => File(db, $"attachments/{r.GuidId()}"), true);
+            on("GET", "/api/attachments/{entity}/{id:guid}/" + kind + "/{name}", r => File(db, $"attachments/{r.GuidId()}"), true);
         }
     }
 
-    static string Id_(this Req r) => Guid.Parse(r.R("id")).ToString();
+    static string GuidId(this Req r) => Guid.Parse(r.R("id")).ToString();
 }
