@@ -54,7 +54,7 @@ namespace Quaveno.Tests.MobilePlatform
         }
 
         static readonly string Root = Path.Combine(Path.GetTempPath(), "quaveno-platform-" + Guid.NewGuid().ToString("N"));
-        static string _path;
+        static string _requestedPath;
 
         public PlatformServicesTests()
         {
@@ -84,7 +84,7 @@ namespace Quaveno.Tests.MobilePlatform
                 while (listener.IsListening)
                 {
                     var context = await listener.GetContextAsync();
-                    _path = context.Request.RawUrl;
+                    _requestedPath = context.Request.RawUrl;
                     var bytes = respond();
                     context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     context.Response.Close();
@@ -136,7 +136,7 @@ namespace Quaveno.Tests.MobilePlatform
 
                 await new OfflineAttachmentsService().DownloadAndSaveAttachment(attachment);
 
-                Assert.EndsWith("/content/pump%20report%20%232.txt?maxHeight=750", _path);
+                Assert.EndsWith("/content/pump%20report%20%232.txt?maxHeight=750", _requestedPath);
             }
         }
 
