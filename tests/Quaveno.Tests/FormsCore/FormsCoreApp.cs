@@ -89,7 +89,7 @@ namespace Quaveno.Tests.FormsCore
                 forms.SendStart();
             });
             await Until(() => Bootstrapper.IsStarted);
-            app._screen = new Timer(_ => OnMain(Show), null, 0, 100);
+            app._showTimer = new Timer(_ => OnMain(Show), null, 0, 100);
             return app;
         }
 
@@ -114,7 +114,7 @@ namespace Quaveno.Tests.FormsCore
             return vm;
         }
 
-        Timer _screen;
+        Timer _showTimer;
 
         /// <summary>What the device's screen does as it draws: the pages on view get their platform (alerts show).</summary>
         static void Show()
