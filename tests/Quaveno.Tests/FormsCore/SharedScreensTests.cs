@@ -42,7 +42,7 @@ namespace Quaveno.Tests.FormsCore
         public async Task LoginWithTheRightPasswordOpensHome()
         {
             var app = await Get();
-            var login = await app.LogIn("ana", "ana123");
+            await app.LogIn("ana", "ana123");
 
             Assert.True(Settings.UserSettings.IsAuthenticated);
             Assert.Equal("ana@plant.example", Settings.UserSettings.Email);
