@@ -48,18 +48,18 @@ namespace Quaveno.Shared.Core
 
             // Publish plus RefCount runs the inner subscription only once, for the first observer,
             // and disposes it with the last one.
-            var subscribeWith =
+            return
                         Observable.Create<TEvent>
                         (
                             observer =>
                             {
-                                var isSubscribed = subject.OfType<TEvent>().Subscribe(observer);
+                                var subscription = subject.OfType<TEvent>().Subscribe(observer);
                                 if (EmitDebugEvents)
                                     Push(new RootSubscriptionOf<TEvent>());
 
                                 return new CompositeDisposable
                                 {
-                                    isSubscribed,
+                                    subscription,
                                     Disposable.Create(() =>
                                     {
                                         if (EmitDebugEvents)
@@ -82,8 +82,6 @@ namespace Quaveno.Shared.Core
                         )
                         .Publish()
                         .RefCount();
-
-            return subscribeWith;
         }
 
         /// <summary>
