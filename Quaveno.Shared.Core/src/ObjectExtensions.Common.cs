@@ -7,7 +7,7 @@ namespace Quaveno.Shared.Core
 {
 	public static class ObjectExtensions
 	{
-		public static bool IsNotNull(this object? T) => (T != null) ? true : false;
+		public static bool IsNotNull(this object? @object) => (@object != null) ? true : false;
 
 		public static T AssignAndRaise<T>(this T value, ref T field, System.Action<string> handler, [CallerMemberName] string member = "", string[] additionalMembers = null)
 		{

@@ -72,7 +72,7 @@ namespace Ralronix.Domain.Common.Extensions
         }
 
 
-        public static bool IsNotNull(this object T) => T != null;
+        public static bool IsNotNull(this object @object) => @object != null;
 
         public static T With<T>(this T @object, Action<T> action)
         {
