@@ -351,7 +351,7 @@ namespace Ralronix.Domain.Common.Extensions
         /// Returns true if /reference is to one of the references passed in.
         /// </summary>
         /// <returns>Returns true if /reference is to one of the references passed in.</returns>
-        public static bool IsOneOf<Enum>(this Enum @enum, params Enum[] options)
+        public static bool IsOneOf<T>(this T @enum, params T[] options)
             => options.Contains(@enum);
     }
 }
