@@ -29,8 +29,8 @@ namespace Ralronix.Domain.Common.Entities
         public static implicit operator UniversalDateTime(string value)
         {
             var dateTime = new UniversalDateTime();
-            var dateStr = Convert.ToDateTime(value);
-            dateTime.DateTimeTicks = dateStr.ToUniversalTime().Ticks;
+            var parsed = Convert.ToDateTime(value);
+            dateTime.DateTimeTicks = parsed.ToUniversalTime().Ticks;
             return dateTime;
         }
 
