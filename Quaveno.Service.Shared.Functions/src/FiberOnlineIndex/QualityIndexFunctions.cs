@@ -148,8 +148,8 @@ namespace Quaveno.Service.Shared.Functions.FiberOnlineIndex
             errorSum = 0;
             for (int i = 0; i < factors.Length; i++)
             {
-                dynamic factorName = factors[i];
-                var scale = qualityIndexScale[factorName.FactorName.ToString()];
+                dynamic factor = factors[i];
+                var scale = qualityIndexScale[factor.FactorName.ToString()];
                 
                 // NaN shares add nothing to the uncertainty sum.
                 if (!Double.IsNaN(scale.ContributionToUncertainty))
