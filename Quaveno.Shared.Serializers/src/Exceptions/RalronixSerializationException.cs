@@ -48,9 +48,7 @@ namespace Quaveno.Shared.Serializers.Exceptions
 
             // One bullet line per key; the key itself is left out and only that entry's errors are
             // joined with commas.
-            var message = string.Join(Environment.NewLine, errors.Select(o => $"• {string.Join(", ", o.Value)}"));
-    
-            return message;
+            return string.Join(Environment.NewLine, errors.Select(o => $"• {string.Join(", ", o.Value)}"));
         }
     }
 }

@@ -113,8 +113,7 @@ namespace Quaveno.Shared.Serializers.Utils {
     /// </summary>
     public static List<SerializedPropertyItem> LoadHeadersFromType(Type type) {
       var dType = GetTemplateType(type);
-      var flatdType = FlattenTypeToList(dType);
-      return flatdType;
+      return FlattenTypeToList(dType);
     }
 
     private static Type GetTemplateType(Type type) {
@@ -201,11 +200,9 @@ namespace Quaveno.Shared.Serializers.Utils {
       var dType = typeof(T).GetTypeInfo();
       var templateType = GetTemplateType(typeof(T));
       var parsedItems = GetParsedItemsFromDictionary(templateType, contentLines, parseMap);
-      var item = dType.IsGenericType ? (T)(object)parsedItems :
+      return dType.IsGenericType ? (T)(object)parsedItems :
                  dType.IsArray ? (T)(object)ToTypedArray(parsedItems, templateType) :
                  (T)parsedItems[0];
-
-      return item;
     }
 
     private static Array ToTypedArray(IList items, Type elementType) {
