@@ -74,9 +74,7 @@ namespace Ralronix.Domain.Common
 
             // Strings.ErrorMessage_Detail_Fmt takes the list as its {0} argument; the list starts
             // with a line break.
-            var message = string.Format(Strings.ErrorMessage_Detail_Fmt, Environment.NewLine + string.Join(Environment.NewLine, errors.Select(o => $"• {string.Join(", ", o.Value)}")));
-
-            return message;
+            return string.Format(Strings.ErrorMessage_Detail_Fmt, Environment.NewLine + string.Join(Environment.NewLine, errors.Select(o => $"• {string.Join(", ", o.Value)}")));
         }
 
         // This was done to enable the injection of the Id in an already thrown Exception from a lower tier service. Known use: Model validation inside Domain services.

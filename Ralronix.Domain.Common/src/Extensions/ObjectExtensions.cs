@@ -31,15 +31,13 @@ namespace Ralronix.Domain.Common.Extensions
         {
             // Uses the static type T, not the runtime type. Each value is stored as its own JSON
             // text, so strings keep their quotes.
-            var dictionary = typeof(T).GetProperties(flags)
+            return typeof(T).GetProperties(flags)
                                    .Select(propertyInfo => new
                                    {
                                        propertyInfo.Name,
                                        Value = JsonConvert.SerializeObject(propertyInfo.GetValue(@object))
                                    })
                                    .ToDictionary(o => o.Name, o => o.Value);
-
-            return dictionary;
         }
 
         public static void SetPropertiesFromJsonDictionary<T>(
