@@ -66,7 +66,7 @@ namespace Quaveno.Service.Shared.Clients
         /// empty array stays empty.
         /// </summary>
         public static implicit operator _NoteQueryOptions(NoteQueryOptions options) {
-            _NoteQueryOptions result = new _NoteQueryOptions() {
+            return new _NoteQueryOptions() {
                 Offset = options.Offset,
                 MaxResults = options.MaxResults,
                 SearchText = options.SearchText,
@@ -87,7 +87,6 @@ namespace Quaveno.Service.Shared.Clients
                 TagIds = ToNullable(options.TagIds),
                 TimestampFilterType = options.TimestampFilterType,
             };
-            return result;
         }
 
         /// <summary>
