@@ -27,9 +27,9 @@ namespace Quaveno.Shared.Serializers
         public void Serialize<T>(Stream to, T values, SerializerSettings settings)
         {
             // Disposing this writer also closes the target stream.
-            using (var sr = new StreamWriter(to, Encoding.UTF8))
+            using (var sw = new StreamWriter(to, Encoding.UTF8))
             {
-                using (var jsw = new JsonTextWriter(sr))
+                using (var jsw = new JsonTextWriter(sw))
                 {
                     // use settings
                     Serializer.Formatting = settings.Formatting;

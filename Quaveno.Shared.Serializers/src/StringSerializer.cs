@@ -31,7 +31,7 @@ namespace Quaveno.Shared.Serializers
         public void Serialize<T>(Stream to, T values, SerializerSettings settings)
         {
             // Disposing the writer also closes the target stream.
-            using (var sr = new StreamWriter(to, Encoding.UTF8))
+            using (var sw = new StreamWriter(to, Encoding.UTF8))
             {
                 // Convert object to list of strings to be saved in CSV
                 var contentLines = FileSystem.ParseObjectToStreamData<T>(values, settings);
@@ -39,7 +39,7 @@ namespace Quaveno.Shared.Serializers
                 if (settings.HasTitleRow)
                     contentLines.Insert(0, settings.ColumnMap.Select(cm => cm.Name).ToArray());
                 // Save output
-                FileSystem.SaveStringLines(sr, contentLines, settings);
+                FileSystem.SaveStringLines(sw, contentLines, settings);
             }
         }
     }
