@@ -42,10 +42,10 @@ namespace Quaveno.Mobile.Forms.Core
         /// Shared handler for ItemsSource, ItemTemplate and Container changes: any of them rebuilds
         /// every child, so changing the template or layout re-renders existing items too.
         /// </summary>
-        private static void ItemsSourceChanged(BindableObject bindable, object a, object __)
+        private static void ItemsSourceChanged(BindableObject bindable, object oldValue, object __)
         {
             var c = (ContentControl)bindable;
-            if (a is INotifyCollectionChanged old)
+            if (oldValue is INotifyCollectionChanged old)
             {
                 old.CollectionChanged -= c.Collection_CollectionChanged;
             }
