@@ -111,20 +111,20 @@ namespace Quaveno.Mobile.Forms.Core
 					var parameter = CommandParameter;
 
 					// Scales up to 1.1 over 250 ms on the main thread before the command may run.
-					await IinvokeOnMainThread(async () => await bindable.ScaleTo(1.1, 250));
+					await InvokeOnMainThreadAsync(async () => await bindable.ScaleTo(1.1, 250));
 
 					// AfterFeedback true: scale back to 1, wait the 0.1 s color hold, then run the
 					// command. False: the command runs while scaling back.
 					if (AfterFeedback)
 					{
-						await IinvokeOnMainThread(async () => await bindable.ScaleTo(1, 250));
+						await InvokeOnMainThreadAsync(async () => await bindable.ScaleTo(1, 250));
 						await colorTask;
 						await Command.TryExecuteAsync(parameter);
 					}
 					else
 					{
 						await Task.WhenAll(
-							IinvokeOnMainThread(async () => await bindable.ScaleTo(1, 250)),
+							InvokeOnMainThreadAsync(async () => await bindable.ScaleTo(1, 250)),
 							Command.TryExecuteAsync(parameter)
 						);
 						await colorTask;
@@ -146,7 +146,7 @@ namespace Quaveno.Mobile.Forms.Core
 			bindable.GestureRecognizers.Remove(GetTapFeedbackRecognizer(bindable));
 			SetTapFeedbackRecognizer(bindable, null);
 		}
-		static internal Task<T> IinvokeOnMainThread<T>(Func<Task<T>> funcTask)
+		static internal Task<T> InvokeOnMainThreadAsync<T>(Func<Task<T>> funcTask)
 			=> Device.InvokeOnMainThreadAsync(funcTask);
 	}
 }
