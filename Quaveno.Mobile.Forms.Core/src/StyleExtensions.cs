@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace Quaveno.Mobile.Forms.Core
 {
-    public static class Xinions
+    public static class StyleExtensions
     {
         /// <summary>
         /// Returns a new style for the same target type that inherits every setter of the given
