@@ -21,7 +21,7 @@ namespace Quaveno.Mobile.Platform.Renderers
         private bool isDisposed = false;
         #endregion
 
-		#region Instance Erz
+		#region Constructors
 		public ImageRenderer(Context context) : base(context)
 		{
 		}
