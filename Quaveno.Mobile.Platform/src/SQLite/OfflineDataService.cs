@@ -1569,18 +1569,18 @@ namespace Quaveno.Mobile.Platform.SQLite
                         {
                             TypeNameHandling = TypeNameHandling.None
                         };
-                        foreach (IItem obj1 in items.OfType<IItem>())
+                        foreach (IItem item in items.OfType<IItem>())
                         {
-                            AUG_ChecklistOptionDetail objB = new AUG_ChecklistOptionDetail
+                            AUG_ChecklistOptionDetail aug_ChecklistOptionDetail = new AUG_ChecklistOptionDetail
                             {
-                                Id = obj1.ID,
-                                JsonData = JsonConvert.SerializeObject(obj1, serializerSettings)
+                                Id = item.ID,
+                                JsonData = JsonConvert.SerializeObject(item, serializerSettings)
                             };
 
-                            if (db.ItemExist<AUG_ChecklistOptionDetail>(obj1.ID))
-                                db.Update(objB);
+                            if (db.ItemExist<AUG_ChecklistOptionDetail>(item.ID))
+                                db.Update(aug_ChecklistOptionDetail);
                             else
-                                db.Insert(objB);
+                                db.Insert(aug_ChecklistOptionDetail);
                         }
                         break;
                 }
@@ -1754,8 +1754,8 @@ namespace Quaveno.Mobile.Platform.SQLite
                             var workOrderItemOffline = db.Find<AUG_WorkOrderListItemsOffLine>(id);
                             return JsonConvert.DeserializeObject<T>(workOrderItemOffline.JsonData);
                         case nameof(RBMNotificationListItem):
-                            var rbmNotificationibemOffline = db.Find<AUG_RBMNotificationsListItemsOffLine>(id);
-                            return JsonConvert.DeserializeObject<T>(rbmNotificationibemOffline.JsonData);
+                            var rbmNotificationItemOffline = db.Find<AUG_RBMNotificationsListItemsOffLine>(id);
+                            return JsonConvert.DeserializeObject<T>(rbmNotificationItemOffline.JsonData);
                         case nameof(WorkflowTransitionsDTO):
                             var workflowTransitionsDTOOffLine = db.Find<AUG_WorkflowTransitionsOffLine>(id);
                             return JsonConvert.DeserializeObject<T>(workflowTransitionsDTOOffLine.JsonData);
