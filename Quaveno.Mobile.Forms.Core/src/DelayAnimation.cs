@@ -12,6 +12,6 @@ namespace Quaveno.Mobile.Forms.Core
 		/// and Duration 300 give 500 ms.
 		/// </summary>
 		protected override Task BeginAnimation(VisualElement target) 
-			=> Task.Delay((int)Delay + (int)EffectiveDuration);
+			=> Task.Delay(Delay + (int)EffectiveDuration);
 	}
 }

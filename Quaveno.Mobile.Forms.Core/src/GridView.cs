@@ -120,7 +120,7 @@ namespace Quaveno.Mobile.Forms.Core
                 // Rounds up so a partly filled last row still gets a row: 7 tiles in 3 columns
                 // give 3 rows.
                 rows = Math.Ceiling((float) Tiles.Count / maxColumns);
-                for (i = 0; (float) i < (float) rows; i++)
+                for (i = 0; i < rows; i++)
                 {
                     RowDefinitions.Add
                     (
@@ -132,7 +132,7 @@ namespace Quaveno.Mobile.Forms.Core
                 {
                     // Index 7 with 3 columns lands in column 1 of row 2.
                     var columnSpot = i % maxColumns;
-                    var rowSpot = (int) Math.Floor((float) i / (float) maxColumns);
+                    var rowSpot = (int) Math.Floor((float) i / maxColumns);
                     var tile = Tiles[i];
 
                     Children.Add(tile, columnSpot, rowSpot);
@@ -158,7 +158,7 @@ namespace Quaveno.Mobile.Forms.Core
             int columnSpot, rowSpot;
 
             rows = Math.Ceiling((float) tiles.Count / maxColumns);
-            for (i = 0; (float) i < (float) rows; i++)
+            for (i = 0; i < rows; i++)
             {
                 RowDefinitions.Add
                 (
@@ -169,7 +169,7 @@ namespace Quaveno.Mobile.Forms.Core
             for (i = 0; i < tiles.Count; i++)
             {
                 columnSpot = i % maxColumns;
-                rowSpot = (int) Math.Floor((float) i / (float) maxColumns);
+                rowSpot = (int) Math.Floor((float) i / maxColumns);
                 tile = BuildTile(tiles[i]);
 
                 AddChild(tile, columnSpot, rowSpot);
