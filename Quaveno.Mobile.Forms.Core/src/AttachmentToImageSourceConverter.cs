@@ -48,7 +48,7 @@ namespace Quaveno.Mobile.Forms.Core
         public override ImageSource Convert(AttachmentDTO attachment, Type __, object maxHeightOrSubjectType, System.Globalization.CultureInfo ___)
         {
             var entity = SubjectType;
-            var maxdim = MaxHeight ?? 250;
+            var maxdim = MaxHeight ?? AttachmentIdToImageSourceConverter.DefaultAttachmentSize;
             if (maxHeightOrSubjectType is AttachmentEntity type)
                 entity = type;
             else if (maxHeightOrSubjectType != null && int.TryParse(maxHeightOrSubjectType.ToString(), out var max))

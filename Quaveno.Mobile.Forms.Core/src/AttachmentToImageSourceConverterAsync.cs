@@ -53,9 +53,7 @@ namespace Quaveno.Mobile.Forms.Core
             var result = await Task.Run<ImageSource>(async () =>
                 {
                     var subjectType = SubjectType;
-                    // The default here is a literal 250, the same value as DefaultAttachmentSize
-                    // in the id converter.
-                    var height = MaxHeight ?? 250;
+                    var height = MaxHeight ?? AttachmentIdToImageSourceConverterAsync.DefaultAttachmentSize;
                     //HACK: use parameter as replacement for subjectType or maxheight
                     if (maxHeightOrSubjectType is AttachmentEntity) {
                         subjectType = (AttachmentEntity)maxHeightOrSubjectType;

@@ -69,7 +69,7 @@ namespace Quaveno.Mobile.Forms.Core
                 var subjectType = SubjectType;
 
                 // Falls back to 250 when MaxHeight is null.
-                var height = MaxHeight ?? 250;
+                var height = MaxHeight ?? AttachmentIdToImageSourceConverterAsync.DefaultAttachmentSize;
 
                 //HACK: use parameter as replacement for subjectType or maxheight
                 if (maxHeightOrSubjectType is AttachmentEntity) {
