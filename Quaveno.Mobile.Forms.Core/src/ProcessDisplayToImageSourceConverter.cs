@@ -38,8 +38,8 @@ namespace Quaveno.Mobile.Forms.Core
             int id = model.ID;
             int maxHeight = MaxHeight ?? DefaultAttachmentSize;
 
-            if (maxHeightOverride != null && int.TryParse(maxHeightOverride.ToString(), out int maxHeight2))
-                maxHeight = maxHeight2;
+            if (maxHeightOverride != null && int.TryParse(maxHeightOverride.ToString(), out int parsedMaxHeight))
+                maxHeight = parsedMaxHeight;
 
             var url = model.GetBackgroundUrl(maxHeight);
 
