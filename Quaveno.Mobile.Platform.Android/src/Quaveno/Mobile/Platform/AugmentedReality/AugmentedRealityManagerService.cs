@@ -121,9 +121,9 @@ namespace Quaveno.Mobile.Platform.AugmentedReality
 			else
 			{
 				double serverVersion = 0;
-				using (var sw = new StreamReader(versionPath))
+				using (var reader = new StreamReader(versionPath))
 				{
-					var line = sw.ReadLine();
+					var line = reader.ReadLine();
 
 					if (line != null)
 					{
@@ -210,9 +210,9 @@ namespace Quaveno.Mobile.Platform.AugmentedReality
 				return true;
 			}
 
-			using (var sw = new StreamReader(modelVersionFile.FullName))
+			using (var reader = new StreamReader(modelVersionFile.FullName))
 			{
-				var line = sw.ReadLine();
+				var line = reader.ReadLine();
 
 				if (line != null)
 				{
