@@ -68,7 +68,6 @@ namespace Quaveno.Mobile.Forms.Core
             {
                 var subjectType = SubjectType;
 
-                // Falls back to 250 when MaxHeight is null.
                 var height = MaxHeight ?? AttachmentIdToImageSourceConverterAsync.DefaultAttachmentSize;
 
                 //HACK: use parameter as replacement for subjectType or maxheight
