@@ -96,18 +96,18 @@ namespace Quaveno.Mobile.ProcessEquipment
         /// </summary>
         public int[] Keywords => Equipment?.Keywords.Select(a => a.ID).ToArray() ?? new int[0];
 
-        private EquipmentDetail jk;
+        private EquipmentDetail _equipment;
         public EquipmentDetail Equipment { 
             get { 
-                return jk; 
+                return _equipment; 
             } 
             set {
                 // Equal values are ignored, so reassigning the same detail raises no change
                 // notifications.
-                if (object.Equals(jk, value)) {
+                if (object.Equals(_equipment, value)) {
                     return;
                 }
-                jk = value;
+                _equipment = value;
                 // Keywords is derived from Equipment, so its change is raised too.
                 OnPropertyChanged(nameof(Keywords));
                 OnPropertyChanged(nameof(Equipment));
@@ -130,84 +130,84 @@ namespace Quaveno.Mobile.ProcessEquipment
             get;
         }
 
-        private ICommandEx jl;
+        private ICommandEx _variablesCommand;
         public ICommandEx VariablesCommand {
             get {
-                return jl;
+                return _variablesCommand;
             }
             set {
-                if (object.Equals(jl, value)) {
+                if (object.Equals(_variablesCommand, value)) {
                     return;
                 }
-                jl = value;
+                _variablesCommand = value;
                 OnPropertyChanged(nameof(VariablesCommand));
             }
         }
 
-        private ICommandEx jm;
+        private ICommandEx _relatedPostsCommand;
         public ICommandEx RelatedPostsCommand {
             get {
-                return jm;
+                return _relatedPostsCommand;
             }
             set {
-                if (object.Equals(jm, value)) {
+                if (object.Equals(_relatedPostsCommand, value)) {
                     return;
                 }
-                jm = value;
+                _relatedPostsCommand = value;
                 OnPropertyChanged(nameof(RelatedPostsCommand));
             }
         }
 
-        private ICommandEx jn;
+        private ICommandEx _attachmentsCommand;
         public ICommandEx AttachmentsCommand {
             get {
-                return jn;
+                return _attachmentsCommand;
             }
             set {
-                if (object.Equals(jn, value)) {
+                if (object.Equals(_attachmentsCommand, value)) {
                     return;
                 }
-                jn = value;
+                _attachmentsCommand = value;
                 OnPropertyChanged(nameof(AttachmentsCommand));
             }
         }
 
-        private ICommandEx jo;
+        private ICommandEx _onOffValvesCommand;
         public ICommandEx OnOffValvesCommand {
             get {
-                return jo;
+                return _onOffValvesCommand;
             }
             set {
-                if (object.Equals(jo, value)) {
+                if (object.Equals(_onOffValvesCommand, value)) {
                     return;
                 }
-                jo = value;
+                _onOffValvesCommand = value;
                 OnPropertyChanged(nameof(OnOffValvesCommand));
             }
         }
-        private ICommandEx jp;
+        private ICommandEx _controlValvesCommand;
         public ICommandEx ControlValvesCommand {
             get {
-                return jp;
+                return _controlValvesCommand;
             }
             set {
-                if (object.Equals(jp, value)) {
+                if (object.Equals(_controlValvesCommand, value)) {
                     return;
                 }
-                jp = value;
+                _controlValvesCommand = value;
                 OnPropertyChanged(nameof(ControlValvesCommand));
             }
         }
-        private ICommandEx jq;
+        private ICommandEx _motorsCommand;
         public ICommandEx MotorsCommand {
             get {
-                return jq;
+                return _motorsCommand;
             }
             set {
-                if (object.Equals(jq, value)) {
+                if (object.Equals(_motorsCommand, value)) {
                     return;
                 }
-                jq = value;
+                _motorsCommand = value;
                 OnPropertyChanged(nameof(MotorsCommand));
             }
         }
@@ -216,57 +216,57 @@ namespace Quaveno.Mobile.ProcessEquipment
         /// Never assigned in this class, so UpdateParts only touches it when a subclass or caller
         /// sets it.
         /// </summary>
-        private ICommandEx jr;
+        private ICommandEx _processDisplaysCommand;
         public ICommandEx ProcessDisplaysCommand {
             get {
-                return jr;
+                return _processDisplaysCommand;
             }
             set {
-                if (object.Equals(jr, value)) {
+                if (object.Equals(_processDisplaysCommand, value)) {
                     return;
                 }
-                jr = value;
+                _processDisplaysCommand = value;
                 OnPropertyChanged(nameof(ProcessDisplaysCommand));
             }
         }
-        private ICommandEx js;
+        private ICommandEx _augmentedRealityCommand;
         public ICommandEx AugmentedRealityCommand {
             get {
-                return js;
+                return _augmentedRealityCommand;
             }
             set {
-                if (object.Equals(js, value)) {
+                if (object.Equals(_augmentedRealityCommand, value)) {
                     return;
                 }
-                js = value;
+                _augmentedRealityCommand = value;
                 OnPropertyChanged(nameof(AugmentedRealityCommand));
             }
         }
 
-        private ICommandEx jt;
+        private ICommandEx _selectAttachmentCommand;
         public ICommandEx SelectAttachmentCommand {
             get {
-                return jt;
+                return _selectAttachmentCommand;
             }
             set {
-                if (object.Equals(jt, value)) {
+                if (object.Equals(_selectAttachmentCommand, value)) {
                     return;
                 }
-                jt = value;
+                _selectAttachmentCommand = value;
                 OnPropertyChanged(nameof(SelectAttachmentCommand));
             }
         }
 
-        private ICommandEx ju;
+        private ICommandEx _refreshCommand;
         public ICommandEx RefreshCommand {
             get {
-                return ju;
+                return _refreshCommand;
             }
             set {
-                if (object.Equals(ju, value)) {
+                if (object.Equals(_refreshCommand, value)) {
                     return;
                 }
-                ju = value;
+                _refreshCommand = value;
                 OnPropertyChanged(nameof(RefreshCommand));
             }
         }
@@ -288,10 +288,9 @@ namespace Quaveno.Mobile.ProcessEquipment
         protected virtual async Task LoadEquipment() {
             // Uses the ID of the current Equipment; the refresh command's condition keeps this
             // from running while it is null.
-            var e = await ProcessEquipmentClient.GetEquipmentAsync(Equipment.ID).IgnoreContext();
             // The server result replaces the current detail, raising Equipment and Keywords
             // changes.
-            Equipment = e;
+            Equipment = await ProcessEquipmentClient.GetEquipmentAsync(Equipment.ID).IgnoreContext();
         }
 
         /// <summary>
