@@ -27,15 +27,15 @@ namespace Quaveno.Mobile.ProcessEquipment
 		/// Backing field for TagIDs; must be non-null before the first refresh, since the load
 		/// calls ToArray on it.
 		/// </summary>
-		private IList<int> TagIds;
+		private IList<int> _tagIds;
 
 		public IList<int> TagIDs
 		{
-			get { return TagIds; }
+			get { return _tagIds; }
 			set
 			{
-				if (Equals(TagIds, value)) return;
-				TagIds = value;
+				if (Equals(_tagIds, value)) return;
+				_tagIds = value;
 				OnPropertyChanged();
 			}
 		}
