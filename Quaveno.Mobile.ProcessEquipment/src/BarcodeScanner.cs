@@ -23,12 +23,12 @@ namespace Quaveno.Mobile.ProcessEquipment
             return Observable.Create<Result>(
                                              observer =>
                                              {
-                                                 var flag = true;
+                                                 var isScanning = true;
 
                                                  Task.Factory.StartNew(
                                                                        async () =>
                                                                        {
-                                                                           while (flag)
+                                                                           while (isScanning)
                                                                            {
                                                                                Result result;
                                                                                try
@@ -44,7 +44,7 @@ namespace Quaveno.Mobile.ProcessEquipment
 
                                                                                if (result == null)
                                                                                {
-                                                                                   flag = false;
+                                                                                   isScanning = false;
                                                                                }
                                                                                else
                                                                                {
@@ -55,7 +55,7 @@ namespace Quaveno.Mobile.ProcessEquipment
                                                                            observer.OnCompleted();
                                                                            scanner.Cancel();
                                                                        });
-                                                 return () => { flag = false; };
+                                                 return () => { isScanning = false; };
                                              });
         }
     }

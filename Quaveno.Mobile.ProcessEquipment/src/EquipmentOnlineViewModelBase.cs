@@ -338,9 +338,9 @@ namespace Quaveno.Mobile.ProcessEquipment
 			{
 				// Each row forwards to the screen's SelectCommand, defaulting to its own tag when
 				// invoked without a parameter.
-				tag.SelectCommand = AsyncCommand.CreateFromAction<TagViewModelBase>(nowtag =>
+				tag.SelectCommand = AsyncCommand.CreateFromAction<TagViewModelBase>(passedTag =>
 				{
-					SelectCommand.Execute(nowtag ?? tag);
+					SelectCommand.Execute(passedTag ?? tag);
 				});
 			}
 		}

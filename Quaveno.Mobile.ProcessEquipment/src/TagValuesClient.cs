@@ -32,7 +32,7 @@ namespace Quaveno.Mobile.ProcessEquipment
                                                             {
                                                                 try
                                                                 {
-                                                                    var tagValue = ids.Zip(
+                                                                    var tagValues = ids.Zip(
                                                                                         values,
                                                                                         (id, value) => new TagValue
                                                                                                        {
@@ -40,7 +40,7 @@ namespace Quaveno.Mobile.ProcessEquipment
                                                                                                            Value = value
                                                                                                        });
 
-                                                                    action(tagValue);
+                                                                    action(tagValues);
                                                                 }
                                                                 catch (Exception e)
                                                                 {
