@@ -26,7 +26,7 @@ namespace Quaveno.Mobile.ProcessEquipment
         /// </summary>
         protected override async Task LoadTagsAsync()
         {
-            var aggregates = await ProcessEquipmentClient.GetMotorsAsync(((ItemInfo)Equipment).ID);
+            var aggregates = await ProcessEquipmentClient.GetMotorsAsync(Equipment.ID);
 
             // Sum over int? skips nulls and gives 0 when every ID is null, so a motor with no
             // linked tags is left out. Enumerable.Sum is checked, so IDs whose total passes
