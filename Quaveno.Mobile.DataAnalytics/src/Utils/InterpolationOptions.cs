@@ -15,7 +15,7 @@ namespace Quaveno.Mobile.DataAnalytics.Utils
         {
             // Offers every InterpolationOption value, in declaration order.
             Options = Enum.GetValues(typeof(InterpolationOption)).Cast<InterpolationOption>().ToArray();
-            // Defaults to Half; if that value were absent from the enum, this would fall back to
+            // Defaults to Auto360; if that value were absent from the enum, this would fall back to
             // the enum's default value.
             SelectedOption = Options.FirstOrDefault(o => o == InterpolationOption.Auto360);
         }
@@ -53,9 +53,9 @@ namespace Quaveno.Mobile.DataAnalytics.Utils
         }
 
         /// <summary>
-        /// Maps an option to a resolution and its unit. Only Variable uses ticks, passing the given
-        /// value through unchanged; Quarter gives 180, Half 360, and any other option 1080, all as
-        /// counts.
+        /// Maps an option to a resolution and its unit. Only TagList uses ticks, passing the given
+        /// value through unchanged; Auto180 gives 180, Auto360 360, and any other option 1080, all as
+        /// points.
         /// </summary>
         public static void SetResolution(InterpolationOption option, out long resolution, out InterpolationResolutionType type, long ticks)
         {
@@ -73,8 +73,8 @@ namespace Quaveno.Mobile.DataAnalytics.Utils
                     resolution = 360;
                     type = InterpolationResolutionType.Points;
                     break;
-                // Every option not matched above, including values added to the enum later, gets a
-                // count of 1080.
+                // Every option not matched above, including values added to the enum later, gets
+                // 1080 points.
                 default:
                     resolution = 1080;
                     type = InterpolationResolutionType.Points;

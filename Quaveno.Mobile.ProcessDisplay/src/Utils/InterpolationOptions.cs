@@ -48,8 +48,8 @@ namespace Quaveno.Mobile.ProcessDisplay.Utils
         }
 
         /// <summary>
-        /// Maps a choice to a resolution and its unit: Defaults passes the caller's ticks through
-        /// unchanged; the others use a fixed pixel count of 180, 360, or 1080 for any other option.
+        /// Maps a choice to a resolution and its unit: TagList passes the caller's ticks through
+        /// unchanged; the others use a fixed point count of 180, 360, or 1080 for any other option.
         /// </summary>
         public static void SetResolution(InterpolationOption option, out long resolution, out InterpolationResolutionType type, long ticks)
         {
@@ -68,7 +68,7 @@ namespace Quaveno.Mobile.ProcessDisplay.Utils
                     type = InterpolationResolutionType.Points;
                     break;
                 // Any option not listed here, including values added to the enum later, falls back
-                // to 1080 pixels.
+                // to 1080 points.
                 default:
                     resolution = 1080;
                     type = InterpolationResolutionType.Points;
