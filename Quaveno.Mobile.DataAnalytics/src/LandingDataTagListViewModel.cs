@@ -112,8 +112,8 @@ namespace Quaveno.Mobile.DataAnalytics
             await base.OnInit();
             Title = Strings.TagLists;
 
-            // LoadTags returns null when the ID is zero or negative. MakeData and MakeTrendItems
-            // then iterate a null collection and throw.
+            // LoadTags returns empty collections when the ID is zero or negative, so MakeData and
+            // MakeTrendItems then have nothing to build.
             SelectedItems = await LoadTags();
             // Both views share one TagList reference and one data collection. A change made
             // through either view shows in the other.

@@ -13,7 +13,7 @@ namespace Quaveno.Mobile.DataAnalytics
         /// </summary>
 		public ProcessDisplayItemTemplate()
 		{
-			// Builds the label bound to IdName; the bound item must expose that property.
+			// Builds the label bound to Name; the bound item must expose that property.
 			InitializeComponent();
 		}
 	}

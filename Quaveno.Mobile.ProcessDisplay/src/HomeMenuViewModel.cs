@@ -138,8 +138,8 @@ namespace Quaveno.Mobile.ProcessDisplay
         }
 
         /// <summary>
-        /// Like ShowUserPostsCommand, this is only settable from inside the class, and no
-        /// assignment is shown here.
+        /// Set in the constructor; it loads the month's contribution summary, and the first
+        /// activation runs it.
         /// </summary>
         ICommandEx refreshCommand;
         public ICommandEx RefreshCommand
