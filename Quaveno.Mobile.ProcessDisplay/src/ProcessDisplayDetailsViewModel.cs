@@ -228,7 +228,7 @@ namespace Quaveno.Mobile.ProcessDisplay
                 return _reconnectionCancellationToken;
             }
             set {
-                if (object.Equals((object)_reconnectionCancellationToken, (object)value)) {
+                if (object.Equals(_reconnectionCancellationToken, value)) {
                     return;
                 }
                 _reconnectionCancellationToken = value;
@@ -287,7 +287,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             }
             set
             {
-                if (object.Equals((object)_trendsItems, (object)value))
+                if (object.Equals(_trendsItems, value))
                 {
                     return;
                 }
@@ -305,7 +305,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             }
             set
             {
-                if (object.Equals((object)_selectedTrendPoint, (object)value))
+                if (object.Equals(_selectedTrendPoint, value))
                 {
                     return;
                 }
@@ -542,7 +542,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             }
             set
             {
-                if (object.Equals((object)_infoTagItems, (object)value))
+                if (object.Equals(_infoTagItems, value))
                 {
                     return;
                 }
@@ -633,7 +633,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             }
             set
             {
-                if (object.Equals((object)_tagsMap, (object)value))
+                if (object.Equals(_tagsMap, value))
                 {
                     return;
                 }

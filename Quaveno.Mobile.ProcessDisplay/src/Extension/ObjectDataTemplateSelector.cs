@@ -17,7 +17,7 @@ namespace Quaveno.Mobile.ProcessDisplay.Extension
         /// </summary>
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
         {
-            if(!((item as ProcessDisplayDetailsViewModel.ComponentContainerViewModel) is ProcessDisplayDetailsViewModel.ComponentContainerViewModel component))
+            if(!(item is ProcessDisplayDetailsViewModel.ComponentContainerViewModel component))
             {
                 return LabelTemplate;
             }
