@@ -48,15 +48,13 @@ namespace Quaveno.Mobile.ProcessDisplay {
         /// </summary>
         public Color ToMediaColor(uint colorValue) {
             try {
-                uint clr = colorValue;
                 // Each byte cast keeps only the low eight bits of the shifted value, so no masking
                 // is needed.
-                byte a = (byte)(clr >> 24);
-                byte r = (byte)(clr >> 16);
-                byte g = (byte)(clr >> 8);
-                byte b = (byte)(clr);
-                var opacity = (int)(a);
-                return Color.FromRgba(r, g, b, opacity);
+                byte a = (byte)(colorValue >> 24);
+                byte r = (byte)(colorValue >> 16);
+                byte g = (byte)(colorValue >> 8);
+                byte b = (byte)(colorValue);
+                return Color.FromRgba(r, g, b, a);
             }
             catch {
                 return Color.Transparent;
