@@ -132,10 +132,9 @@ namespace Quaveno.Mobile.DataAnalytics
             var models = await _processDisplayClient.GetModelsAsync();
             // Items and FilteredItems get the same collection instance, so the unfiltered view
             // shows every loaded model.
-            var map = models.ToObservableCollection();
-            var filtered = (ICollection<Model>)map;
-            Items = map;
-            FilteredItems = filtered;
+            var loaded = models.ToObservableCollection();
+            Items = loaded;
+            FilteredItems = loaded;
         }
         
         /// <summary>

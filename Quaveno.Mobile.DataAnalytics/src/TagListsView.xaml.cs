@@ -110,10 +110,9 @@ namespace Quaveno.Mobile.DataAnalytics
             // Empty default query options are sent, so no paging or filtering is requested from
             // the service.
             var models = await _dataAnalyticsClient.GetTagListsAsync(new SimpleQueryOptions());
-            var map = models.ToObservableCollection();
-            var filtered = (ICollection<TagList>)map;
-            Items = map;
-            FilteredItems = filtered;
+            var loaded = models.ToObservableCollection();
+            Items = loaded;
+            FilteredItems = loaded;
         }
         
         /// <summary>

@@ -137,10 +137,9 @@ namespace Quaveno.Mobile.ProcessDisplay
             var items = await _processDisplayClient.GetModelsAsync();
             // After a refresh Items and FilteredItems refer to the same observable collection.
             var observableItems = items.ToObservableCollection();
-            ICollection<Model> filteredItems = observableItems;
 
             Items = observableItems;
-            FilteredItems = filteredItems;
+            FilteredItems = observableItems;
         }
 
         private void FilterOptions(string filter)

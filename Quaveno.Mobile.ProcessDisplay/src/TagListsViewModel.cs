@@ -117,10 +117,9 @@ namespace Quaveno.Mobile.ProcessDisplay
             var items = await _dataAnalyticsClient.GetTagListsAsync(new SimpleQueryOptions());
             // After a refresh Items and FilteredItems refer to the same observable collection.
             var observableItems = items.ToObservableCollection();
-            ICollection<TagList> filteredItems = observableItems;
 
             Items = observableItems;
-            FilteredItems = filteredItems;
+            FilteredItems = observableItems;
         }
 
         private void FilterOptions(string filter)
