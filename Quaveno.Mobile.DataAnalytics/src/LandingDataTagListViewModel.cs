@@ -249,7 +249,7 @@ namespace Quaveno.Mobile.DataAnalytics
 
         Quaveno.Service.Shared.ProcessEquipment.Tag CreateTagViewModel(TagExtended data)
         {
-            var tag = new Quaveno.Service.Shared.ProcessEquipment.Tag()
+            return new Quaveno.Service.Shared.ProcessEquipment.Tag()
             {
                 LEL = data.LEL,
                 LNL = data.LNL,
@@ -262,7 +262,6 @@ namespace Quaveno.Mobile.DataAnalytics
                 USL = data.USL,
                 Value = data.Value
             };
-            return tag;
         }
 
         /// <summary>

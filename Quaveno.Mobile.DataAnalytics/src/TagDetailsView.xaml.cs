@@ -85,8 +85,7 @@ namespace Quaveno.Mobile.DataAnalytics
             // first test false, and the second test then returns early.
             if (TagSelected?.ID <= 0 || TagSelected == null) { return; }
             // The result replaces SelectedTagInfo even when it is null.
-            var item = await _dataAnalyticsClient.GetTagDetailsAsync(TagSelected.ID);
-            SelectedTagInfo = item;
+            SelectedTagInfo = await _dataAnalyticsClient.GetTagDetailsAsync(TagSelected.ID);
         }
     }
 }

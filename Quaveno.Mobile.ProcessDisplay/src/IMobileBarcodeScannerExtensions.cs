@@ -50,8 +50,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 		/// </summary>
 		public async static Task<String> SimpleScan(this IMobileBarcodeScanner scanner)
 		{
-			var result = (await scanner.ScanWithDefautOptions())?.Text;
-			return result;
+			return (await scanner.ScanWithDefautOptions())?.Text;
 		}
 	}
 }

@@ -1062,7 +1062,7 @@ namespace Quaveno.Mobile.ProcessDisplay
         /// <param name="data">Data.</param>
         private Quaveno.Service.Shared.ProcessEquipment.Tag CreateTagViewModel(Quaveno.Service.Shared.ProcessDisplay.Tag data)
         {
-            var modelTag = new Quaveno.Service.Shared.ProcessEquipment.Tag
+            return new Quaveno.Service.Shared.ProcessEquipment.Tag
             {
                 LEL = data.LEU,
                 LNL = data.LNL,
@@ -1075,8 +1075,6 @@ namespace Quaveno.Mobile.ProcessDisplay
                 USL = data.USL,
                 Value = data.Value,
             };
-
-            return modelTag;
         }
 
         /// <summary>

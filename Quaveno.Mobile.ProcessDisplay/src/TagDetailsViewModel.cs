@@ -76,9 +76,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             // its previous value.
             if (TagSelected?.ID <= 0 || TagSelected == null)
                 return;
-            var details = await _dataAnalyticsClient.GetTagDetailsAsync(TagSelected.ID);
-
-            SelectedTagInfo = details;
+            SelectedTagInfo = await _dataAnalyticsClient.GetTagDetailsAsync(TagSelected.ID);
         }       
     }
 }

@@ -190,8 +190,7 @@ namespace Quaveno.Mobile.ProcessDisplay
         {
             // TagList must be set before init runs; its ID selects which tag list items are
             // loaded.
-            var tagInfoItems = await _dataAnalyticsClient.GetTagListsItemsAsync(TagList.ID);
-            InfoTagItems = tagInfoItems;
+            InfoTagItems = await _dataAnalyticsClient.GetTagListsItemsAsync(TagList.ID);
 
             // Trend items are built only after InfoTagItems is assigned, because MakeTrendItems
             // iterates that collection.
