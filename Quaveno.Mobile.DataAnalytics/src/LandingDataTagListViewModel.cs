@@ -146,7 +146,7 @@ namespace Quaveno.Mobile.DataAnalytics
                 var tag = await _dataAnalyticsClient.GetTagDetailsAsync(info.TagID);
                 // The Tag copy carries only the limit fields, name, ID, description and value.
                 // Other TagExtended fields do not reach the view model.
-                var tagViewModel = new TagViewModel(CreateTagViewModel(tag), true);
+                var tagViewModel = new TagViewModel(CreateTag(tag), true);
                 tagsViewModel.Add(tagViewModel);
             }
             return tagsViewModel.ToObservableCollection();
@@ -247,7 +247,7 @@ namespace Quaveno.Mobile.DataAnalytics
             return new[] { data.LEL, data.LNL, data.LSL, data.UEL, data.UNL, data.USL, data.Value }.Min();
         }
 
-        Quaveno.Service.Shared.ProcessEquipment.Tag CreateTagViewModel(TagExtended data)
+        Quaveno.Service.Shared.ProcessEquipment.Tag CreateTag(TagExtended data)
         {
             return new Quaveno.Service.Shared.ProcessEquipment.Tag()
             {

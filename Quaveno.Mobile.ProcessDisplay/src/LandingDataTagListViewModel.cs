@@ -149,7 +149,7 @@ namespace Quaveno.Mobile.ProcessDisplay
                 foreach (var item in InfoTagItems)
                 {
                     var data = await _dataAnalyticsClient.GetTagDetailsAsync(item.TagID);
-                    var viewModel = new TagViewModel(CreateTagViewModel(data), true);
+                    var viewModel = new TagViewModel(CreateTag(data), true);
                     tagsViewModel.Add(viewModel);
                 }
 
@@ -230,7 +230,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 
         double MinValue(TagViewModel data) => new[] { data.LEL, data.LNL, data.LSL, data.UEL, data.UNL, data.USL, data.Value }.Min();
 
-        Tag CreateTagViewModel(TagExtended data)
+        Tag CreateTag(TagExtended data)
         {
             return new Tag()
             {

@@ -820,7 +820,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 
                     if (selectedObject is Quaveno.Service.Shared.ProcessDisplay.Tag tag)
                     {
-                        var tagModel = CreateTagViewModel(tag);
+                        var tagModel = CreateTag(tag);
                         displayComponent.TagModel = new TagViewModel(tagModel, true);
                         tagList.Add(new TagViewModel(tagModel, true));
                     }
@@ -1056,11 +1056,11 @@ namespace Quaveno.Mobile.ProcessDisplay
         }
 
         /// <summary>
-        /// Creates the tag view model.
+        /// Creates the equipment tag that a TagViewModel wraps.
         /// </summary>
-        /// <returns>The tag view model.</returns>
+        /// <returns>The equipment tag.</returns>
         /// <param name="data">Data.</param>
-        private Quaveno.Service.Shared.ProcessEquipment.Tag CreateTagViewModel(Quaveno.Service.Shared.ProcessDisplay.Tag data)
+        private Quaveno.Service.Shared.ProcessEquipment.Tag CreateTag(Quaveno.Service.Shared.ProcessDisplay.Tag data)
         {
             return new Quaveno.Service.Shared.ProcessEquipment.Tag
             {
