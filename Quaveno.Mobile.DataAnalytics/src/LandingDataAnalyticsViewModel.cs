@@ -44,7 +44,7 @@ namespace Quaveno.Mobile.DataAnalytics
         }
 
         public LandingDataAnalyticsViewModel(
-            IDataAnalyticsClient DataAnalysticClient,
+            IDataAnalyticsClient dataAnalyticsClient,
             TagDetailsViewModel tagInfoViewModel,
             RealTimeTagValuesViewModel tagRealTimeValueViewModel,
             DefaultAttachmentsViewModel attachmentsViewModel,
@@ -53,7 +53,7 @@ namespace Quaveno.Mobile.DataAnalytics
             )
         {
 
-            _dataAnalyticsClient = DataAnalysticClient;
+            _dataAnalyticsClient = dataAnalyticsClient;
             TagInfoViewModel = tagInfoViewModel;
             TagRealTimeValueViewModel = tagRealTimeValueViewModel;
             TagAttachmentsViewModel = attachmentsViewModel;

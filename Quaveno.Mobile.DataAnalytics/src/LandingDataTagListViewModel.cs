@@ -83,10 +83,10 @@ namespace Quaveno.Mobile.DataAnalytics
         /// The three child view models must not be null. UpdatePartNames dereferences them during
         /// construction.
         /// </summary>
-        public LandingDataTagListViewModel(IDataAnalyticsClient DataAnalysticClient, BarGraphsViewModel barGraphDetailsViewModel, DashBoardViewModel dashBoardDetailsViewModel, TrendsViewModel trendViewModel, INavigator navigator, IDialogService dialogService)
+        public LandingDataTagListViewModel(IDataAnalyticsClient dataAnalyticsClient, BarGraphsViewModel barGraphDetailsViewModel, DashBoardViewModel dashBoardDetailsViewModel, TrendsViewModel trendViewModel, INavigator navigator, IDialogService dialogService)
         {
             TrendsViewModel = trendViewModel;
-            _dataAnalyticsClient = DataAnalysticClient;
+            _dataAnalyticsClient = dataAnalyticsClient;
             BarGraphDetailsViewModel = barGraphDetailsViewModel;
             DashBoardDetailsViewModel = dashBoardDetailsViewModel;
             UpdatePartNames();

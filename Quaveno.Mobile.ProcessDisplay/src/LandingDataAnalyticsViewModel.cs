@@ -46,11 +46,11 @@ namespace Quaveno.Mobile.ProcessDisplay
         
         
 
-        public LandingDataAnalyticsViewModel(IDataAnalyticsClient DataAnalysticClient, TagDetailsViewModel tagInfoViewModel,
+        public LandingDataAnalyticsViewModel(IDataAnalyticsClient dataAnalyticsClient, TagDetailsViewModel tagInfoViewModel,
         RealTimeTagValuesViewModel tagRealTimeValueViewModel, DefaultAttachmentsViewModel attachmentsViewModel,
         INavigator navigator, IDialogService dialogService)
         {
-            _dataAnalyticsClient = DataAnalysticClient;
+            _dataAnalyticsClient = dataAnalyticsClient;
             TagInfoViewModel = tagInfoViewModel;
             TagRealTimeValueViewModel = tagRealTimeValueViewModel;
             TagAttachmentsViewModel = attachmentsViewModel;

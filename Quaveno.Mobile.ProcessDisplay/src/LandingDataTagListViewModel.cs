@@ -81,12 +81,12 @@ namespace Quaveno.Mobile.ProcessDisplay
 
         public InterpolationOptions InterpolationOptions { get; } = new InterpolationOptions();
 
-        public LandingDataTagListViewModel(IDataAnalyticsClient DataAnalysticClient, BarGraphsViewModel barGraphDetailsViewModel,
-            DashBoardViewModel dashBoardDetailsViewModel, TrendsViewModel TrendViewModel,
+        public LandingDataTagListViewModel(IDataAnalyticsClient dataAnalyticsClient, BarGraphsViewModel barGraphDetailsViewModel,
+            DashBoardViewModel dashBoardDetailsViewModel, TrendsViewModel trendViewModel,
             INavigator navigator, IDialogService dialogService)
         {
-            TrendsViewModel = TrendViewModel;
-            _dataAnalyticsClient = DataAnalysticClient;
+            TrendsViewModel = trendViewModel;
+            _dataAnalyticsClient = dataAnalyticsClient;
             BarGraphDetailsViewModel = barGraphDetailsViewModel;
             DashBoardDetailsViewModel = dashBoardDetailsViewModel;
            

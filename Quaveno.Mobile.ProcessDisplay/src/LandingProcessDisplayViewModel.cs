@@ -16,9 +16,9 @@ namespace Quaveno.Mobile.ProcessDisplay
         private readonly IProcessDisplayClient _processDisplayClient;
         private ICollection<ViewModel> items;
 
-        public LandingProcessDisplayViewModel(IProcessDisplayClient ProcessDisplayClient, INavigator navigator, IDialogService dialogService)
+        public LandingProcessDisplayViewModel(IProcessDisplayClient processDisplayClient, INavigator navigator, IDialogService dialogService)
         {
-            _processDisplayClient = ProcessDisplayClient;
+            _processDisplayClient = processDisplayClient;
   
             UpdatePartNames();
             // Starts with an empty array so bindings see a collection rather than null.
