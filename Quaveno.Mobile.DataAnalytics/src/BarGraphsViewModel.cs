@@ -20,7 +20,7 @@ namespace Quaveno.Mobile.DataAnalytics
         private INavigator _navigator;
         private IDialogService _dialogService;
         private readonly IDataAnalyticsClient _dataAnalyticsClient;
-        private RealTimeUpdateTags _updateServices;
+        private RealTimeUpdateTags _updateService;
         private ICollection<TagValueItem> _barGraphItems;
         private string _title;
         private TagList _tagList;
@@ -49,14 +49,14 @@ namespace Quaveno.Mobile.DataAnalytics
 
         public RealTimeUpdateTags UpdateService
         {
-            get => _updateServices;
+            get => _updateService;
             set {
-                if (Equals(_updateServices, value))
+                if (Equals(_updateService, value))
                 {
                     return;
                 }
 
-                _updateServices = value;
+                _updateService = value;
                 OnPropertyChanged(nameof(UpdateService));
             }
         }

@@ -23,7 +23,7 @@ namespace Quaveno.Mobile.DataAnalytics
         private TagDetailsViewModel _tagInfoViewModel;
         private RealTimeTagValuesViewModel _tagRealTimeValueViewModel;
         private DefaultAttachmentsViewModel _tagAttachmentsViewModel;
-        private ICollection<ViewModel> _TagViewModels;
+        private ICollection<ViewModel> _items;
 
         
         
@@ -147,12 +147,12 @@ namespace Quaveno.Mobile.DataAnalytics
         /// </summary>
         public ICollection<ViewModel> Items
         {
-            get => _TagViewModels;
+            get => _items;
             set
             {
-                if (Equals(_TagViewModels, value))
+                if (Equals(_items, value))
                     return;
-                _TagViewModels = value;
+                _items = value;
                 OnPropertyChanged();
             }
         }

@@ -31,7 +31,7 @@ namespace Quaveno.Mobile.DataAnalytics
 
         private ICollection<TagList> _recentTagLists;
         private ICollection<TagList> _favoriteTagLists;
-        private TagList _selectedTags;
+        private TagList _selectedTagList;
         private ICollection<TagSearchItemResult> _recentTags;
         private ICollection<TagSearchItemResult> _favoriteTags;
         private TagSearchItemResult _selectedTag;
@@ -232,14 +232,14 @@ namespace Quaveno.Mobile.DataAnalytics
 
         public TagList SelectedTagListItem
         {
-            get => _selectedTags;
+            get => _selectedTagList;
             set
             {
-                if (Equals(_selectedTags, value))
+                if (Equals(_selectedTagList, value))
                 {
                     return;
                 }
-                _selectedTags = value;
+                _selectedTagList = value;
                 OnPropertyChanged(nameof(SelectedTagListItem));
             }
         }
