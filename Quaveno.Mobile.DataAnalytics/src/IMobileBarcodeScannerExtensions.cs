@@ -43,13 +43,13 @@ namespace Quaveno.Mobile.DataAnalytics
             // would make Substring throw.
             if (result.BarcodeFormat != ZXing.BarcodeFormat.QR_CODE)
                 resultText = resultText.Substring(0, resultText.Length - 1);
-            var r = new Result(resultText, result.RawBytes, result.ResultPoints, result.BarcodeFormat,
+            var newResult = new Result(resultText, result.RawBytes, result.ResultPoints, result.BarcodeFormat,
                 result.Timestamp);
 
             // Metadata is copied over, so the new result keeps everything except the changed text.
-            r.putAllMetadata(result.ResultMetadata);
+            newResult.putAllMetadata(result.ResultMetadata);
 
-            return r;
+            return newResult;
         }
 
         /// <summary>

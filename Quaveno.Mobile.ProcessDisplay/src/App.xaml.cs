@@ -19,7 +19,7 @@ namespace Quaveno.Mobile.ProcessDisplay
 		public App()
 		{
 			InitializeComponent();
-			var p = new ScannerPage();
+			var scanner = new ScannerPage();
 		}
 	}
 }

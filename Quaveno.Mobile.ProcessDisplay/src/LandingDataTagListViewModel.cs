@@ -125,9 +125,9 @@ namespace Quaveno.Mobile.ProcessDisplay
             SelectedItems = await LoadTags();
             DashBoardDetailsViewModel.TagList = BarGraphDetailsViewModel.TagList = TrendsViewModel.TagList = TagList;
             // The same collection is given to both views, so an update to one item shows in both.
-            var averageData = MakeData(SelectedItems);
-            BarGraphDetailsViewModel.BarGraphItems = averageData;
-            DashBoardDetailsViewModel.DashBoardItems = averageData;
+            var data = MakeData(SelectedItems);
+            BarGraphDetailsViewModel.BarGraphItems = data;
+            DashBoardDetailsViewModel.DashBoardItems = data;
             await MakeTrendItems();
         }
 

@@ -160,8 +160,8 @@ namespace Quaveno.Mobile.ProcessDisplay
             Items.Clear();
             foreach (var menu in await _processDisplayClient.GetMenusAsync())
             {
-                var getMenus = await _processDisplayClient.GetMenuItemsAsync(menu.ID);
-                Items.AddRange(getMenus);
+                var menuItems = await _processDisplayClient.GetMenuItemsAsync(menu.ID);
+                Items.AddRange(menuItems);
             }
             // After a load the filtered view is the full list itself, not a copy, until a filter
             // is applied.

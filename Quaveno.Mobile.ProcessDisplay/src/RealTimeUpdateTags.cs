@@ -129,9 +129,9 @@ namespace Quaveno.Mobile.ProcessDisplay
 					if (!TagsMap.TryGetValue(tagValue.ID, out var tagModel))
 						continue;
 
-					foreach (var trend in Items.Where(x => x.TagModel.ID == tagValue.ID).ToList())
+					foreach (var item in Items.Where(x => x.TagModel.ID == tagValue.ID).ToList())
 					{
-						trend.TagModel.Value = tagValue.Value;
+						item.TagModel.Value = tagValue.Value;
 					}
 				}
 			}

@@ -33,11 +33,11 @@ namespace Quaveno.Mobile.ProcessDisplay
         {
             await base.OnFirstActivation();
 
-            string n = TagList?.Name;
+            string name = TagList?.Name;
 
             // An empty or whitespace name leaves the existing title unchanged.
-            if (!String.IsNullOrWhiteSpace(n))
-                Title = n;
+            if (!String.IsNullOrWhiteSpace(name))
+                Title = name;
         }
     }
 }

@@ -119,8 +119,8 @@ namespace Quaveno.Mobile.ProcessDisplay
                 return;
 
             // The server returns at most 20 matches for the search text.
-            var q = new SimpleQueryOptions { SearchText = filter, MaxResults=20 };
-            var items = await _dataAnalyticsClient.SearchTags(q);
+            var options = new SimpleQueryOptions { SearchText = filter, MaxResults=20 };
+            var items = await _dataAnalyticsClient.SearchTags(options);
 
             Items = items;
             // The server results are filtered again by name with the same text, so matches the
