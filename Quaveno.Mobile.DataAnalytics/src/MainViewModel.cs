@@ -1,5 +1,6 @@
 using Quaveno.Mobile.ProcessEquipment;
 using Quaveno.Service.Shared.Clients;
+using Quaveno.Service.Shared.Common;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.DataAnalysis;
 using Quaveno.Service.Shared.ProcessEquipment;
@@ -324,7 +325,7 @@ namespace Quaveno.Mobile.DataAnalytics
             // A favourite is stored as rating 5. Clearing it stores 0.
             try
             {
-                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? RatingDTO.MaxRating : 0);
             }
             catch
             {
@@ -342,7 +343,7 @@ namespace Quaveno.Mobile.DataAnalytics
              item.IsFavorite = !item.IsFavorite;
             try
             {
-                await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+                await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? RatingDTO.MaxRating : 0);
             }
             catch
             {

@@ -131,7 +131,7 @@ namespace Quaveno.Mobile.DataAnalytics
             // Favourite is stored as a rating: 5 when marked, 0 when cleared.
             try
             {
-                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? RatingDTO.MaxRating : 0);
             }
             catch
             {

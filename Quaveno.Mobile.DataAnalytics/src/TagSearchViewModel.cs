@@ -146,7 +146,7 @@ namespace Quaveno.Mobile.DataAnalytics
 			item.IsFavorite = !item.IsFavorite;
 			try
 			{
-				await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+				await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? RatingDTO.MaxRating : 0);
 			}
 			catch (Exception)
 			{

@@ -136,7 +136,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             item.IsFavorite = !item.IsFavorite;
             try
             {
-                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+                await _dataAnalyticsClient.SaveTagListRatingAsync(item.ID, item.IsFavorite ? RatingDTO.MaxRating : 0);
             }
             catch
             {

@@ -138,7 +138,7 @@ namespace Quaveno.Mobile.ProcessDisplay
             item.IsFavorite = !item.IsFavorite;
             try
             {
-                await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? 5 : 0);
+                await _dataAnalyticsClient.SaveTagInfoRatingAsync(item.ID, item.IsFavorite ? RatingDTO.MaxRating : 0);
             }
             catch (Exception)
             {
