@@ -7,7 +7,7 @@ namespace Quaveno.Mobile.DataAnalytics
 {
 
     /// <summary>
-    /// Shell pairing the home menu as the menu part with the modules view as the detail part.
+    /// Shell pairing the home menu as the menu part with the main view as the detail part.
     /// </summary>
     public class HomeViewModel : ViewModel
     {
@@ -15,7 +15,7 @@ namespace Quaveno.Mobile.DataAnalytics
         private IViewModel _menuViewModel;
         private IViewModel _detailViewModel;
 
-        public HomeViewModel(HomeMenuViewModel homeMenuViewModel, MainViewModel modulesViewModel, INavigator navigator)
+        public HomeViewModel(HomeMenuViewModel homeMenuViewModel, MainViewModel mainViewModel, INavigator navigator)
         {
             // The context string labels this push. The menu also reaches the about screen, through
             // its own command.
@@ -24,7 +24,7 @@ namespace Quaveno.Mobile.DataAnalytics
             MenuViewModel = homeMenuViewModel;
             // Menu and detail are fixed at construction. Their setters are private, so only this
             // class can swap them.
-            DetailViewModel = modulesViewModel;
+            DetailViewModel = mainViewModel;
         }
 
         public ICommandEx AboutCommand
