@@ -13,7 +13,7 @@ namespace Quaveno.Mobile.DataAnalytics
     {
         private ICommandEx _refreshCommand;
         private INetworkService _networkService;
-        private TagValuesClient _tagValuesObservable;
+        private TagValuesClient _tagValuesClient;
 
         public ICommandEx RefreshCommand
         {
@@ -43,12 +43,12 @@ namespace Quaveno.Mobile.DataAnalytics
 
         public TagValuesClient TagValuesClient
         {
-            get => _tagValuesObservable;
+            get => _tagValuesClient;
             set
             {
-                if (Equals(_tagValuesObservable, value))
+                if (Equals(_tagValuesClient, value))
                     return;
-                _tagValuesObservable = value;
+                _tagValuesClient = value;
                 OnPropertyChanged();
             }
         }

@@ -232,8 +232,8 @@ namespace Quaveno.Mobile.DataAnalytics
 			 TrendsItems = new ObservableCollection<TrendViewModelData>();
 			foreach (var tagInfo in InfoTagItems)
 			{
-				var tvmData = new TrendViewModelData();
-				tvmData.TrendItem = tagInfo;
+				var data = new TrendViewModelData();
+				data.TrendItem = tagInfo;
 
 				// Asks for one interpolated value every 60 seconds, about 60 points over the hour.
 				var resolution = 60;
@@ -253,12 +253,12 @@ namespace Quaveno.Mobile.DataAnalytics
 				};
 
 				// NaN and infinite values are dropped so the chart draws only finite points.
-				tvmData.TrendData = (await _dataAnalyticsClient.GetTrendAsync(request))
+				data.TrendData = (await _dataAnalyticsClient.GetTrendAsync(request))
 					.Where(xy => !double.IsNaN(xy.Y) && !double.IsInfinity(xy.Y))
 					.Select(xy => new Xyz<DateTime, double, string>() { X = xy.X, Y = xy.Y, Z = tagInfo.Description })
 					.ToArray();
 
-				TrendsItems.Add(tvmData);
+				TrendsItems.Add(data);
 			}
 		}
 

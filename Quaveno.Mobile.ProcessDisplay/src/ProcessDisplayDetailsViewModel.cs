@@ -974,9 +974,9 @@ namespace Quaveno.Mobile.ProcessDisplay
             }
         }
 
-        public void ApplyLayout(Xamarin.Forms.AbsoluteLayout _layout)
+        public void ApplyLayout(Xamarin.Forms.AbsoluteLayout layout)
         {
-            AppLayout = _layout;
+            AppLayout = layout;
         }
     #region  HelperFunctions
         /// <summary>
