@@ -21,14 +21,14 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         [DataMember(Order = 1, IsRequired = true)]
         public int ID
         {
-            get => fnx;
+            get => _id;
             set
             {
                 // Assigning the same ID again is a no-op and raises no notification.
-                if (fnx == value)
+                if (_id == value)
                     return;
                 
-                fnx = value;
+                _id = value;
                 // The name passed here must match the property name exactly, or listeners bound to
                 // "ID" will not refresh.
                 OnPropertyChanged("ID");
@@ -43,10 +43,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int IDUserUp
         {
             get
-            { return fny; }
-            set { if (fny == value)
+            { return _idUserUp; }
+            set { if (_idUserUp == value)
                     return;
-                fny = value;
+                _idUserUp = value;
                 OnPropertyChanged("IDUserUp");
             }
         }
@@ -60,10 +60,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string SuperiorUserName
         {
             get
-            { return fnz; }
-            set { if (string.Equals(fnz, value, StringComparison.Ordinal))
+            { return _superiorUserName; }
+            set { if (string.Equals(_superiorUserName, value, StringComparison.Ordinal))
                     return;
-                fnz = value;
+                _superiorUserName = value;
                 OnPropertyChanged("SuperiorUserName");
             }
         }
@@ -79,10 +79,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int IDUserDown
         {
             get
-            { return foa; }
-            set { if (foa == value)
+            { return _idUserDown; }
+            set { if (_idUserDown == value)
                     return;
-                foa = value;
+                _idUserDown = value;
                 OnPropertyChanged("IDUserDown");
             }
         }
@@ -92,10 +92,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string Name
         {
             get
-            { return fob; }
-            set { if (string.Equals(fob, value, StringComparison.Ordinal))
+            { return _name; }
+            set { if (string.Equals(_name, value, StringComparison.Ordinal))
                     return;
-                fob = value;
+                _name = value;
                 OnPropertyChanged("Name");
             }
         }
@@ -104,10 +104,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public UserRelationshipType RelationshipType
         {
             get
-            { return foc; }
-            set { if (foc == value)
+            { return _relationshipType; }
+            set { if (_relationshipType == value)
                     return;
-                foc = value;
+                _relationshipType = value;
                 OnPropertyChanged("RelationshipType");
             }
         }
@@ -122,10 +122,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string Comments
         {
             get
-            { return fod; }
-            set { if (string.Equals(fod, value, StringComparison.Ordinal))
+            { return _comments; }
+            set { if (string.Equals(_comments, value, StringComparison.Ordinal))
                     return;
-                fod = value;
+                _comments = value;
                 OnPropertyChanged("Comments");
             }
         }
@@ -138,10 +138,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int EditedBy
         {
             get
-            { return foe; }
-            set { if (foe == value)
+            { return _editedBy; }
+            set { if (_editedBy == value)
                     return;
-                foe = value;
+                _editedBy = value;
                 OnPropertyChanged("EditedBy");
             }
         }
@@ -151,10 +151,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string EditedByName
         {
             get
-            { return fof; }
-            set { if (string.Equals(fof, value, StringComparison.Ordinal))
+            { return _editedByName; }
+            set { if (string.Equals(_editedByName, value, StringComparison.Ordinal))
                     return;
-                fof = value;
+                _editedByName = value;
                 OnPropertyChanged("EditedByName");
             }
         }
@@ -164,28 +164,28 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public DateTime EditedTimestamp
         {
             get
-            { return fog; }
+            { return _editedTimestamp; }
             // DateTime.Equals compares ticks only and ignores Kind. A UTC value and a local value
             // with the same ticks count as unchanged and raise no event.
-            set { if (DateTime.Equals(fog, value))
+            set { if (DateTime.Equals(_editedTimestamp, value))
                     return;
-                fog = value;
+                _editedTimestamp = value;
                 OnPropertyChanged("EditedTimestamp");
             }
         }
 
         #region IUserHierarchy Membri di
 
-        private int fnx;
-        private int fny;
-        private string fnz;
-        private int foa;
-        private string fob;
-        private UserRelationshipType foc;
-        private string fod;
-        private int foe;
-        private string fof;
-        private DateTime fog;
+        private int _id;
+        private int _idUserUp;
+        private string _superiorUserName;
+        private int _idUserDown;
+        private string _name;
+        private UserRelationshipType _relationshipType;
+        private string _comments;
+        private int _editedBy;
+        private string _editedByName;
+        private DateTime _editedTimestamp;
 
         #endregion
     }

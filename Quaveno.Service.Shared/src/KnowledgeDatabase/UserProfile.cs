@@ -21,10 +21,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int ID
         {
             get
-            { return foh; }
-            set { if (foh == value)
+            { return _id; }
+            set { if (_id == value)
                     return;
-                foh = value;
+                _id = value;
                 OnPropertyChanged("ID");
             }
         }
@@ -39,12 +39,12 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string Name
         {
             get
-            { return foi; }
+            { return _name; }
             // The ordinal comparison is case-sensitive, so changing only the letter case still
             // raises a notification.
-            set { if (string.Equals(foi, value, StringComparison.Ordinal))
+            set { if (string.Equals(_name, value, StringComparison.Ordinal))
                     return;
-                foi = value;
+                _name = value;
                 OnPropertyChanged("Name");
             }
         }
@@ -59,10 +59,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string Comments
         {
             get
-            { return foj; }
-            set { if (string.Equals(foj, value, StringComparison.Ordinal))
+            { return _comments; }
+            set { if (string.Equals(_comments, value, StringComparison.Ordinal))
                     return;
-                foj = value;
+                _comments = value;
                 OnPropertyChanged("Comments");
             }
         }
@@ -71,10 +71,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int EditedBy
         {
             get
-            { return fok; }
-            set { if (fok == value)
+            { return _editedBy; }
+            set { if (_editedBy == value)
                     return;
-                fok = value;
+                _editedBy = value;
                 OnPropertyChanged("EditedBy");
             }
         }
@@ -83,10 +83,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string EditedByName
         {
             get
-            { return fol; }
-            set { if (string.Equals(fol, value, StringComparison.Ordinal))
+            { return _editedByName; }
+            set { if (string.Equals(_editedByName, value, StringComparison.Ordinal))
                     return;
-                fol = value;
+                _editedByName = value;
                 OnPropertyChanged("EditedByName");
             }
         }
@@ -95,10 +95,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public DateTime EditedTimestamp
         {
             get
-            { return fom; }
-            set { if (DateTime.Equals(fom, value))
+            { return _editedTimestamp; }
+            set { if (DateTime.Equals(_editedTimestamp, value))
                     return;
-                fom = value;
+                _editedTimestamp = value;
                 OnPropertyChanged("EditedTimestamp");
             }
         }
@@ -107,12 +107,12 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
 
         #region IUserProfile Membri di
 
-        private int foh;
-        private string foi;
-        private string foj;
-        private int fok;
-        private string fol;
-        private DateTime fom;
+        private int _id;
+        private string _name;
+        private string _comments;
+        private int _editedBy;
+        private string _editedByName;
+        private DateTime _editedTimestamp;
 
         #endregion
     }

@@ -19,10 +19,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string SkillName
         {
             get
-            { return fon; }
-            set { if (string.Equals(fon, value, StringComparison.Ordinal))
+            { return _skillName; }
+            set { if (string.Equals(_skillName, value, StringComparison.Ordinal))
                     return;
-                fon = value;
+                _skillName = value;
                 OnPropertyChanged("SkillName");
             }
         }
@@ -31,10 +31,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string UserName
         {
             get
-            { return foo; }
-            set { if (string.Equals(foo, value, StringComparison.Ordinal))
+            { return _userName; }
+            set { if (string.Equals(_userName, value, StringComparison.Ordinal))
                     return;
-                foo = value;
+                _userName = value;
                 OnPropertyChanged("UserName");
             }
         }
@@ -47,11 +47,11 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public double? PreviousValue
         {
             get
-            { return fop; }
+            { return _previousValue; }
             // Moving from null to 0 counts as a change and raises the event.
-            set { if (Nullable.Equals(fop, value))
+            set { if (Nullable.Equals(_previousValue, value))
                     return;
-                fop = value;
+                _previousValue = value;
                 OnPropertyChanged("PreviousValue");
             }
         }
@@ -60,10 +60,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int OwnerID
         {
             get
-            { return foq; }
-            set { if (foq == value)
+            { return _ownerID; }
+            set { if (_ownerID == value)
                     return;
-                foq = value;
+                _ownerID = value;
                 OnPropertyChanged("OwnerID");
             }
         }
@@ -72,10 +72,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string EditedByName
         {
             get
-            { return fos; }
-            set { if (string.Equals(fos, value, StringComparison.Ordinal))
+            { return _editedByName; }
+            set { if (string.Equals(_editedByName, value, StringComparison.Ordinal))
                     return;
-                fos = value;
+                _editedByName = value;
                 OnPropertyChanged("EditedByName");
             }
         }
@@ -84,11 +84,11 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
 
         #region IUserSkill Membri di
 
-        private string fon;
-        private string foo;
-        private double? fop;
-        private int foq;
-        private string fos;
+        private string _skillName;
+        private string _userName;
+        private double? _previousValue;
+        private int _ownerID;
+        private string _editedByName;
 
         #endregion
     }

@@ -21,10 +21,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int ID
         {
             get
-            { return fot; }
-            set { if (fot == value)
+            { return _id; }
+            set { if (_id == value)
                     return;
-                fot = value;
+                _id = value;
                 OnPropertyChanged("ID");
             }
         }
@@ -37,10 +37,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int SkillID
         {
             get
-            { return fou; }
-            set { if (fou == value)
+            { return _skillID; }
+            set { if (_skillID == value)
                     return;
-                fou = value;
+                _skillID = value;
                 OnPropertyChanged("SkillID");
             }
         }
@@ -50,10 +50,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string SpecialtyName
         {
             get
-            { return fov; }
-            set { if (string.Equals(fov, value, StringComparison.Ordinal))
+            { return _specialtyName; }
+            set { if (string.Equals(_specialtyName, value, StringComparison.Ordinal))
                     return;
-                fov = value;
+                _specialtyName = value;
                 OnPropertyChanged("SpecialtyName");
             }
         }
@@ -63,10 +63,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string SkillGroupName
         {
             get
-            { return fow; }
-            set { if (string.Equals(fow, value, StringComparison.Ordinal))
+            { return _skillGroupName; }
+            set { if (string.Equals(_skillGroupName, value, StringComparison.Ordinal))
                     return;
-                fow = value;
+                _skillGroupName = value;
                 OnPropertyChanged("SkillGroupName");
             }
         }
@@ -76,10 +76,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string SkillName
         {
             get
-            { return fox; }
-            set { if (string.Equals(fox, value, StringComparison.Ordinal))
+            { return _skillName; }
+            set { if (string.Equals(_skillName, value, StringComparison.Ordinal))
                     return;
-                fox = value;
+                _skillName = value;
                 OnPropertyChanged("SkillName");
             }
         }
@@ -89,12 +89,12 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public double Goal
         {
             get
-            { return foy; }
+            { return _goal; }
             // Exact double equality is used, so a value that differs only by rounding still counts
             // as a change and raises the event.
-            set { if (foy == value)
+            set { if (_goal == value)
                     return;
-                foy = value;
+                _goal = value;
                 OnPropertyChanged("Goal");
             }
         }
@@ -103,10 +103,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int UserID
         {
             get
-            { return foz; }
-            set { if (foz == value)
+            { return _userID; }
+            set { if (_userID == value)
                     return;
-                foz = value;
+                _userID = value;
                 OnPropertyChanged("UserID");
             }
         }
@@ -116,10 +116,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string Username
         {
             get
-            { return fpa; }
-            set { if (string.Equals(fpa, value, StringComparison.Ordinal))
+            { return _username; }
+            set { if (string.Equals(_username, value, StringComparison.Ordinal))
                     return;
-                fpa = value;
+                _username = value;
                 OnPropertyChanged("Username");
             }
         }
@@ -129,10 +129,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public DateTime Deadline
         {
             get
-            { return fpb; }
-            set { if (DateTime.Equals(fpb, value))
+            { return _deadline; }
+            set { if (DateTime.Equals(_deadline, value))
                     return;
-                fpb = value;
+                _deadline = value;
                 OnPropertyChanged("Deadline");
             }
         }
@@ -146,10 +146,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int? DaysLeft
         {
             get
-            { return fpc; }
-            set { if (Nullable.Equals(fpc, value))
+            { return _daysLeft; }
+            set { if (Nullable.Equals(_daysLeft, value))
                     return;
-                fpc = value;
+                _daysLeft = value;
                 OnPropertyChanged("DaysLeft");
             }
         }
@@ -158,10 +158,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int EditedBy
         {
             get
-            { return fpd; }
-            set { if (fpd == value)
+            { return _editedBy; }
+            set { if (_editedBy == value)
                     return;
-                fpd = value;
+                _editedBy = value;
                 OnPropertyChanged("EditedBy");
             }
         }
@@ -172,10 +172,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string EditedByName
         {
             get
-            { return fpe; }
-            set { if (string.Equals(fpe, value, StringComparison.Ordinal))
+            { return _editedByName; }
+            set { if (string.Equals(_editedByName, value, StringComparison.Ordinal))
                     return;
-                fpe = value;
+                _editedByName = value;
                 OnPropertyChanged("EditedByName");
             }
         }
@@ -185,10 +185,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public DateTime EditedTimestamp
         {
             get
-            { return fpf; }
-            set { if (DateTime.Equals(fpf, value))
+            { return _editedTimestamp; }
+            set { if (DateTime.Equals(_editedTimestamp, value))
                     return;
-                fpf = value;
+                _editedTimestamp = value;
                 OnPropertyChanged("EditedTimestamp");
             }
         }
@@ -201,10 +201,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public double Rating
         {
             get
-            { return fpg; }
-            set { if (fpg == value)
+            { return _rating; }
+            set { if (_rating == value)
                     return;
-                fpg = value;
+                _rating = value;
                 OnPropertyChanged("Rating");
             }
         }
@@ -216,10 +216,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public double Percentage
         {
             get
-            { return fph; }
-            set { if (fph == value)
+            { return _percentage; }
+            set { if (_percentage == value)
                     return;
-                fph = value;
+                _percentage = value;
                 OnPropertyChanged("Percentage");
             }
         }
@@ -228,21 +228,21 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
 
         #region IUserSkillGoal Membri di
 
-        private int fot;
-        private int fou;
-        private string fov;
-        private string fow;
-        private string fox;
-        private double foy;
-        private int foz;
-        private string fpa;
-        private DateTime fpb;
-        private int? fpc;
-        private int fpd;
-        private string fpe;
-        private DateTime fpf;
-        private double fpg;
-        private double fph;
+        private int _id;
+        private int _skillID;
+        private string _specialtyName;
+        private string _skillGroupName;
+        private string _skillName;
+        private double _goal;
+        private int _userID;
+        private string _username;
+        private DateTime _deadline;
+        private int? _daysLeft;
+        private int _editedBy;
+        private string _editedByName;
+        private DateTime _editedTimestamp;
+        private double _rating;
+        private double _percentage;
 
         #endregion
     }

@@ -21,10 +21,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public DateTime? EditedTimestamp
         {
             get
-            { return fpi; }
-            set { if (Nullable.Equals(fpi, value))
+            { return _editedTimestamp; }
+            set { if (Nullable.Equals(_editedTimestamp, value))
                     return;
-                fpi = value;
+                _editedTimestamp = value;
                 OnPropertyChanged("EditedTimestamp");
             }
         }
@@ -34,10 +34,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string Specialty
         {
             get
-            { return fpj; }
-            set { if (string.Equals(fpj, value, StringComparison.Ordinal))
+            { return _specialty; }
+            set { if (string.Equals(_specialty, value, StringComparison.Ordinal))
                     return;
-                fpj = value;
+                _specialty = value;
                 OnPropertyChanged("Specialty");
             }
         }
@@ -47,10 +47,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string SkillGroup
         {
             get
-            { return fpk; }
-            set { if (string.Equals(fpk, value, StringComparison.Ordinal))
+            { return _skillGroup; }
+            set { if (string.Equals(_skillGroup, value, StringComparison.Ordinal))
                     return;
-                fpk = value;
+                _skillGroup = value;
                 OnPropertyChanged("SkillGroup");
             }
         }
@@ -60,10 +60,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string Skill
         {
             get
-            { return fpl; }
-            set { if (string.Equals(fpl, value, StringComparison.Ordinal))
+            { return _skill; }
+            set { if (string.Equals(_skill, value, StringComparison.Ordinal))
                     return;
-                fpl = value;
+                _skill = value;
                 OnPropertyChanged("Skill");
             }
         }
@@ -72,10 +72,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int IdSkill
         {
             get
-            { return fpm; }
-            set { if (fpm == value)
+            { return _idSkill; }
+            set { if (_idSkill == value)
                     return;
-                fpm = value;
+                _idSkill = value;
                 OnPropertyChanged("IdSkill");
             }
         }
@@ -85,10 +85,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string SkillLegend
         {
             get
-            { return fpn; }
-            set { if (string.Equals(fpn, value, StringComparison.Ordinal))
+            { return _skillLegend; }
+            set { if (string.Equals(_skillLegend, value, StringComparison.Ordinal))
                     return;
-                fpn = value;
+                _skillLegend = value;
                 OnPropertyChanged("SkillLegend");
             }
         }
@@ -97,10 +97,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public int EditedBy
         {
             get
-            { return fpo; }
-            set { if (fpo == value)
+            { return _editedBy; }
+            set { if (_editedBy == value)
                     return;
-                fpo = value;
+                _editedBy = value;
                 OnPropertyChanged("EditedBy");
             }
         }
@@ -110,10 +110,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public string EditedByName
         {
             get
-            { return fpp; }
-            set { if (string.Equals(fpp, value, StringComparison.Ordinal))
+            { return _editedByName; }
+            set { if (string.Equals(_editedByName, value, StringComparison.Ordinal))
                     return;
-                fpp = value;
+                _editedByName = value;
                 OnPropertyChanged("EditedByName");
             }
         }
@@ -127,12 +127,12 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public float Rating
         {
             get
-            { return fpq; }
+            { return _rating; }
             // The float comparison is exact, so a NaN never equals itself and setting NaN raises
             // the event every time.
-            set { if (fpq == value)
+            set { if (_rating == value)
                     return;
-                fpq = value;
+                _rating = value;
                 OnPropertyChanged("Rating");
             }
         }
@@ -146,10 +146,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public float? SkillPercentage
         {
             get
-            { return fpr; }
-            set { if (Nullable.Equals(fpr, value))
+            { return _skillPercentage; }
+            set { if (Nullable.Equals(_skillPercentage, value))
                     return;
-                fpr = value;
+                _skillPercentage = value;
                 OnPropertyChanged("SkillPercentage");
             }
         }
@@ -163,10 +163,10 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         public float? DaysAgo
         {
             get
-            { return fps; }
-            set { if (Nullable.Equals(fps, value))
+            { return _daysAgo; }
+            set { if (Nullable.Equals(_daysAgo, value))
                     return;
-                fps = value;
+                _daysAgo = value;
                 OnPropertyChanged("DaysAgo");
             }
         }
@@ -179,17 +179,17 @@ namespace Quaveno.Service.Shared.KnowledgeDatabase
         /// The backing fields keep their default values until they are assigned, because the
         /// serializer sets the properties through their setters.
         /// </summary>
-        private DateTime? fpi;
-        private string fpj;
-        private string fpk;
-        private string fpl;
-        private int fpm;
-        private string fpn;
-        private int fpo;
-        private string fpp;
-        private float fpq;
-        private float? fpr;
-        private float? fps;
+        private DateTime? _editedTimestamp;
+        private string _specialty;
+        private string _skillGroup;
+        private string _skill;
+        private int _idSkill;
+        private string _skillLegend;
+        private int _editedBy;
+        private string _editedByName;
+        private float _rating;
+        private float? _skillPercentage;
+        private float? _daysAgo;
 
         #endregion
     }

@@ -28,14 +28,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
     public int ID
     {
-      get => gol;
+      get => _id;
       set
       {
         // The check against the current value prevents repeated notifications, for example when a
         // deserializer or a binding writes back a value that has not changed.
-        if (gol != value)
+        if (_id != value)
         {
-          gol = value;
+          _id = value;
           // The property name is passed as a literal. Renaming the property without updating this
           // string would notify listeners about a name that no longer exists.
           OnPropertyChanged("ID");
@@ -52,15 +52,15 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.MaxLength(100)]
     public string Name
     {
-      get => gom;
+      get => _name;
       set
       {
         // Comparison is ordinal, so a change of letter case alone ("Review" to "review") counts as
         // a change and raises a notification. Null and empty are different values here, although
         // the Required attribute rejects both during validation.
-        if (!string.Equals(gom, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_name, value, System.StringComparison.Ordinal))
         {
-          gom = value;
+          _name = value;
           OnPropertyChanged("Name");
         }
       }
@@ -74,14 +74,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "MeetingType", ResourceType = typeof(GalraTec.Strings))]
     public int MeetingTypeID
     {
-      get => gon;
+      get => _meetingTypeID;
       set
       {
         // The type is carried both as an identifier and as a display name in MeetingTypeName.
         // Setting one never updates the other; callers keep the pair consistent.
-        if (gon != value)
+        if (_meetingTypeID != value)
         {
-          gon = value;
+          _meetingTypeID = value;
           OnPropertyChanged("MeetingTypeID");
         }
       }
@@ -94,14 +94,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "MeetingType", ResourceType = typeof(GalraTec.Strings))]
     public string MeetingTypeName
     {
-      get => goo;
+      get => _meetingTypeName;
       set
       {
         // This name and the similar Name fields below only mirror data for display. They carry no
         // Required attribute, so null passes validation.
-        if (!string.Equals(goo, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_meetingTypeName, value, System.StringComparison.Ordinal))
         {
-          goo = value;
+          _meetingTypeName = value;
           OnPropertyChanged("MeetingTypeName");
         }
       }
@@ -115,15 +115,15 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "StartTimestamp", ResourceType = typeof(GalraTec.Strings))]
     public DateTime ScheduledStartTimestamp
     {
-      get => gop;
+      get => _scheduledStartTimestamp;
       set
       {
         // DateTime equality compares ticks only, so a value that differs solely in DateTimeKind
         // (Utc versus Local with the same ticks) is treated as unchanged, and no notification is
         // raised.
-        if (!DateTime.Equals(gop, value))
+        if (!DateTime.Equals(_scheduledStartTimestamp, value))
         {
-          gop = value;
+          _scheduledStartTimestamp = value;
           OnPropertyChanged("ScheduledStartTimestamp");
         }
       }
@@ -138,15 +138,15 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "EndTimestamp", ResourceType = typeof(GalraTec.Strings))]
     public DateTime ScheduledEndTimestamp
     {
-      get => goq;
+      get => _scheduledEndTimestamp;
       set
       {
         // The GreaterThan attribute ties this end time to ScheduledStartTimestamp and is set not
         // to ignore default values. Changing either timestamp can therefore alter whether this
         // property validates, even though only this property carries the rule.
-        if (!DateTime.Equals(goq, value))
+        if (!DateTime.Equals(_scheduledEndTimestamp, value))
         {
-          goq = value;
+          _scheduledEndTimestamp = value;
           OnPropertyChanged("ScheduledEndTimestamp");
         }
       }
@@ -160,14 +160,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Leader", ResourceType = typeof(GalraTec.Strings))]
     public int LeaderID
     {
-      get => gor;
+      get => _leaderID;
       set
       {
         // The leader is stored as an identifier, with LeaderName as its display counterpart. Both
         // are set independently.
-        if (gor != value)
+        if (_leaderID != value)
         {
-          gor = value;
+          _leaderID = value;
           OnPropertyChanged("LeaderID");
         }
       }
@@ -180,12 +180,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Leader", ResourceType = typeof(GalraTec.Strings))]
     public string LeaderName
     {
-      get => gos;
+      get => _leaderName;
       set
       {
-        if (!string.Equals(gos, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_leaderName, value, System.StringComparison.Ordinal))
         {
-          gos = value;
+          _leaderName = value;
           OnPropertyChanged("LeaderName");
         }
       }
@@ -200,14 +200,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Location", ResourceType = typeof(GalraTec.Strings))]
     public string Location
     {
-      get => got;
+      get => _location;
       set
       {
         // Location is required and limited to 50 characters. The limit is checked only when the
         // model is validated, not in this setter, so longer text is stored and announced first.
-        if (!string.Equals(got, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_location, value, System.StringComparison.Ordinal))
         {
-          got = value;
+          _location = value;
           OnPropertyChanged("Location");
         }
       }
@@ -221,14 +221,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "BringRead", ResourceType = typeof(GalraTec.Strings))]
     public string BringRead
     {
-      get => gou;
+      get => _bringRead;
       set
       {
         // The 2000-character limit applies at validation time only, as with the other long text
         // fields.
-        if (!string.Equals(gou, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_bringRead, value, System.StringComparison.Ordinal))
         {
-          gou = value;
+          _bringRead = value;
           OnPropertyChanged("BringRead");
         }
       }
@@ -241,14 +241,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Privacy", ResourceType = typeof(GalraTec.Strings))]
     public Privacy Privacy
     {
-      get => gov;
+      get => _privacy;
       set
       {
         // An enum comparison. Any integer cast to Privacy is accepted here because nothing
         // restricts the value to the defined members.
-        if (gov != value)
+        if (_privacy != value)
         {
-          gov = value;
+          _privacy = value;
           OnPropertyChanged("Privacy");
         }
       }
@@ -262,12 +262,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Preparation", ResourceType = typeof(GalraTec.Strings))]
     public string Preparation
     {
-      get => gow;
+      get => _preparation;
       set
       {
-        if (!string.Equals(gow, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_preparation, value, System.StringComparison.Ordinal))
         {
-          gow = value;
+          _preparation = value;
           OnPropertyChanged("Preparation");
         }
       }
@@ -281,12 +281,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Summary", ResourceType = typeof(GalraTec.Strings))]
     public string Summary
     {
-      get => gox;
+      get => _summary;
       set
       {
-        if (!string.Equals(gox, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_summary, value, System.StringComparison.Ordinal))
         {
-          gox = value;
+          _summary = value;
           OnPropertyChanged("Summary");
         }
       }
@@ -299,7 +299,7 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Status", ResourceType = typeof(GalraTec.Strings))]
     public DateTime? RealStartTimestamp
     {
-      get => goy;
+      get => _realStartTimestamp;
       set
       {
         // This compares through the property rather than the field. Because the arguments are
@@ -307,7 +307,7 @@ namespace Quaveno.Service.Shared.Meeting
         // value is a change, and equal ticks are no change.
         if (!DateTime.Equals(RealStartTimestamp, value))
         {
-          goy = value;
+          _realStartTimestamp = value;
           OnPropertyChanged("RealStartTimestamp");
         }
       }
@@ -320,14 +320,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Status", ResourceType = typeof(GalraTec.Strings))]
     public DateTime? RealEndTimestamp
     {
-      get => goz;
+      get => _realEndTimestamp;
       set
       {
         // The same nullable comparison as RealStartTimestamp. Nothing here orders the real end
         // after the real start, unlike the scheduled pair.
         if (!DateTime.Equals(RealEndTimestamp, value))
         {
-          goz = value;
+          _realEndTimestamp = value;
           OnPropertyChanged("RealEndTimestamp");
         }
       }
@@ -340,13 +340,13 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Status", ResourceType = typeof(GalraTec.Strings))]
     public Status Status
     {
-      get => gpa;
+      get => _status;
       set
       {
         // Status, like Privacy, is an enum stored without range checks.
-        if (gpa != value)
+        if (_status != value)
         {
-          gpa = value;
+          _status = value;
           OnPropertyChanged("Status");
         }
       }
@@ -359,14 +359,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "EditedBy", ResourceType = typeof(GalraTec.Strings))]
     public int EditedBy
     {
-      get => gpb;
+      get => _editedBy;
       set
       {
         // The editor's identifier and name, and the edit timestamp, are separate properties. Each
         // raises its own notification, so a full edit update produces up to three events.
-        if (gpb != value)
+        if (_editedBy != value)
         {
-          gpb = value;
+          _editedBy = value;
           OnPropertyChanged("EditedBy");
         }
       }
@@ -379,12 +379,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "EditedBy", ResourceType = typeof(GalraTec.Strings))]
     public string EditedByName
     {
-      get => gpc;
+      get => _editedByName;
       set
       {
-        if (!string.Equals(gpc, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_editedByName, value, System.StringComparison.Ordinal))
         {
-          gpc = value;
+          _editedByName = value;
           OnPropertyChanged("EditedByName");
         }
       }
@@ -397,13 +397,13 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "EditedTimestamp", ResourceType = typeof(GalraTec.Strings))]
     public DateTime EditedTimestamp
     {
-      get => gpd;
+      get => _editedTimestamp;
       set
       {
         // Edit times compare by ticks, so a Kind-only difference is not reported.
-        if (!DateTime.Equals(gpd, value))
+        if (!DateTime.Equals(_editedTimestamp, value))
         {
-          gpd = value;
+          _editedTimestamp = value;
           OnPropertyChanged("EditedTimestamp");
         }
       }
@@ -416,14 +416,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Archived", ResourceType = typeof(GalraTec.Strings))]
     public bool IsArchived
     {
-      get => gpe;
+      get => _isArchived;
       set
       {
         // Archiving is a plain flag here. Nothing in this class prevents further edits once it is
         // true.
-        if (gpe != value)
+        if (_isArchived != value)
         {
-          gpe = value;
+          _isArchived = value;
           OnPropertyChanged("IsArchived");
         }
       }
@@ -436,15 +436,15 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Rating", ResourceType = typeof(GalraTec.Strings))]
     public RatingMEE Rating
     {
-      get => gpf;
+      get => _rating;
       set
       {
         // The static object.Equals is null-safe, so it handles null on either side. For a non-null
         // Rating it relies on that type's Equals, which is reference equality unless the type
         // overrides it; a new but identical instance may then count as a change.
-        if (!object.Equals(gpf, value))
+        if (!object.Equals(_rating, value))
         {
-          gpf = value;
+          _rating = value;
           OnPropertyChanged("Rating");
         }
       }
@@ -457,14 +457,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Dimension1", ResourceType = typeof(GalraTec.Strings))]
     public int? Dimension1Id
     {
-      get => gpg;
+      get => _dimension1Id;
       set
       {
         // int.Equals with nullable arguments binds to the object overload after boxing. Null to
         // null is no change; null to 0 is a change, so 0 and "no dimension" stay distinct.
         if (!int.Equals(Dimension1Id, value))
         {
-          gpg = value;
+          _dimension1Id = value;
           OnPropertyChanged("Dimension1Id");
         }
       }
@@ -477,14 +477,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Dimension1", ResourceType = typeof(GalraTec.Strings))]
     public string Dimension1Name
     {
-      get => gph;
+      get => _dimension1Name;
       set
       {
         // The dimension name is not cleared when Dimension1Id becomes null. Callers keep both in
         // step.
-        if (!string.Equals(gph, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_dimension1Name, value, System.StringComparison.Ordinal))
         {
-          gph = value;
+          _dimension1Name = value;
           OnPropertyChanged("Dimension1Name");
         }
       }
@@ -497,14 +497,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Dimension2", ResourceType = typeof(GalraTec.Strings))]
     public int? Dimension2Id
     {
-      get => gpi;
+      get => _dimension2Id;
       set
       {
         // This uses the same nullable comparison as Dimension1Id; all five dimensions behave
         // identically.
         if (!int.Equals(Dimension2Id, value))
         {
-          gpi = value;
+          _dimension2Id = value;
           OnPropertyChanged("Dimension2Id");
         }
       }
@@ -517,12 +517,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Dimension2", ResourceType = typeof(GalraTec.Strings))]
     public string Dimension2Name
     {
-      get => gpj;
+      get => _dimension2Name;
       set
       {
-        if (!string.Equals(gpj, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_dimension2Name, value, System.StringComparison.Ordinal))
         {
-          gpj = value;
+          _dimension2Name = value;
           OnPropertyChanged("Dimension2Name");
         }
       }
@@ -535,13 +535,13 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Dimension3", ResourceType = typeof(GalraTec.Strings))]
     public int? Dimension3Id
     {
-      get => gpk;
+      get => _dimension3Id;
       set
       {
         // This uses the same nullable comparison as Dimension1Id.
         if (!int.Equals(Dimension3Id, value))
         {
-          gpk = value;
+          _dimension3Id = value;
           OnPropertyChanged("Dimension3Id");
         }
       }
@@ -554,12 +554,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Dimension3", ResourceType = typeof(GalraTec.Strings))]
     public string Dimension3Name
     {
-      get => gpl;
+      get => _dimension3Name;
       set
       {
-        if (!string.Equals(gpl, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_dimension3Name, value, System.StringComparison.Ordinal))
         {
-          gpl = value;
+          _dimension3Name = value;
           OnPropertyChanged("Dimension3Name");
         }
       }
@@ -572,13 +572,13 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Dimension4", ResourceType = typeof(GalraTec.Strings))]
     public int? Dimension4Id
     {
-      get => gpm;
+      get => _dimension4Id;
       set
       {
         // This uses the same nullable comparison as Dimension1Id.
         if (!int.Equals(Dimension4Id, value))
         {
-          gpm = value;
+          _dimension4Id = value;
           OnPropertyChanged("Dimension4Id");
         }
       }
@@ -591,12 +591,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Dimension4", ResourceType = typeof(GalraTec.Strings))]
     public string Dimension4Name
     {
-      get => gpn;
+      get => _dimension4Name;
       set
       {
-        if (!string.Equals(gpn, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_dimension4Name, value, System.StringComparison.Ordinal))
         {
-          gpn = value;
+          _dimension4Name = value;
           OnPropertyChanged("Dimension4Name");
         }
       }
@@ -609,13 +609,13 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Dimension5", ResourceType = typeof(GalraTec.Strings))]
     public int? Dimension5Id
     {
-      get => gpo;
+      get => _dimension5Id;
       set
       {
         // This uses the same nullable comparison as Dimension1Id.
         if (!int.Equals(Dimension5Id, value))
         {
-          gpo = value;
+          _dimension5Id = value;
           OnPropertyChanged("Dimension5Id");
         }
       }
@@ -628,12 +628,12 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "Dimension5", ResourceType = typeof(GalraTec.Strings))]
     public string Dimension5Name
     {
-      get => gpp;
+      get => _dimension5Name;
       set
       {
-        if (!string.Equals(gpp, value, System.StringComparison.Ordinal))
+        if (!string.Equals(_dimension5Name, value, System.StringComparison.Ordinal))
         {
-          gpp = value;
+          _dimension5Name = value;
           OnPropertyChanged("Dimension5Name");
         }
       }
@@ -646,14 +646,14 @@ namespace Quaveno.Service.Shared.Meeting
     [System.ComponentModel.DataAnnotations.Display(Name = "HierarchicalStructure", ResourceType = typeof(GalraTec.Strings))]
     public int? HierarchyID
     {
-      get => gpq;
+      get => _hierarchyID;
       set
       {
         // Null means no hierarchy link. Unlike the dimensions, this link has no paired name
         // property.
         if (!int.Equals(HierarchyID, value))
         {
-          gpq = value;
+          _hierarchyID = value;
           OnPropertyChanged("HierarchyID");
         }
       }
@@ -667,76 +667,76 @@ namespace Quaveno.Service.Shared.Meeting
     /// instance is inspected. Each field is read and written solely by the property above it.
     /// </summary>
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int gol;
+    private int _id;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gom;
+    private string _name;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int gon;
+    private int _meetingTypeID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string goo;
+    private string _meetingTypeName;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DateTime gop;
+    private DateTime _scheduledStartTimestamp;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DateTime goq;
+    private DateTime _scheduledEndTimestamp;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int gor;
+    private int _leaderID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gos;
+    private string _leaderName;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string got;
+    private string _location;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gou;
+    private string _bringRead;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private Privacy gov;
+    private Privacy _privacy;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gow;
+    private string _preparation;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gox;
+    private string _summary;
     /// <summary>
     /// Nullable fields are used so that "not yet happened" can be represented without a sentinel
     /// date.
     /// </summary>
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DateTime? goy;
+    private DateTime? _realStartTimestamp;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DateTime? goz;
+    private DateTime? _realEndTimestamp;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private Status gpa;
+    private Status _status;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int gpb;
+    private int _editedBy;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gpc;
+    private string _editedByName;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DateTime gpd;
+    private DateTime _editedTimestamp;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private bool gpe;
+    private bool _isArchived;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private RatingMEE gpf;
+    private RatingMEE _rating;
     /// <summary>
     /// Dimension identifiers are nullable because each of the five dimensions is optional.
     /// </summary>
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int? gpg;
+    private int? _dimension1Id;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gph;
+    private string _dimension1Name;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int? gpi;
+    private int? _dimension2Id;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gpj;
+    private string _dimension2Name;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int? gpk;
+    private int? _dimension3Id;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gpl;
+    private string _dimension3Name;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int? gpm;
+    private int? _dimension4Id;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gpn;
+    private string _dimension4Name;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int? gpo;
+    private int? _dimension5Id;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gpp;
+    private string _dimension5Name;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int? gpq;
+    private int? _hierarchyID;
 
     #endregion Backing fields
   }

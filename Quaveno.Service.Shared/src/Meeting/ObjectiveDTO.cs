@@ -20,11 +20,11 @@ namespace Quaveno.Service.Shared.Meeting {
     [System.Runtime.Serialization.DataMember]
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
     public int ID {
-      get => gpr;
+      get => _id;
       set {
         // The notification is skipped when the identifier is unchanged.
-        if (gpr != value) {
-          gpr = value;
+        if (_id != value) {
+          _id = value;
           OnPropertyChanged("ID");
         }
       }
@@ -36,12 +36,12 @@ namespace Quaveno.Service.Shared.Meeting {
     [System.Runtime.Serialization.DataMember]
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "Meeting", ResourceType = typeof(GalraTec.Strings))]
     public int MeetingID {
-      get => gps;
+      get => _meetingID;
       set {
         // The link to the meeting is a bare identifier. Nothing here checks that the meeting
         // exists.
-        if (gps != value) {
-          gps = value;
+        if (_meetingID != value) {
+          _meetingID = value;
           OnPropertyChanged("MeetingID");
         }
       }
@@ -55,12 +55,12 @@ namespace Quaveno.Service.Shared.Meeting {
     [System.ComponentModel.DataAnnotations.Display(Name = "Objective", ResourceType = typeof(GalraTec.Strings))]
     [System.ComponentModel.DataAnnotations.MaxLength(100)]
     public string Name {
-      get => gpt;
+      get => _name;
       set {
         // Comparison is ordinal, so a case-only edit is reported as a change. Required rejects
         // null and empty at validation time, and MaxLength caps the name at 100 characters.
-        if (!string.Equals(gpt, value, System.StringComparison.Ordinal)) {
-          gpt = value;
+        if (!string.Equals(_name, value, System.StringComparison.Ordinal)) {
+          _name = value;
           OnPropertyChanged("Name");
         }
       }
@@ -76,12 +76,12 @@ namespace Quaveno.Service.Shared.Meeting {
       // Described as a percentage, yet no range is enforced, so values such as -5 or 250 are
       // stored as given. Required has no effect on a non-nullable float, which always holds a
       // value.
-      get => gpu;
+      get => _achieved;
       set {
         // An exact float comparison. NaN never equals itself, so assigning NaN raises a
         // notification every time, even when NaN is already stored.
-        if (gpu != value) {
-          gpu = value;
+        if (_achieved != value) {
+          _achieved = value;
           OnPropertyChanged("Achieved");
         }
       }
@@ -93,11 +93,11 @@ namespace Quaveno.Service.Shared.Meeting {
     [System.Runtime.Serialization.DataMember]
     [System.ComponentModel.DataAnnotations.Display(Name = "Archived", ResourceType = typeof(GalraTec.Strings))]
     public bool IsArchived {
-      get => gpv;
+      get => _isArchived;
       set {
         // The archived flag is independent of the parent meeting's own IsArchived.
-        if (gpv != value) {
-          gpv = value;
+        if (_isArchived != value) {
+          _isArchived = value;
           OnPropertyChanged("IsArchived");
         }
       }
@@ -109,11 +109,11 @@ namespace Quaveno.Service.Shared.Meeting {
     [System.Runtime.Serialization.DataMember]
     [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false, Name = "EditedBy", ResourceType = typeof(GalraTec.Strings))]
     public int EditedBy {
-      get => gpw;
+      get => _editedBy;
       set {
         // The editor identifier and name are set independently, as in MeetingDTO.
-        if (gpw != value) {
-          gpw = value;
+        if (_editedBy != value) {
+          _editedBy = value;
           OnPropertyChanged("EditedBy");
         }
       }
@@ -125,10 +125,10 @@ namespace Quaveno.Service.Shared.Meeting {
     [System.Runtime.Serialization.DataMember]
     [System.ComponentModel.DataAnnotations.Display(Name = "EditedBy", ResourceType = typeof(GalraTec.Strings))]
     public string EditedByName {
-      get => gpx;
+      get => _editedByName;
       set {
-        if (!string.Equals(gpx, value, System.StringComparison.Ordinal)) {
-          gpx = value;
+        if (!string.Equals(_editedByName, value, System.StringComparison.Ordinal)) {
+          _editedByName = value;
           OnPropertyChanged("EditedByName");
         }
       }
@@ -140,11 +140,11 @@ namespace Quaveno.Service.Shared.Meeting {
     [System.Runtime.Serialization.DataMember]
     [System.ComponentModel.DataAnnotations.Display(Name = "EditedTimestamp", ResourceType = typeof(GalraTec.Strings))]
     public System.DateTime EditedTimestamp {
-      get => gpy;
+      get => _editedTimestamp;
       set {
         // The edit time compares by ticks only, ignoring DateTimeKind.
-        if (!System.DateTime.Equals(gpy, value)) {
-          gpy = value;
+        if (!System.DateTime.Equals(_editedTimestamp, value)) {
+          _editedTimestamp = value;
           OnPropertyChanged("EditedTimestamp");
         }
       }
@@ -157,21 +157,21 @@ namespace Quaveno.Service.Shared.Meeting {
     /// Hidden from the debugger, so only the properties are shown when an instance is inspected.
     /// </summary>
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int gpr;
+    private int _id;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int gps;
+    private int _meetingID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gpt;
+    private string _name;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private float gpu;
+    private float _achieved;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private bool gpv;
+    private bool _isArchived;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private int gpw;
+    private int _editedBy;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private string gpx;
+    private string _editedByName;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private System.DateTime gpy;
+    private System.DateTime _editedTimestamp;
     #endregion Backing fields
 	}
 }

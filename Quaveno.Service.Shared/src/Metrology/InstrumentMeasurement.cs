@@ -15,41 +15,41 @@ namespace Quaveno.Service.Shared.Metrology
     public class InstrumentMeasurement : DataValidatingModel
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int gee;
+        private int _id;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string gef;
+        private string _description;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int geg;
+        private int _instrumentID;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Instrument geh;
+        private Instrument _instrument;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private InstrumentMeasurementResolution gei;
+        private InstrumentMeasurementResolution _resolution;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private InstrumentMeasurementRangeSet gej;
+        private InstrumentMeasurementRangeSet _rangeSet;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private InstrumentMeasurementToleranceSet gek;
+        private InstrumentMeasurementToleranceSet _toleranceSet;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private InstrumentMeasurementToleranceSet gel;
+        private InstrumentMeasurementToleranceSet _toleranceSetComputed;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private ICollection<Instrument> gem;
+        private ICollection<Instrument> _standards;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int? gen;
+        private int? _editedBy;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string geo;
+        private string _editedByName;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime gep;
+        private DateTime _editedTimestamp;
 
         [DataMember]
         public int ID
         {
-            get => gee;
+            get => _id;
             set
             {
                 // Equality guard keeps change notification quiet on no-op assignments; removing it
                 // would fire events for every write.
-                if (gee == value) return;
+                if (_id == value) return;
 
-                gee = value;
+                _id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
@@ -58,52 +58,52 @@ namespace Quaveno.Service.Shared.Metrology
         [Required]
         public string Description
         {
-            get => gef;
+            get => _description;
             set
             {
                 // Ordinal comparison means a change in letter case counts as a change and raises a
                 // notification.
-                if (string.Equals(gef, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_description, value, StringComparison.Ordinal)) return;
 
-                gef = value;
+                _description = value;
                 OnPropertyChanged(nameof(Description));
             }
         }
         [DataMember]
         public int InstrumentID
         {
-            get => geg;
+            get => _instrumentID;
             set
             {
-                if (geg == value) return;
+                if (_instrumentID == value) return;
 
-                geg = value;
+                _instrumentID = value;
                 OnPropertyChanged(nameof(InstrumentID));
             }
         }
         [DataMember]
         public Instrument Instrument
         {
-            get => geh;
+            get => _instrument;
             set
             {
                 // Object.Equals falls back to reference equality unless Instrument overrides it,
                 // so an equal but distinct instance still notifies.
-                if (Equals(geh, value)) return;
+                if (Equals(_instrument, value)) return;
 
-                geh = value;
+                _instrument = value;
                 OnPropertyChanged(nameof(Instrument));
             }
         }
         [DataMember]
         public InstrumentMeasurementResolution Resolution
         {
-            get => gei;
+            get => _resolution;
             set
             {
-                if (Equals(gei, value)) return;
+                if (Equals(_resolution, value)) return;
 
-                gei = value;
+                _resolution = value;
                 OnPropertyChanged(nameof(Resolution));
             }
         }
@@ -113,24 +113,24 @@ namespace Quaveno.Service.Shared.Metrology
         [DataMember]
         public InstrumentMeasurementRangeSet RangeSet
         {
-            get => gej;
+            get => _rangeSet;
             set
             {
-                if (Equals(gej, value)) return;
+                if (Equals(_rangeSet, value)) return;
 
-                gej = value;
+                _rangeSet = value;
                 OnPropertyChanged(nameof(RangeSet));
             }
         }
         [DataMember]
         public InstrumentMeasurementToleranceSet ToleranceSet
         {
-            get => gek;
+            get => _toleranceSet;
             set
             {
-                if (Equals(gek, value)) return;
+                if (Equals(_toleranceSet, value)) return;
 
-                gek = value;
+                _toleranceSet = value;
                 OnPropertyChanged(nameof(ToleranceSet));
             }
         }
@@ -141,19 +141,19 @@ namespace Quaveno.Service.Shared.Metrology
         [DataMember]
         public InstrumentMeasurementToleranceSet ToleranceSetComputed
         {
-            get => gel;
+            get => _toleranceSetComputed;
             set
             {
-                if (Equals(gel, value)) return;
+                if (Equals(_toleranceSetComputed, value)) return;
 
-                gel = value;
+                _toleranceSetComputed = value;
                 OnPropertyChanged(nameof(ToleranceSetComputed));
             }
         }
         [DataMember]
         public ICollection<Instrument> Standards
         {
-            get => gem;
+            get => _standards;
             set
             {
                 // Compares through the getter, which returns the same field; for collections this
@@ -161,47 +161,47 @@ namespace Quaveno.Service.Shared.Metrology
                 // notification.
                 if (Equals(Standards, value)) return;
 
-                gem = value;
+                _standards = value;
                 OnPropertyChanged(nameof(Standards));
             }
         }
         [DataMember]
         public int? EditedBy
         {
-            get => gen;
+            get => _editedBy;
             set
             {
                 // Boxed nullable comparison: null equals null, and a null to value change
                 // notifies.
                 if (Equals(EditedBy, value)) return;
 
-                gen = value;
+                _editedBy = value;
                 OnPropertyChanged(nameof(EditedBy));
             }
         }
         [DataMember]
         public string EditedByName
         {
-            get => geo;
+            get => _editedByName;
             set
             {
-                if (string.Equals(geo, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_editedByName, value, StringComparison.Ordinal)) return;
 
-                geo = value;
+                _editedByName = value;
                 OnPropertyChanged(nameof(EditedByName));
             }
         }
         [DataMember]
         public DateTime EditedTimestamp
         {
-            get => gep;
+            get => _editedTimestamp;
             set
             {
                 // Compares ticks only; two timestamps with the same ticks but a different Kind
                 // count as equal.
-                if (DateTime.Equals(gep, value)) return;
+                if (DateTime.Equals(_editedTimestamp, value)) return;
 
-                gep = value;
+                _editedTimestamp = value;
                 OnPropertyChanged(nameof(EditedTimestamp));
             }
         }

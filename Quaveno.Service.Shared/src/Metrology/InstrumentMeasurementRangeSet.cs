@@ -12,45 +12,45 @@ namespace Quaveno.Service.Shared.Metrology
     public class InstrumentMeasurementRangeSet : InstrumentRangeSet<InstrumentMeasurementRange>
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int geq;
+        private int _id;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private InstrumentMeasurementValues ger;
+        private InstrumentMeasurementValues _inputValues;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private InstrumentMeasurementValues ges;
+        private InstrumentMeasurementValues _outputValues;
 
         [DataMember]
         public int ID
         {
-            get => geq;
+            get => _id;
             set
             {
-                if (geq == value) return;
+                if (_id == value) return;
 
-                geq = value;
+                _id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
         [DataMember]
         public InstrumentMeasurementValues InputValues
         {
-            get => ger;
+            get => _inputValues;
             set
             {
-                if (Equals(ger, value)) return;
+                if (Equals(_inputValues, value)) return;
 
-                ger = value;
+                _inputValues = value;
                 OnPropertyChanged(nameof(InputValues));
             }
         }
         [DataMember]
         public InstrumentMeasurementValues OutputValues
         {
-            get => ges;
+            get => _outputValues;
             set
             {
-                if (Equals(ges, value)) return;
+                if (Equals(_outputValues, value)) return;
 
-                ges = value;
+                _outputValues = value;
                 OnPropertyChanged(nameof(OutputValues));
             }
         }

@@ -13,49 +13,49 @@ namespace Quaveno.Service.Shared.Metrology
     public class InstrumentMeasurementResolution : DataValidatingModel
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int geu;
+        private int _id;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int gev;
+        private int _unitOfMeasureID;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string gew;
+        private string _unitOfMeasure;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal gex;
+        private decimal _value;
 
         [DataMember]
         public int ID
         {
-            get => geu;
+            get => _id;
             set
             {
-                if (geu == value) return;
+                if (_id == value) return;
 
-                geu = value;
+                _id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
         [DataMember]
         public int UnitOfMeasureID
         {
-            get => gev;
+            get => _unitOfMeasureID;
             set
             {
-                if (gev == value) return;
+                if (_unitOfMeasureID == value) return;
 
-                gev = value;
+                _unitOfMeasureID = value;
                 OnPropertyChanged(nameof(UnitOfMeasureID));
             }
         }
         [DataMember]
         public string UnitOfMeasure
         {
-            get => gew;
+            get => _unitOfMeasure;
             set
             {
                 // Unit name is compared ordinally, so a change of case alone raises a
                 // notification.
-                if (string.Equals(gew, value, System.StringComparison.Ordinal)) return;
+                if (string.Equals(_unitOfMeasure, value, System.StringComparison.Ordinal)) return;
 
-                gew = value;
+                _unitOfMeasure = value;
                 OnPropertyChanged(nameof(UnitOfMeasure));
             }
         }
@@ -66,12 +66,12 @@ namespace Quaveno.Service.Shared.Metrology
         [DataMember]
         public decimal Value
         {
-            get => gex;
+            get => _value;
             set
             {
-                if (decimal.Equals(gex, value)) return;
+                if (decimal.Equals(_value, value)) return;
 
-                gex = value;
+                _value = value;
                 OnPropertyChanged(nameof(Value));
             }
         }

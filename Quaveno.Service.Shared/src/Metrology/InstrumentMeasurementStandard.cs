@@ -12,21 +12,21 @@ namespace Quaveno.Service.Shared.Metrology
     public class InstrumentMeasurementStandard : DataValidatingModel
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int gey;
+        private int _id;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int gez;
+        private int _instrumentID;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int gfa;
+        private int _instrumentMeasurementID;
 
         [DataMember]
         public int ID
         {
-            get => gey;
+            get => _id;
             set
             {
-                if (gey == value) return;
+                if (_id == value) return;
 
-                gey = value;
+                _id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
@@ -37,12 +37,12 @@ namespace Quaveno.Service.Shared.Metrology
         [DataMember]
         public int InstrumentID
         {
-            get => gez;
+            get => _instrumentID;
             set
             {
-                if (gez == value) return;
+                if (_instrumentID == value) return;
 
-                gez = value;
+                _instrumentID = value;
                 OnPropertyChanged(nameof(InstrumentID));
             }
         }
@@ -53,12 +53,12 @@ namespace Quaveno.Service.Shared.Metrology
         [DataMember]
         public int InstrumentMeasurementID
         {
-            get => gfa;
+            get => _instrumentMeasurementID;
             set
             {
-                if (gfa == value) return;
+                if (_instrumentMeasurementID == value) return;
 
-                gfa = value;
+                _instrumentMeasurementID = value;
                 OnPropertyChanged(nameof(InstrumentMeasurementID));
             }
         }

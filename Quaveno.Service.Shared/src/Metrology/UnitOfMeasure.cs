@@ -13,17 +13,17 @@ namespace Quaveno.Service.Shared.Metrology
     public class UnitOfMeasure : DataValidatingModel
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int gfm;
+        private int _id;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string gfn;
+        private string _name;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string gfo;
+        private string _description;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int? gfp;
+        private int? _editedBy;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string gfq;
+        private string _editedByName;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime gfr;
+        private DateTime _editedTimestamp;
 
         /// <summary>
         /// IsRequired makes deserialization fail when ID is absent from the payload, even if its
@@ -32,12 +32,12 @@ namespace Quaveno.Service.Shared.Metrology
         [DataMember(Order = 1, IsRequired = true)]
         public int ID
         {
-            get => gfm;
+            get => _id;
             set
             {
-                if (gfm == value) return;
+                if (_id == value) return;
 
-                gfm = value;
+                _id = value;
                 OnPropertyChanged(nameof(ID));
             }
         }
@@ -50,12 +50,12 @@ namespace Quaveno.Service.Shared.Metrology
         [MaxLength(50)]
         public string Name
         {
-            get => gfn;
+            get => _name;
             set
             {
-                if (string.Equals(gfn, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_name, value, StringComparison.Ordinal)) return;
 
-                gfn = value;
+                _name = value;
                 OnPropertyChanged(nameof(Name));
             }
         }
@@ -67,12 +67,12 @@ namespace Quaveno.Service.Shared.Metrology
         [MaxLength(500)]
         public string Description
         {
-            get => gfo;
+            get => _description;
             set
             {
-                if (string.Equals(gfo, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_description, value, StringComparison.Ordinal)) return;
 
-                gfo = value;
+                _description = value;
                 OnPropertyChanged(nameof(Description));
             }
         }
@@ -80,38 +80,38 @@ namespace Quaveno.Service.Shared.Metrology
         [DataMember]
         public int? EditedBy
         {
-            get => gfp;
+            get => _editedBy;
             set
             {
                 // Nullable compared via boxing, so null to value and value to null both notify.
                 if (Equals(EditedBy, value)) return;
 
-                gfp = value;
+                _editedBy = value;
                 OnPropertyChanged(nameof(EditedBy));
             }
         }
         [DataMember]
         public string EditedByName
         {
-            get => gfq;
+            get => _editedByName;
             set
             {
-                if (string.Equals(gfq, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_editedByName, value, StringComparison.Ordinal)) return;
 
-                gfq = value;
+                _editedByName = value;
                 OnPropertyChanged(nameof(EditedByName));
             }
         }
         [DataMember]
         public DateTime EditedTimestamp
         {
-            get => gfr;
+            get => _editedTimestamp;
             set
             {
                 // Equality on ticks alone; a change only in DateTimeKind does not notify.
-                if (DateTime.Equals(gfr, value)) return;
+                if (DateTime.Equals(_editedTimestamp, value)) return;
 
-                gfr = value;
+                _editedTimestamp = value;
                 OnPropertyChanged(nameof(EditedTimestamp));
             }
         }
