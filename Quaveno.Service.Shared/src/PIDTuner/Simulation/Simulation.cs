@@ -34,7 +34,7 @@ public class Performance : INotifyPropertyChanged
         {
             if (overshoot == value) return;
             overshoot = value;
-            OnPropertyChanged(mu.Overshoot);
+            OnPropertyChanged(SimulationPropertyChangedArgs.Overshoot);
         }
     }
 
@@ -45,7 +45,7 @@ public class Performance : INotifyPropertyChanged
         {
             if (riseTime == value) return;
             riseTime = value;
-            OnPropertyChanged(mu.RiseTime);
+            OnPropertyChanged(SimulationPropertyChangedArgs.RiseTime);
         }
     }
 
@@ -56,7 +56,7 @@ public class Performance : INotifyPropertyChanged
         {
             if (settlingTime == value) return;
             settlingTime = value;
-            OnPropertyChanged(mu.SeetlingTime);
+            OnPropertyChanged(SimulationPropertyChangedArgs.SeetlingTime);
         }
     }
 
@@ -67,7 +67,7 @@ public class Performance : INotifyPropertyChanged
         {
             if (settlingPercent == value) return;
             settlingPercent = value;
-            OnPropertyChanged(mu.SeetlingPercent);
+            OnPropertyChanged(SimulationPropertyChangedArgs.SeetlingPercent);
         }
     }
 
@@ -78,7 +78,7 @@ public class Performance : INotifyPropertyChanged
         {
             if (outputTravel == value) return;
             outputTravel = value;
-            OnPropertyChanged(mu.OutputTravel);
+            OnPropertyChanged(SimulationPropertyChangedArgs.OutputTravel);
         }
     }
 
@@ -89,7 +89,7 @@ public class Performance : INotifyPropertyChanged
         {
             if (integralOfError == value) return;
             integralOfError = value;
-            OnPropertyChanged(mu.IntegralOfError);
+            OnPropertyChanged(SimulationPropertyChangedArgs.IntegralOfError);
         }
     }
 
@@ -151,7 +151,7 @@ public class SimulationDataPoint : INotifyPropertyChanged
         {
             if (time == value) return;
             time = value;
-            OnPropertyChanged(mu.Time);
+            OnPropertyChanged(SimulationPropertyChangedArgs.Time);
         }
     }
 
@@ -162,7 +162,7 @@ public class SimulationDataPoint : INotifyPropertyChanged
         {
             if (openLoop == value) return;
             openLoop = value;
-            OnPropertyChanged(mu.OpenLoop);
+            OnPropertyChanged(SimulationPropertyChangedArgs.OpenLoop);
         }
     }
 
@@ -173,7 +173,7 @@ public class SimulationDataPoint : INotifyPropertyChanged
         {
             if (controllerPidPv == value) return;
             controllerPidPv = value;
-            OnPropertyChanged(mu.ControllerPid_PV);
+            OnPropertyChanged(SimulationPropertyChangedArgs.ControllerPid_PV);
         }
     }
 
@@ -184,7 +184,7 @@ public class SimulationDataPoint : INotifyPropertyChanged
         {
             if (controllerPidSp == value) return;
             controllerPidSp = value;
-            OnPropertyChanged(mu.ControllerPid_SP);
+            OnPropertyChanged(SimulationPropertyChangedArgs.ControllerPid_SP);
         }
     }
 
@@ -195,7 +195,7 @@ public class SimulationDataPoint : INotifyPropertyChanged
         {
             if (controllerPidMv == value) return;
             controllerPidMv = value;
-            OnPropertyChanged(mu.ControllerPid_MV);
+            OnPropertyChanged(SimulationPropertyChangedArgs.ControllerPid_MV);
         }
     }
 
@@ -206,7 +206,7 @@ public class SimulationDataPoint : INotifyPropertyChanged
         {
             if (valveOutput == value) return;
             valveOutput = value;
-            OnPropertyChanged(mu.Valve_Output);
+            OnPropertyChanged(SimulationPropertyChangedArgs.Valve_Output);
         }
     }
 
@@ -254,7 +254,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (filter == value) return;
             filter = value;
-            OnPropertyChanged(mu.Filter);
+            OnPropertyChanged(SimulationPropertyChangedArgs.Filter);
         }
     }
 
@@ -265,7 +265,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (horizonTime == value) return;
             horizonTime = value;
-            OnPropertyChanged(mu.HorizonTime);
+            OnPropertyChanged(SimulationPropertyChangedArgs.HorizonTime);
         }
     }
 
@@ -276,7 +276,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (spMinus1 == value) return;
             spMinus1 = value;
-            OnPropertyChanged(mu.SP_1);
+            OnPropertyChanged(SimulationPropertyChangedArgs.SP_1);
         }
     }
 
@@ -287,7 +287,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (sp0 == value) return;
             sp0 = value;
-            OnPropertyChanged(mu.SP0);
+            OnPropertyChanged(SimulationPropertyChangedArgs.SP0);
         }
     }
 
@@ -298,7 +298,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (disturbanceTime == value) return;
             disturbanceTime = value;
-            OnPropertyChanged(mu.DisturbanceTime);
+            OnPropertyChanged(SimulationPropertyChangedArgs.DisturbanceTime);
         }
     }
 
@@ -309,7 +309,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (disturbancePercent == value) return;
             disturbancePercent = value;
-            OnPropertyChanged(mu.DisturbancePercent);
+            OnPropertyChanged(SimulationPropertyChangedArgs.DisturbancePercent);
         }
     }
 
@@ -320,7 +320,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (pv0 == value) return;
             pv0 = value;
-            OnPropertyChanged(mu.PV0);
+            OnPropertyChanged(SimulationPropertyChangedArgs.PV0);
         }
     }
 
@@ -331,7 +331,7 @@ public class SimulationParameters : INotifyPropertyChanged
         {
             if (out0 == value) return;
             out0 = value;
-            OnPropertyChanged(mu.OUT0);
+            OnPropertyChanged(SimulationPropertyChangedArgs.OUT0);
         }
     }
 

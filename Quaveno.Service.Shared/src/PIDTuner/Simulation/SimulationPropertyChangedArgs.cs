@@ -5,7 +5,7 @@ namespace Quaveno.Service.Shared.PIDTuner.Simulation;
 /// <summary>
 /// Change-notification arguments for the PID-tuner simulation models, by property name.
 /// </summary>
-internal static class mu
+internal static class SimulationPropertyChangedArgs
 {
     internal static readonly PropertyChangedEventArgs Overshoot = new PropertyChangedEventArgs(nameof(Overshoot));
     internal static readonly PropertyChangedEventArgs RiseTime = new PropertyChangedEventArgs(nameof(RiseTime));
