@@ -454,15 +454,15 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (!(this.Status is ASigIn_Status status))
                     return 0.0;
-                double num = status.PV;
-                if (num < this.BarChartMin)
-                    num = this.BarChartMin;
-                else if (num > this.BarChartMax)
-                    num = this.BarChartMax;
+                double pv = status.PV;
+                if (pv < this.BarChartMin)
+                    pv = this.BarChartMin;
+                else if (pv > this.BarChartMax)
+                    pv = this.BarChartMax;
                 // PV is clamped to [BarChartMin, BarChartMax] before scaling, so the bar never
                 // overshoots. Example: min 0, max 100, Height 75, PV 40 gives 40/100 * 65 = 26. If
                 // min equals max, the division is by zero.
-                return (num - this.BarChartMin) / (this.BarChartMax - this.BarChartMin) * (this.Height - 10.0);
+                return (pv - this.BarChartMin) / (this.BarChartMax - this.BarChartMin) * (this.Height - 10.0);
             }
         }
 
@@ -473,15 +473,15 @@ namespace Quaveno.Service.Shared.DisplayStudio
             {
                 if (!(this.Status is ASigIn_Status status))
                     return 100.0;
-                double num = status.PV;
-                if (num < this.BarChartMin)
-                    num = this.BarChartMin;
-                else if (num > this.BarChartMax)
-                    num = this.BarChartMax;
+                double pv = status.PV;
+                if (pv < this.BarChartMin)
+                    pv = this.BarChartMin;
+                else if (pv > this.BarChartMax)
+                    pv = this.BarChartMax;
                 // This is the top offset of the bar, measured downward from the top of the scale,
                 // so a larger PV gives a smaller value. With the numbers above it is (1 - 0.4) *
                 // 65 = 39. Without a status it returns 100.
-                return (1.0 - (num - this.BarChartMin) / (this.BarChartMax - this.BarChartMin)) * (this.Height - 10.0);
+                return (1.0 - (pv - this.BarChartMin) / (this.BarChartMax - this.BarChartMin)) * (this.Height - 10.0);
             }
         }
 

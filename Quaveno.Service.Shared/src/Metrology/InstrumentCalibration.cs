@@ -349,11 +349,11 @@ namespace Quaveno.Service.Shared.Metrology
       {
         // r is the ratio of the target span to the output span as an absolute value, and zero when
         // the output span is zero. It has the same magnitude as ao but drops the sign.
-        Decimal num1 = (Decimal) this.RangeSet.TargetRange;
-        Decimal num2 = (Decimal) this.RangeSet.OutputRange;
-        if (!(num2 != Decimal.Zero))
+        Decimal targetSpan = (Decimal) this.RangeSet.TargetRange;
+        Decimal outputSpan = (Decimal) this.RangeSet.OutputRange;
+        if (!(outputSpan != Decimal.Zero))
           return Decimal.Zero;
-        return System.Math.Abs(num1 / num2);
+        return System.Math.Abs(targetSpan / outputSpan);
       }
     }
 
@@ -364,13 +364,13 @@ namespace Quaveno.Service.Shared.Metrology
     {
       get
       {
-        Decimal num1 = (Decimal) this.RangeSet.TargetRange;
-        Decimal num2 = (Decimal) this.RangeSet.InputRange;
-        if (!(num2 != Decimal.Zero))
+        Decimal targetSpan = (Decimal) this.RangeSet.TargetRange;
+        Decimal inputSpan = (Decimal) this.RangeSet.InputRange;
+        if (!(inputSpan != Decimal.Zero))
           return Decimal.Zero;
         // ai maps input values onto the target span: target = ai·input + bi. A zero input span
         // gives zero.
-        return num1 / num2;
+        return targetSpan / inputSpan;
       }
     }
 
@@ -394,11 +394,11 @@ namespace Quaveno.Service.Shared.Metrology
     {
       get
       {
-        Decimal num1 = (Decimal) this.RangeSet.TargetRange;
-        Decimal num2 = (Decimal) this.RangeSet.OutputRange;
-        if (!(num2 != Decimal.Zero))
+        Decimal targetSpan = (Decimal) this.RangeSet.TargetRange;
+        Decimal outputSpan = (Decimal) this.RangeSet.OutputRange;
+        if (!(outputSpan != Decimal.Zero))
           return Decimal.Zero;
-        return num1 / num2;
+        return targetSpan / outputSpan;
       }
     }
 
@@ -619,12 +619,12 @@ namespace Quaveno.Service.Shared.Metrology
     public InstrumentCalibrationComputingValues CalculateComputingResult(InstrumentCalibrationOutputResult output)
     {
       IEnumerable<Decimal?> source = output.Where(o => o.HasValue);
-      Decimal? nullable = source.Select(o => o.Value).StandardDeviation();
-      int num1 = source.Count<Decimal?>();
+      Decimal? standardDeviation = source.Select(o => o.Value).StandardDeviation();
+      int count = source.Count<Decimal?>();
       Decimal ulr = this.Uncertainty.Ulr;
       Decimal re = this.Uncertainty.RE;
-      Decimal? nullable1 = new Decimal?();
-      Decimal? nullable2 = new Decimal?();
+      Decimal? uncertainty = new Decimal?();
+      Decimal? effectiveDegreesOfFreedom = new Decimal?();
       // With no readings at all U stays null, and CalculateTarget then leaves E and U unset for
       // that point.
       if (source.Any<Decimal?>())
@@ -633,21 +633,21 @@ namespace Quaveno.Service.Shared.Metrology
         // of the mean, r·s/√n, with rectangular terms for Ulr and half the resolution scaled by r;
         // the factor one third is the variance of a rectangular distribution per squared
         // half-width.
-        if (source.Count<Decimal?>() > 1 && nullable.HasValue)
-          nullable1 = new Decimal?(Math.Sqrt(Math.Pow(this.r * nullable.Value / Math.Sqrt((Decimal) num1), 2M) + 0.3333333333333333333333333333M * (Math.Pow(ulr, 2M) + Math.Pow(this.r * re / 2.0M, 2M))));
+        if (source.Count<Decimal?>() > 1 && standardDeviation.HasValue)
+          uncertainty = new Decimal?(Math.Sqrt(Math.Pow(this.r * standardDeviation.Value / Math.Sqrt((Decimal) count), 2M) + 0.3333333333333333333333333333M * (Math.Pow(ulr, 2M) + Math.Pow(this.r * re / 2.0M, 2M))));
         else
-          nullable1 = new Decimal?(Math.Sqrt(0.3333333333333333333333333333M * (Math.Pow(ulr, 2M) + Math.Pow(this.r * re / 2.0M, 2M))));
+          uncertainty = new Decimal?(Math.Sqrt(0.3333333333333333333333333333M * (Math.Pow(ulr, 2M) + Math.Pow(this.r * re / 2.0M, 2M))));
       }
       // Welch–Satterthwaite form: veff = U⁴ / (r·s/√n)⁴ · (n − 1), truncated to an integer.
       // Example: U = 0.02, r·s/√n = 0.01, n = 5 gives 16 · 4 = 64.
-      if (source.Count<Decimal?>() > 1 && nullable.HasValue && nullable.Value != new Decimal())
-        nullable2 = new Decimal?(Decimal.Truncate(Math.Pow(nullable1.GetValueOrDefault(), 4M) / Math.Pow(nullable.Value * this.r / Math.Sqrt((Decimal) num1), 4M) * (Decimal) (num1 - 1)));
+      if (source.Count<Decimal?>() > 1 && standardDeviation.HasValue && standardDeviation.Value != new Decimal())
+        effectiveDegreesOfFreedom = new Decimal?(Decimal.Truncate(Math.Pow(uncertainty.GetValueOrDefault(), 4M) / Math.Pow(standardDeviation.Value * this.r / Math.Sqrt((Decimal) count), 4M) * (Decimal) (count - 1)));
       else
-        nullable2 = new Decimal?(Decimal.MaxValue);
+        effectiveDegreesOfFreedom = new Decimal?(Decimal.MaxValue);
       return new InstrumentCalibrationComputingValues()
       {
-        U = nullable1,
-        Veff = nullable2
+        U = uncertainty,
+        Veff = effectiveDegreesOfFreedom
       };
     }
   }
