@@ -112,7 +112,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.request, (object) value))
+        if (object.Equals(this.request, value))
           return;
         this.request = value;
         this.OnPropertyChanged("Request");
@@ -130,7 +130,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.resolution, (object) value))
+        if (object.Equals(this.resolution, value))
           return;
         this.resolution = value;
         this.OnPropertyChanged("Resolution");
@@ -148,7 +148,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.rangeSet, (object) value))
+        if (object.Equals(this.rangeSet, value))
           return;
         this.rangeSet = value;
         // The derived properties r, ai, bi, ao, bo and CalculationSet all depend on RangeSet, so
@@ -174,7 +174,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.toleranceSet, (object) value))
+        if (object.Equals(this.toleranceSet, value))
           return;
         this.toleranceSet = value;
         this.OnPropertyChanged("ToleranceSet");
@@ -192,7 +192,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.toleranceSetComputed, (object) value))
+        if (object.Equals(this.toleranceSetComputed, value))
           return;
         this.toleranceSetComputed = value;
         this.OnPropertyChanged("ToleranceSetComputed");
@@ -210,7 +210,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.uncertainty, (object) value))
+        if (object.Equals(this.uncertainty, value))
           return;
         this.uncertainty = value;
         // CalculationSet reads Ulr and RE from Uncertainty, so its change is raised as well.
@@ -230,7 +230,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.InstrumentStandards, (object) value))
+        if (object.Equals(this.InstrumentStandards, value))
           return;
         this.instrumentStandards = value;
         this.OnPropertyChanged("InstrumentStandards");
@@ -279,7 +279,7 @@ namespace Quaveno.Service.Shared.Metrology
       }
       set
       {
-        if (object.Equals((object) this.measurement, (object) value))
+        if (object.Equals(this.measurement, value))
           return;
         this.measurement = value;
         this.OnPropertyChanged("Measurement");
@@ -493,8 +493,7 @@ namespace Quaveno.Service.Shared.Metrology
       // Decimal places follow the magnitude of the resolution times n. Example: RE = 0.01 and n =
       // 1 gives ceil(|log10 0.01|) = 2. A resolution of one or more gives zero places, and a zero
       // resolution or zero n would reach Log10 with zero.
-      int num = re < Decimal.One ? (int) System.Math.Ceiling(System.Math.Abs(Math.Log10(re * n))) : 0;
-      return num;
+      return re < Decimal.One ? (int) System.Math.Ceiling(System.Math.Abs(Math.Log10(re * n))) : 0;
     }
 
     /// <summary>Calculates the arithmetic average.</summary>
@@ -558,7 +557,7 @@ namespace Quaveno.Service.Shared.Metrology
           InstrumentCalibrationComputingValues calibrationComputingValues = calibrationComputing[index];
           Decimal average = this.CalculateAvg(result);
           InstrumentCalibrationTargetResult calibrationTargetResult = new InstrumentCalibrationTargetResult();
-          if (result.Any<Decimal?>((Func<Decimal?, bool>) (o => o.HasValue)))
+          if (result.Any<Decimal?>(o => o.HasValue))
           {
             calibrationTargetResult.K = calibrationComputingValues.K;
             // E is the error in target units: the output average mapped through (ao, bo) minus the
@@ -576,7 +575,7 @@ namespace Quaveno.Service.Shared.Metrology
           // rescaled by 100/20 gives 1; with DU = 0.1 the total is 1.6.
           Decimal? errorTolerance = fullScaleError + measuredError * (inputValue - rangeSet.InputRange.LowerLimit) / 100.0M * (Decimal) rangeSet.TargetRange / (Decimal) rangeSet.InputRange + (this.ToleranceSetComputed.DU.Et ?? 0.0M);
           calibrationTargetResult.Et = new Decimal?(Math.Round(errorTolerance ?? 0.0M, 6));
-          if (result.Any<Decimal?>((Func<Decimal?, bool>) (o => o.HasValue)))
+          if (result.Any<Decimal?>(o => o.HasValue))
           {
             if (!calibrationTargetResult.E.HasValue)
               calibrationTargetResult.U = new Decimal?(Decimal.Zero);
@@ -606,9 +605,9 @@ namespace Quaveno.Service.Shared.Metrology
         // indexes is a fail, not a pass.
         targetValues.Tolerance = new InstrumentCalibrationTargetTolerance()
         {
-          Et = indexes.Any<int>() && indexes.All<int>((Func<int, bool>) (i => targetValues[i].E.HasValue && System.Math.Abs(targetValues[i].E.Value) <= targetValues[i].Et)),
-          Ut = indexes.Any<int>() && indexes.All<int>((Func<int, bool>) (i => targetValues[i].U.HasValue && System.Math.Abs(targetValues[i].U.Value) <= targetValues[i].Ut)),
-          MPE = indexes.Any<int>() && indexes.All<int>((Func<int, bool>) (i => targetValues[i].EU.HasValue && System.Math.Abs(targetValues[i].EU.Value) <= targetValues[i].MPE))
+          Et = indexes.Any<int>() && indexes.All<int>(i => targetValues[i].E.HasValue && System.Math.Abs(targetValues[i].E.Value) <= targetValues[i].Et),
+          Ut = indexes.Any<int>() && indexes.All<int>(i => targetValues[i].U.HasValue && System.Math.Abs(targetValues[i].U.Value) <= targetValues[i].Ut),
+          MPE = indexes.Any<int>() && indexes.All<int>(i => targetValues[i].EU.HasValue && System.Math.Abs(targetValues[i].EU.Value) <= targetValues[i].MPE)
         };
       }
     }

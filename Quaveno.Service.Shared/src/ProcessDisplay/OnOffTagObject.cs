@@ -14,7 +14,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// </summary>
         /// <return>Name of the Tag by default</return>
         [IgnoreDataMember]
-        public override object ToolTip { get { return Data == null ? (object) "(null)" : Data.Name; } }
+        public override object ToolTip { get { return Data == null ? "(null)" : Data.Name; } }
 
 		/// <summary>
 		/// Handles the <see cref="Data"/> changed event.
