@@ -232,7 +232,7 @@ namespace Quaveno.Service.Shared.Metrology.Abstraction
 				throw new ArgumentNullException("ToleranceSet");
 
 			// Q never goes below zero; an unset Q means a factor of 1.0.
-			return System.Math.Max(o.Q ?? DefaultQ, 0m);
+			return System.Math.Max(o.Q ?? DefaultQ, MinimumQ);
 		}
 
 		/// <summary>
