@@ -44,8 +44,7 @@ namespace Quaveno.Service.Shared
         {
             // Blank base or search text gives false, even though IndexOf would find an empty
             // string.
-            var ret = !(string.IsNullOrWhiteSpace(baseString) || string.IsNullOrWhiteSpace(textToSearch)) && baseString.IndexOf(textToSearch, comparisonMode)!= -1;
-            return ret;
+            return !(string.IsNullOrWhiteSpace(baseString) || string.IsNullOrWhiteSpace(textToSearch)) && baseString.IndexOf(textToSearch, comparisonMode)!= -1;
         }
 
 

@@ -23,14 +23,12 @@ namespace Quaveno.Service.Shared.Extensions
 
         public static T FromJson<T>(this string @object)
         {
-            var r = JsonConvert.DeserializeObject<T>(@object);
-            return r;
+            return JsonConvert.DeserializeObject<T>(@object);
         }
 
         public static T FromJson<T>(this string @object, JsonSerializerSettings settings)
         {
-            var r = JsonConvert.DeserializeObject<T>(@object, settings);
-            return r;
+            return JsonConvert.DeserializeObject<T>(@object, settings);
         }
 
         /// <summary>
