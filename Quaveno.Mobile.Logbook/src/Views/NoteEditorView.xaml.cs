@@ -13,7 +13,7 @@ namespace Quaveno.Mobile.Logbook.Views
     {
       // Creates the XAML-declared controls; they are null before this call.
       InitializeComponent();
-      // The row templates are built in code (NoteEditorView.2.xaml.cs); Templates is set by now, as the button template needs.
+      // The row templates are built in code (NoteEditorView.RowTemplates.cs); Templates is set by now, as the button template needs.
       Templates.ItemTemplate = CreateCategoryButtonTemplate();
       Options.ItemTemplate = CreateRatedItemTemplate();
     }
