@@ -1,15 +1,16 @@
-
 using Xamarin.Forms.Xaml;
 
+[assembly: XamlCompilation (XamlCompilationOptions.Compile)]
 namespace Quaveno.Mobile.Forms.Core
 {
-    public partial class UnderConstructionView : global::Xamarin.Forms.ContentPage
+    public partial class SimpleInfoView : global::Xamarin.Forms.ContentPage
     {	
         
-        public UnderConstructionView()
+        public SimpleInfoView()
         {
-            // Not auto-wired: its XAML holds only a fixed label, with no bindings.
-            this.InitializeComponent ();
+            // AutoWire runs after InitializeComponent, so it gets the page with its XAML content
+            // built.
+            this.InitializeComponent ();PageExtensions.AutoWire (this);
         }
     }
 }
