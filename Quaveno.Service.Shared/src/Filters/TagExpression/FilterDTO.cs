@@ -102,6 +102,13 @@ namespace Quaveno.Service.Shared.Filters.TagExpression
 									expressionFilterDTO.FilterMode = item.GetValue("FilterMode", StringComparison.CurrentCultureIgnoreCase).ToObject<NumericFilterMode>();
 									break;
 								}
+							case ExpressionValueType.String:
+								{
+									expressionFilterDTO.ComparisonType = item.GetValue("ComparisonType", StringComparison.CurrentCultureIgnoreCase).ToObject<StringComparisonType>();
+									expressionFilterDTO.FilterMode = item.GetValue("FilterMode", StringComparison.CurrentCultureIgnoreCase).ToObject<StringFilterMode>();
+									expressionFilterDTO.Value = item.GetValue("Value", StringComparison.CurrentCultureIgnoreCase).ToObject<string>();
+									break;
+								}
 						}
 
 						return expressionFilterDTO;

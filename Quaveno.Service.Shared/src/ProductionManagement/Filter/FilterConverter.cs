@@ -51,7 +51,7 @@ namespace Quaveno.Service.Shared.ProductionManagement.Filter
                         exprFilter.ValidityPeriod = jobj.GetValue("ValidityPeriodMin", StringComparison.CurrentCultureIgnoreCase).ToObject<int>();
 
                         // The value type decides which enums the comparison and filter mode are
-                        // read as; other value types leave them and Value null.
+                        // read as; a value type without a case leaves them and Value null.
                         switch (exprFilter.ExpressionValueType)
                         {
                             case ExpressionValueType.Numeric:
@@ -66,6 +66,11 @@ namespace Quaveno.Service.Shared.ProductionManagement.Filter
                             case ExpressionValueType.Boolean:
                                 exprFilter.ComparisonType = jobj.GetValue(nameof(ExpressionFilterDTO.ComparisonType), StringComparison.CurrentCultureIgnoreCase).ToObject<BooleanComparisonType>();
                                 exprFilter.FilterMode = jobj.GetValue(nameof(ExpressionFilterDTO.FilterMode), StringComparison.CurrentCultureIgnoreCase).ToObject<NumericFilterMode>();
+                                break;
+                            case ExpressionValueType.String:
+                                exprFilter.ComparisonType = jobj.GetValue(nameof(ExpressionFilterDTO.ComparisonType), StringComparison.CurrentCultureIgnoreCase).ToObject<StringComparisonType>();
+                                exprFilter.FilterMode = jobj.GetValue(nameof(ExpressionFilterDTO.FilterMode), StringComparison.CurrentCultureIgnoreCase).ToObject<StringFilterMode>();
+                                exprFilter.Value = jobj.GetValue(nameof(ExpressionFilterDTO.Value), StringComparison.CurrentCultureIgnoreCase).ToObject<string>();
                                 break;
                         }
 
