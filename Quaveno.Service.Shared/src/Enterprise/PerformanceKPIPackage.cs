@@ -60,7 +60,7 @@ namespace Quaveno.Service.Shared.Enterprise
         ///   1: Próximo Valor
         /// </summary>
         [DataMember(Name = "IpT", Order = 6)]
-        public byte InterpolationType { get; set; }
+        public sbyte InterpolationType { get; set; }
 
         /// <summary>
         /// Informa a quantidade em minutos qu deve ser esperado até a geração da próxima notificação
