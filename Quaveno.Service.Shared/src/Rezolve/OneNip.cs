@@ -72,14 +72,7 @@ namespace Quaveno.Service.Shared.Rezolve
                 SheetTemp = convertUnit.ConvertTempPM(SheetTemp, userUnits, Units);
             }
 
-            double stressFact = convertUnit.GetFact(userUnits, Units, convertUnit.Stress);
-
-            // The thicknesses are scaled by the stress factor here and by the length factor below,
-            // so the result is the product of both. For example, factors of 2 and 0.5 leave them
-            // unchanged.
-            MinThickness *= stressFact;
-            MaxThickness *= stressFact;
-
+            // The thicknesses are lengths, so only the length factor scales them.
             double lengthFact = convertUnit.GetFact(userUnits, Units, convertUnit.Length);
 
             MinThickness *= lengthFact;
