@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Quaveno.Service.Shared.LogicEngine
 {
     /// <summary>
-    /// Both members carry the value 1, so the number alone does not tell them apart.
+    /// Each member has its own value, so the number alone tells them apart.
     /// </summary>
     [DataContract]
     public enum RandomForestErrorMeasures
@@ -12,6 +12,6 @@ namespace Quaveno.Service.Shared.LogicEngine
         [EnumMember]
         MSE = 1,
         [EnumMember]
-        MAE = 1
+        MAE = 2
     }
 }
