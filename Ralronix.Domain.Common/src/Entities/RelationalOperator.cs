@@ -11,16 +11,16 @@ namespace Ralronix.Domain.Common.Entities
         [Description("=")]
         EqualsTo = 0,
 
-        [Description("<")]
+        [Description(">")]
         GreaterThan,
 
-        [Description("<=")]
+        [Description(">=")]
         GreaterThanOrEqualsTo,
 
-        [Description(">")]
+        [Description("<")]
         LessThan,
 
-        [Description(">=")]
+        [Description("<=")]
         LessThanOrEqualsTo,
 
         [Description("!=")]
