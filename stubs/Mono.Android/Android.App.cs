@@ -176,7 +176,18 @@ namespace Android.App
 
     public abstract class Service : Context
     {
+        /// <summary>Set by StartForeground; Android stops an app whose service, started with StartForegroundService, leaves it unset.</summary>
+        internal bool Foreground;
+
         public virtual void OnCreate() { }
+
+        /// <summary>Puts the service in the foreground with its notification, which prints a line as posted ones do.</summary>
+        public void StartForeground(int id, Notification notification)
+        {
+            Foreground = true;
+            ((NotificationManager)GetSystemService(NotificationService)).Notify(null, id, notification);
+        }
+
         public virtual StartCommandResult OnStartCommand(Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
         public abstract IBinder OnBind(Intent intent);
         public virtual void OnDestroy() { }

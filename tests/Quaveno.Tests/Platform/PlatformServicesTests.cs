@@ -1,3 +1,4 @@
+extern alias PlatformAndroid;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -168,6 +169,18 @@ namespace Quaveno.Tests.MobilePlatform
 
             await store.ResetAsync();
             Assert.Empty(await store.GetAllAsync<Dimension1>());
+        }
+    }
+
+    /// <summary>Quaveno.Mobile.Platform.Android's keep-alive service, which StartKeepAliveService starts with StartForegroundService from API 26.</summary>
+    public class KeepAliveServiceTests
+    {
+        [Fact]
+        public void KeepAliveServiceGoesToTheForegroundWhenStarted()
+        {
+            var service = new PlatformAndroid::Quaveno.Mobile.Platform.NotificationsService();
+            service.OnStartCommand(new Android.Content.Intent(), 0, 1);
+            Assert.True((bool)typeof(Android.App.Service).GetField("Foreground", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service));
         }
     }
 

@@ -363,6 +363,13 @@ namespace Quaveno.Mobile.Platform
 
         public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
         {
+            // From API 26 StartKeepAliveService starts this service with StartForegroundService,
+            // so it enters the foreground here with a notification on the default channel, under
+            // an id that the untagged notifications, counted up from 0, do not reach.
+            Android.OS.BuildVersionCodes.O.AndAbove(() => StartForeground(int.MaxValue, new NotificationCompat.Builder(this, "Default")
+                .SetSmallIcon(Resource.Drawable.ic_launcher_large)
+                .SetContentTitle(ApplicationBase.AppName)
+                .Build()));
             // Sticky asks the system to restart the service after it is killed.
             return StartCommandResult.Sticky;
         }
