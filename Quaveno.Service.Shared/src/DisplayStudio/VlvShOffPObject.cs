@@ -180,9 +180,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // This halves the symbolSize field as last written by the SymbolSize getter. For
-                // example, 42 / 2 = 21, and an odd value rounds down (43 / 2 = 21).
-                symbolSizeXY = (symbolSize) / 2;
+                // This halves SymbolSize for the current size. For example, 42 / 2 = 21, and an
+                // odd value rounds down (43 / 2 = 21).
+                symbolSizeXY = (SymbolSize) / 2;
                 return symbolSizeXY;
             }
         }
@@ -227,9 +227,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // Uses the gridSize1 field from the last GridSize1 read. For example, size 80
-                // gives 80 - 40 - 10 = 30, and size 60 gives 60 - 30 - 10 = 20.
-                gridSize2 = size - (2 * gridSize1) - 10;
+                // This reads GridSize1 for the current size. For example, size 80 gives
+                // 80 - 40 - 10 = 30, and size 60 gives 60 - 30 - 10 = 20.
+                gridSize2 = size - (2 * GridSize1) - 10;
 
                 return gridSize2;
             }

@@ -111,9 +111,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // This halves the symbolSize field as SymbolSize last computed it. Integer
-                // division rounds down, so 42 gives 21.
-                symbolSizeXY = symbolSize / 2;
+                // This halves SymbolSize for the current Size. Integer division rounds down, so
+                // 42 gives 21.
+                symbolSizeXY = SymbolSize / 2;
                 return symbolSizeXY;
             }
 
@@ -154,7 +154,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             get
             {
                 // At size 80 this gives 80 - 40 - 10 = 30. At size 40 it gives 40 - 30 - 10 = 0.
-                gridSize2 = size - 2 * gridSize1 - 10;
+                gridSize2 = size - 2 * GridSize1 - 10;
                 return gridSize2;
             }
         }

@@ -20,5 +20,12 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(135, motor.Height);
             Assert.Equal(190, motor.Width);
         }
+
+        [Fact]
+        public void SymbolAndGridSizesFollowANewSizeWhicheverIsReadFirst()
+        {
+            Assert.Equal(37, new VlvShOffPObject { Size = 120 }.SymbolSizeXY);
+            Assert.Equal(62, new VlvShOffPObject { Size = 120 }.GridSize2);
+        }
     }
 }

@@ -83,5 +83,12 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("run", copy.TextOn);
             Assert.Equal("M1", symbol.Name);
         }
+
+        [Fact]
+        public void SymbolAndGridSizesFollowANewSizeWhicheverIsReadFirst()
+        {
+            Assert.Equal(37, new VlvShOffPObject { Size = 120 }.SymbolSizeXY);
+            Assert.Equal(62, new VlvShOffPObject { Size = 120 }.GridSize2);
+        }
     }
 }
