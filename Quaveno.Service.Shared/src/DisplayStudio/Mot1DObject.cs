@@ -197,13 +197,12 @@ namespace Quaveno.Service.Shared.DisplayStudio
         [Display(AutoGenerateField = false)]
         public int SymbolSizeXY
         {
-            // Halves the stored symbolSize field rather than calling SymbolSize, so it reflects
-            // the last SymbolSize evaluation. Example: 42 gives 21, and 74 gives 37. Integer
-            // division drops any odd remainder.
+            // Halves SymbolSize for the current size. Example: 42 gives 21, and 74 gives 37.
+            // Integer division drops any odd remainder.
             get
             {
                 // main symbol
-                symbolSizeXY = symbolSize / 2;
+                symbolSizeXY = SymbolSize / 2;
                 return symbolSizeXY;
             }
         }
@@ -247,11 +246,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
         [Display(AutoGenerateField = false)]
         public int GridSize2
         {
-            // Reads the stored gridSize1 field. Example: size 80 gives 80 - 40 - 10 = 30, and size
-            // 120 gives 120 - 48 - 10 = 62.
+            // Reads GridSize1 for the current size. Example: size 80 gives 80 - 40 - 10 = 30, and
+            // size 120 gives 120 - 48 - 10 = 62.
             get
             {
-                gridSize2 = size - (2 * gridSize1) - 10;
+                gridSize2 = size - (2 * GridSize1) - 10;
                 return gridSize2;
             }
         }

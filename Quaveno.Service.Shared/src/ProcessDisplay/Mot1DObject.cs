@@ -220,9 +220,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 		{
 			get
 			{
-				// Halves the cached symbolSize field rather than recomputing it, so this depends
-				// on SymbolSize having been read first. Integer division: 42 gives 21.
-				this.symbolSizeXY = this.symbolSize / 2;
+				// Halves SymbolSize for the current size. Integer division: 42 gives 21.
+				this.symbolSizeXY = this.SymbolSize / 2;
 				return this.symbolSizeXY;
 			}
 		}
@@ -268,7 +267,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 			get
 			{
 				// Example: size 80 gives 80 - 40 - 10 = 30, and size 120 gives 120 - 48 - 10 = 62.
-				this.gridSize2 = this.size - 2 * this.gridSize1 - 10;
+				this.gridSize2 = this.size - 2 * this.GridSize1 - 10;
 				return this.gridSize2;
 			}
 		}

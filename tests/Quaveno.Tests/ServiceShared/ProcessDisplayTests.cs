@@ -89,6 +89,8 @@ namespace Quaveno.Tests.ServiceShared
         {
             Assert.Equal(37, new VlvShOffPObject { Size = 120 }.SymbolSizeXY);
             Assert.Equal(62, new VlvShOffPObject { Size = 120 }.GridSize2);
+            Assert.Equal(37, new Mot1DObject { Size = 120 }.SymbolSizeXY);
+            Assert.Equal(62, new Mot1DObject { Size = 120 }.GridSize2);
         }
     }
 }
