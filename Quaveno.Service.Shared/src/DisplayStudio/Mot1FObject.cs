@@ -240,7 +240,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
 		int symbolSizeXY = 15;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
-        public int SymbolSizeXY { get { symbolSizeXY = symbolSize / 2; return symbolSizeXY; } }
+        public int SymbolSizeXY { get { symbolSizeXY = SymbolSize / 2; return symbolSizeXY; } }
 
 		int valueWidth = 59;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
@@ -274,7 +274,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         int gridSize2 = 30;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]
-        public int GridSize2 { get { gridSize2 = size - 2 * gridSize1 - 10; return gridSize2; } }
+        public int GridSize2 { get { gridSize2 = size - 2 * GridSize1 - 10; return gridSize2; } }
 
         int gridSize3 = 1;
         [System.ComponentModel.DataAnnotations.Display(AutoGenerateField = false)]

@@ -164,9 +164,8 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // This uses the cached symbolSize, so SymbolSize must be read first. For size 80
-                // it gives 42/2 = 21.
-                symbolSizeXY = symbolSize / 2;
+                // This halves SymbolSize for the current size. For size 80 it gives 42/2 = 21.
+                symbolSizeXY = SymbolSize / 2;
                 return symbolSizeXY;
             }
         }
@@ -212,7 +211,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             {
                 // For size 80 this gives 80-2*20-10 = 30, and for size 120 it gives 120-48-10 =
                 // 62.
-                gridSize2 = size - 2 * gridSize1 - 10;
+                gridSize2 = size - 2 * GridSize1 - 10;
                 return gridSize2;
             }
         }
