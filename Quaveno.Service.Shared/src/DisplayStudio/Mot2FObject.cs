@@ -10,9 +10,8 @@ using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 namespace Quaveno.Service.Shared.DisplayStudio
 {
     /// <summary>
-    /// Editor symbol for a two-direction motor. Several layout getters below store their result in
-    /// a backing field that other getters then read, so the order in which they are evaluated
-    /// matters.
+    /// Editor symbol for a two-direction motor. The layout getters below recompute their values
+    /// from Size on each read and keep the result in a backing field.
     /// </summary>
     [DataContract]
     public class Mot2FObject : FaceplateObject, ITransform, ITranslate, IScale, IClone
@@ -184,9 +183,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 // The new value is stored and announced before the lower bound is checked, so a
                 // listener may briefly see a value below 80.
                 size = value;
-                // This order matters. SymbolSizeXY reads the symbolSize field that the SymbolSize
-                // getter fills, and GridSize2 reads the gridSize1 field that the
-                // GridSize1 getter fills.
                 OnPropertyChanged("SymbolSize");
                 OnPropertyChanged("SymbolSizeXY");
                 OnPropertyChanged("GridSize1");
@@ -233,9 +229,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // This reads the cached symbolSize field, so it is only current after SymbolSize
-                // has been read. For example, 42 / 2 gives 21, using integer division.
-                symbolSizeXY = symbolSize/2;
+                // This halves SymbolSize for the current size. For example, 42 / 2 gives 21,
+                // using integer division.
+                symbolSizeXY = SymbolSize/2;
                 return symbolSizeXY;
             }
         }
@@ -281,7 +277,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                { gridSize2 = size - 2 *gridSize1 - 10; }
+                { gridSize2 = size - 2 *GridSize1 - 10; }
                 return gridSize2;
             }
         }

@@ -193,9 +193,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             {
                 get
                 {
-                    // This reads the symbolSize field as last stored by the SymbolSize getter.
-                    // With symbolSize 42 it returns 21, and integer division drops any odd half.
-                    symbolSizeXY = symbolSize / 2;
+                    // This halves SymbolSize for the current size. With SymbolSize 42 it returns
+                    // 21, and integer division drops any odd half.
+                    symbolSizeXY = SymbolSize / 2;
                     return symbolSizeXY;
                 }
             }
@@ -220,7 +220,6 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 get
                 {
                     // Size up to 60 gives 15, 61 to 100 gives 20, and anything larger gives 24.
-                    // The result is stored in gridSize1 for the other derived sizes to read.
                     if (size <= 60)
                     {
                         gridSize1 = 15;
@@ -245,7 +244,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 {
                     // The band left between the two outer grid cells. Size 80 gives 80 - 40 - 10 =
                     // 30, and size 120 gives 120 - 48 - 10 = 62.
-                    gridSize2 = size - (2 * gridSize1) - 10;
+                    gridSize2 = size - (2 * GridSize1) - 10;
                     return gridSize2;
                 }
             }
