@@ -145,10 +145,8 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // Uses the symbolSize field cached by the last SymbolSize read, not a fresh value;
-                // after a Size change this is stale until SymbolSize is read again. For example,
-                // 42 gives 21.
-                symbolSizeXY = symbolSize / 2;
+                // Halves SymbolSize for the current size. For example, 42 gives 21.
+                symbolSizeXY = SymbolSize / 2;
                 return symbolSizeXY;
             }
         }
@@ -185,9 +183,9 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             get
             {
-                // Depends on the cached gridSize1 field, which the GridSize1 getter fills. With size
-                // 80 and gridSize1 20, this gives 80 - 40 - 10 = 30.
-                gridSize2 = (size - 2 * gridSize1 - 10);
+                // Reads GridSize1 for the current size. With size 80 and gridSize1 20, this gives
+                // 80 - 40 - 10 = 30.
+                gridSize2 = (size - 2 * GridSize1 - 10);
                 return gridSize2;
             }
         }

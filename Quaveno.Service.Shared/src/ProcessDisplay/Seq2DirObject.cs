@@ -119,9 +119,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // The result is based on the symbolSize field, which SymbolSize last cached, not
-                // on the current size. It is 21 after SymbolSize has returned 42.
-                symbolSizeXY=symbolSize/2;
+                // The result halves SymbolSize for the current size. It is 21 when SymbolSize is
+                // 42.
+                symbolSizeXY=SymbolSize/2;
                 return symbolSizeXY;
             }
         }
@@ -158,9 +158,9 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             get
             {
-                // This reads the cached gridSize1 field. At size 80 it gives 80 -
+                // This reads GridSize1 for the current size. At size 80 it gives 80 -
                 // 40 - 10 = 30, which matches the initial field value.
-                gridSize2 = size - 2 * gridSize1 - 10;
+                gridSize2 = size - 2 * GridSize1 - 10;
                 return gridSize2;
             }
         }

@@ -32,6 +32,8 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(62, new Mot1FObject { Size = 120 }.GridSize2);
             Assert.Equal(37, new Mot2FObject { Size = 120 }.SymbolSizeXY);
             Assert.Equal(62, new Mot2FObject { Size = 120 }.GridSize2);
+            Assert.Equal(37, new Seq2DirObject { Size = 120 }.SymbolSizeXY);
+            Assert.Equal(62, new Seq2DirObject { Size = 120 }.GridSize2);
         }
     }
 }
