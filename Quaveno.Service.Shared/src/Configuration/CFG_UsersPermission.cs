@@ -626,15 +626,8 @@ namespace Quaveno.Service.Shared.Configuration
             Administrator_access = 0b10000,
             [LocalizedDescription(nameof(Strings.Edit), typeof(Strings))]
             Edit = 0b100000,
-
-            /// <summary>
-            /// Value 0b01100100 is 100, which sets bits 4, 32 and 64. It includes the
-            /// Operator_access (4) and Edit (32) bits. A check for Remove_Alarms with HasFlag is
-            /// true only when all three bits are set, and a stored 36 prints as Operator_access and
-            /// Edit, not as this member.
-            /// </summary>
             [LocalizedDescription("Remove Alarms", typeof(Strings))]
-            Remove_Alarms = 0b01100100,
+            Remove_Alarms = 0b10000000,
         }
 
         #endregion Module permission

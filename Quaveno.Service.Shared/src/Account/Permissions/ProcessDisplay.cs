@@ -6,8 +6,8 @@ namespace Quaveno.Service.Shared.Account.Permissions
 {
 
     /// <summary>
-    /// Process display rights, one bit per access level from bit 0 to bit 6. The access levels are
-    /// independent bits, not an ordered scale.
+    /// Process display rights, one bit per right from bit 0 to bit 7. The rights are independent
+    /// bits, not an ordered scale.
     /// </summary>
     [Flags]
     public enum ProcessDisplay : int
@@ -40,6 +40,6 @@ namespace Quaveno.Service.Shared.Account.Permissions
         Developer_access = 1 << 6,
         
         [Display(Name = "Remove alarms")]
-        Remove_Alarms = 100
+        Remove_Alarms = 1 << 7
     }
 }
