@@ -16,10 +16,8 @@ namespace Quaveno.Service.Shared.Configuration
     {
         /// <summary>
         /// The ID, Name, Description, EditedBy and EditedTimestamp members below are declared with
-        /// new, so they hide the base members and keep their own values. A value set through a
-        /// FunctionDTO reference is not seen when the same object is read as a FunctionOverviewDTO,
-        /// and the reverse also holds. Validation and serialization may pick up either set,
-        /// depending on which type they inspect.
+        /// new and keep their values in the base members, so the object reads the same whether it
+        /// is handled as a FunctionDTO or as a FunctionOverviewDTO.
         /// </summary>
         public FunctionDTO() : base()
         {
@@ -34,7 +32,7 @@ namespace Quaveno.Service.Shared.Configuration
         /// Gets or sets the identifier of the record.
         /// </summary>
         [DataMember]
-        public new int ID { get => field; set { if (field == value) { return; } field = value; OnPropertyChanged(); } }
+        public new int ID { get => base.ID; set => base.ID = value; }
 
         /// <summary>
         /// Gets or sets Name of the record.
@@ -43,7 +41,7 @@ namespace Quaveno.Service.Shared.Configuration
         [Required(AllowEmptyStrings = false)]
         [MaxLength(50)]
         [DataMember]
-        public new string Name { get => field; set { if (string.Equals(field, value, StringComparison.Ordinal)) { return; } field = value; OnPropertyChanged(); } }
+        public new string Name { get => base.Name; set => base.Name = value; }
 
         /// <summary>
         /// Gets or sets the description.
@@ -52,7 +50,7 @@ namespace Quaveno.Service.Shared.Configuration
         [Required(AllowEmptyStrings = false)]
         [MaxLength(2000)]
         [DataMember]
-        public new string Description { get => field; set { if (string.Equals(field, value, StringComparison.Ordinal)) { return; } field = value; OnPropertyChanged(); } }
+        public new string Description { get => base.Description; set => base.Description = value; }
 
         /// <summary>
         /// Gets or sets the Declaration.
@@ -67,13 +65,13 @@ namespace Quaveno.Service.Shared.Configuration
         /// </summary>
         [Display(Name = nameof(Strings.EditedBy), ResourceType = typeof(Strings))]
         [DataMember]
-        public new int EditedBy { get => field; set { if (field == value) { return; } field = value; OnPropertyChanged(); } }
+        public new int EditedBy { get => base.EditedBy; set => base.EditedBy = value; }
         /// <summary>
         /// Gets or sets the timestamp of the record.
         /// </summary>
         [Display(Name = nameof(Strings.EditedTimestamp), ResourceType = typeof(Strings))]
         [DataMember]
-        public new DateTime EditedTimestamp { get => field; set { if (DateTime.Equals(field, value)) { return; } field = value; OnPropertyChanged(); } }
+        public new DateTime EditedTimestamp { get => base.EditedTimestamp; set => base.EditedTimestamp = value; }
 
         /// <summary>
         /// Gets or sets the function uses.

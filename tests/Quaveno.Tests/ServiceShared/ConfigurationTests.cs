@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Quaveno.Service.Shared.Configuration;
+using Ralronix.Domain.Interface;
 using Xunit;
 
 namespace Quaveno.Tests.ServiceShared
@@ -24,6 +25,18 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Contains(nameof(AreaTypeDTO.Name), changed);
             Assert.Contains(nameof(CountryDTO.ID), changed);
             Assert.Contains(nameof(UserPreference.MillID), changed);
+        }
+
+        [Fact]
+        public void AFunctionReadsTheSameThroughItsBaseAndItsItemContract()
+        {
+            var function = new FunctionDTO { ID = 4, Name = "Ramp", Description = "Ramps a set point" };
+            IItem item = function;
+            FunctionOverviewDTO overview = function;
+
+            Assert.Equal(4, item.ID);
+            Assert.Equal("Ramp", item.Name);
+            Assert.Equal("Ramps a set point", overview.Description);
         }
     }
 }
