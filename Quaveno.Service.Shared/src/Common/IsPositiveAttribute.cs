@@ -1,11 +1,11 @@
 namespace Quaveno.Service.Shared.Common
 {
 	/// <summary>
-	/// Accepts numbers greater than or equal to -1; null passes.
+	/// Accepts numbers greater than or equal to zero; null passes.
 	/// </summary>
 	public class IsPositiveAttribute : GreaterThanOrEqualsToNumberAttribute
 	{
 		public IsPositiveAttribute()
-			: base(-1, null) { }
+			: base(0, null) { }
 	}
 }

@@ -17,7 +17,7 @@ namespace Quaveno.Service.Shared.Common
 
 		/// <summary>
 		/// The accessor is called only when validation fails, so its text can be read at that
-		/// moment.
+		/// moment. Without one, the attribute's own error message is used.
 		/// </summary>
 		public NumericComparisonAttribute(decimal number, Func<string> errorMessageAccessor)
 		{
@@ -30,7 +30,7 @@ namespace Quaveno.Service.Shared.Common
 		/// </summary>
 		ValidationResult GetResult(bool isValid, ValidationContext context) => isValid
 			? ValidationResult.Success
-			: new ValidationResult(string.Format(errorMessageAccessor(), context.DisplayName, Number));
+			: new ValidationResult(string.Format(errorMessageAccessor?.Invoke() ?? ErrorMessageString, context.DisplayName, Number));
 
 		/// <summary>
 		/// Every value is widened to decimal before comparing. Null counts as valid, and any other

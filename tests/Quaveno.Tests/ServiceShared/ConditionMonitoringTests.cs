@@ -1,4 +1,5 @@
 using Quaveno.Service.Shared.ConditionMonitoringSystem;
+using System.Linq;
 using Xunit;
 
 namespace Quaveno.Tests.ServiceShared
@@ -26,6 +27,17 @@ namespace Quaveno.Tests.ServiceShared
 
             Assert.Equal(new[] { 20f, 30f }, filtered.Frequencies);
             Assert.Equal(new[] { 2f, 3f }, filtered.Axial);
+        }
+
+        [Fact]
+        public void ANegativeFactorFailsValidationAndZeroPasses()
+        {
+            var band = new FrequencyBandDefinitionUpdateDTO { AlertFactor = -1 };
+
+            Assert.NotEmpty(band.ValidateProperty(nameof(band.AlertFactor)).GetErrors(nameof(band.AlertFactor)).Cast<string>());
+
+            band.AlertFactor = 0;
+            Assert.Empty(band.ValidateProperty(nameof(band.AlertFactor)).GetErrors(nameof(band.AlertFactor)).Cast<string>());
         }
     }
 }
