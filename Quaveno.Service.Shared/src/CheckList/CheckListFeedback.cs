@@ -142,9 +142,9 @@ namespace Quaveno.Service.Shared.CheckList
         public bool HasNotifications => NotificationCount > 0;
 
         /// <summary>
-        /// Property to help on view -> User can controll notification and workorder content html
+        /// Property to help on view -> User can controll notification or workorder content html
         /// </summary>
-        public bool HasNotificationsOrWorkOrders => HasNotifications && HasWorkOrders;
+        public bool HasNotificationsOrWorkOrders => HasNotifications || HasWorkOrders;
 
         /// <summary>
         /// Property to help on view

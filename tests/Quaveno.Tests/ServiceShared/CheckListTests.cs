@@ -15,6 +15,9 @@ namespace Quaveno.Tests.ServiceShared
             Assert.True(feedback.HasOpenNotifications);
             Assert.True(feedback.HasWorkOrders);
             Assert.True(feedback.HasNotifications);
+            Assert.True(new CheckListFeedback { NotificationCount = 1 }.HasNotificationsOrWorkOrders);
+            Assert.True(new CheckListFeedback { WorkOrderCount = 1 }.HasNotificationsOrWorkOrders);
+            Assert.False(new CheckListFeedback().HasNotificationsOrWorkOrders);
         }
 
         [Fact]
