@@ -271,7 +271,7 @@ namespace Quaveno.Mobile.Forms.Core.MVVM
             UserSettings.LastAccess = DateTime.Now;
             // Pauses here only when a debugger is attached; otherwise execution continues.
             if (Debugger.IsAttached) Debugger.Break();
-            await this.ResetToAsync<DefaultAboutViewModel>().IgnoreContext();
+            await this.ResetToAsync<DefaultMainMenuViewModel>().IgnoreContext();
         }
 
         /// <summary>

@@ -71,9 +71,13 @@ namespace Quaveno.Tests.FormsCore
             ready.Wait();
             await OnMain(() =>
             {
-                // Installed as the device runner installs a head, so the app has its data folders.
-                typeof(Android.Content.PM.PackageManager).GetMethod("Install", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                // Installed as the device runner installs a head, so the app has its data folders
+                // (its personal folders, Pictures among them, in its files folder).
+                var info = (Android.Content.PM.PackageInfo)typeof(Android.Content.PM.PackageManager).GetMethod("Install", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
                     .Invoke(null, new object[] { "quaveno.tests.formscore", "Forms Core", "1.0" });
+                var files = Path.Combine(info.ApplicationInfo.DataDir, "files");
+                Directory.CreateDirectory(Path.Combine(files, "Pictures"));
+                System.Environment.SetEnvironmentVariable("HOME", files);
                 Forms.Init(new Android.App.Application(), null);
                 DependencyService.Register<IDeviceInfo, TestDevice>();
                 DependencyService.Register<Quaveno.Mobile.Platform.Media.IMediaService, PortableMedia>();

@@ -46,7 +46,7 @@ namespace Quaveno.Tests.FormsCore
 
             Assert.True(Settings.UserSettings.IsAuthenticated);
             Assert.Equal("ana@plant.example", Settings.UserSettings.Email);
-            await Screen<DefaultAboutViewModel>();
+            await Screen<DefaultMainMenuViewModel>();
         }
 
         [Fact]
@@ -97,6 +97,7 @@ namespace Quaveno.Tests.FormsCore
         {
             var app = await Get();
             await app.LogIn("ana", "ana123");
+            await Navigator().ResetToAsync<DefaultAboutViewModel>();
             var about = await Screen<DefaultAboutViewModel>();
 
             await Appear();
