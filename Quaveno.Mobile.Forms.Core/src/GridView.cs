@@ -49,9 +49,10 @@ namespace Quaveno.Mobile.Forms.Core
         public int? LandscapeColumns { get; set; }
 
         /// <summary>
-        /// Landscape wins whenever it is set, and with neither set there are 2 columns.
+        /// The count for the current orientation, else the other one, and with neither set there
+        /// are 2 columns.
         /// </summary>
-        public int CurrentMaxColumns => LandscapeColumns ?? PortraitColumns ?? 2;
+        public int CurrentMaxColumns => (Orientation.IsLandscape ? LandscapeColumns ?? PortraitColumns : PortraitColumns ?? LandscapeColumns) ?? 2;
 
         private int PreviousMaxColumns { get; set; }
 

@@ -240,6 +240,27 @@ namespace Quaveno.Tests.FormsCore
             Assert.Contains(listed, m => m.Name == "River Mill" && m.ID == Settings.UserSettings.MillId);
         }
 
+        [Fact]
+        public async Task AGridOfTilesTakesTheColumnCountOfTheOrientation()
+        {
+            await Get();
+            GridView grid = null;
+            await OnMain(() => grid = new GridView { PortraitColumns = 1, LandscapeColumns = 3, ItemTemplate = new DataTemplate(typeof(Label)), ItemsSource = new[] { "a", "b", "c" } });
+            var main = Application.Current.MainPage;
+            try
+            {
+                await OnMain(() => main.Layout(new Rectangle(0, 0, 640, 360)));
+                Assert.Equal(new[] { 0, 1, 2 }, grid.Children.Select(Grid.GetColumn));
+
+                await OnMain(() => main.Layout(new Rectangle(0, 0, 360, 640)));
+                Assert.Equal(new[] { 0, 0, 0 }, grid.Children.Select(Grid.GetColumn));
+            }
+            finally
+            {
+                await OnMain(() => main.Layout(new Rectangle(0, 0, -1, -1)));
+            }
+        }
+
         static INavigator Navigator() => Quaveno.Shared.IoC.Container.Default.GetInstance<INavigator>();
     }
 }
