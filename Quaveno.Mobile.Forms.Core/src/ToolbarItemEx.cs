@@ -68,16 +68,16 @@ namespace Quaveno.Mobile.Forms.Core
                 }
 
                 var pos = page.ToolbarItems.IndexOf(item);
-                // Removal is deferred to the page's next Appearing. The -= before += keeps one
-                // subscription per page, since the local function is a separate delegate on each
-                // call.
+                // Removal is deferred to the page's next Appearing, which removes every item still
+                // hidden. The handler is static, so the -= before += keeps one subscription per page.
                 page.Appearing -= Page_Appearing;
                 page.Appearing += Page_Appearing;
 
-                void Page_Appearing(object sender, EventArgs e)
+                static void Page_Appearing(object sender, EventArgs e)
                 {
+                    var page = (Page)sender;
                     page.Appearing -= Page_Appearing;
-                    if (!GetIsVisible(item))
+                    foreach (var item in page.ToolbarItems.Where(i => !GetIsVisible(i)).ToList())
                         page.ToolbarItems.Remove(item);
                 }
                 // The index is taken before removal; -1 if the item was not in the list, which
@@ -95,10 +95,11 @@ namespace Quaveno.Mobile.Forms.Core
 
             item.PropertyChanged += Item_PropertyChanged;
 
-            void Item_PropertyChanged(object sender, PropertyChangedEventArgs e)
+            static void Item_PropertyChanged(object sender, PropertyChangedEventArgs e)
             {
                 if (e.PropertyName == "Parent")
                 {
+                    var item = (ToolbarItem)sender;
                     item.PropertyChanged -= Item_PropertyChanged;
 
                     UpdateToolbarItems(item);

@@ -261,6 +261,24 @@ namespace Quaveno.Tests.FormsCore
             }
         }
 
+        [Fact]
+        public async Task AToolbarItemHiddenTwiceLeavesOnePendingRemovalOnItsPage()
+        {
+            await Get();
+            var page = new ContentPage();
+            var item = new ToolbarItem { Text = "New" };
+            page.ToolbarItems.Add(item);
+
+            ToolbarItemEx.SetIsVisible(item, false);
+            ToolbarItemEx.SetIsVisible(item, true);
+            ToolbarItemEx.SetIsVisible(item, false);
+
+            var appearing = (Delegate)typeof(Page).GetField(nameof(Page.Appearing), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page);
+            Assert.Single(appearing.GetInvocationList());
+            page.SendAppearing();
+            Assert.Empty(page.ToolbarItems);
+        }
+
         static INavigator Navigator() => Quaveno.Shared.IoC.Container.Default.GetInstance<INavigator>();
     }
 }
