@@ -70,11 +70,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         /// <summary>
-        /// The highlight shows only when the status is a BSigIn_Status with Man set and
+        /// The highlight shows only when the status is an ASigOut_Status with Man set and
         /// highlighting is enabled. Any other status type gives false.
         /// </summary>
         [Display(AutoGenerateField = false)]
-        public bool ShowHighlightManualMode => this.HmiStatus != null && this.HmiStatus is BSigIn_Status && (this.HmiStatus as BSigIn_Status).Man && this.highlightManualMode;
+        public bool ShowHighlightManualMode => this.HmiStatus != null && this.HmiStatus is ASigOut_Status && (this.HmiStatus as ASigOut_Status).Man && this.highlightManualMode;
 
         [DataMember]
         [DefaultValue(true)]

@@ -75,13 +75,13 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             get
             {
 
-                // The highlight is tested only against BSigIn_Status. For any other status type it
+                // The highlight is tested only against ASigOut_Status. For any other status type it
                 // is false even if manual mode is active.
-                if (HmiStatus != null && HmiStatus is BSigIn_Status)
+                if (HmiStatus != null && HmiStatus is ASigOut_Status)
                 {
                     // The highlight is true only when the status reports Man and highlighting is
                     // enabled.
-                    if ((HmiStatus as BSigIn_Status).Man && highlightManualMode) return true;
+                    if ((HmiStatus as ASigOut_Status).Man && highlightManualMode) return true;
                     else return false;
                 }
                 else

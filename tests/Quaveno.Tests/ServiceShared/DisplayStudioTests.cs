@@ -1,4 +1,5 @@
 using Quaveno.Service.Shared.DisplayStudio;
+using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 using Xunit;
 
 namespace Quaveno.Tests.ServiceShared
@@ -34,6 +35,16 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(62, new Mot2FObject { Size = 120 }.GridSize2);
             Assert.Equal(37, new Seq2DirObject { Size = 120 }.SymbolSizeXY);
             Assert.Equal(62, new Seq2DirObject { Size = 120 }.GridSize2);
+        }
+
+        [Fact]
+        public void AnOutputTileHighlightsItsOwnManualMode()
+        {
+            var tile = new ASigOutObject { HmiStatus = new ASigOut_Status { Man = true } };
+            Assert.True(tile.ShowHighlightManualMode);
+
+            tile.HighlightManualMode = false;
+            Assert.False(tile.ShowHighlightManualMode);
         }
     }
 }

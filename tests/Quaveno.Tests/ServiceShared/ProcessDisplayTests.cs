@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Quaveno.Service.Shared.ProcessDisplay;
+using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 using Xunit;
 
 namespace Quaveno.Tests.ServiceShared
@@ -97,6 +98,16 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(62, new Mot2FObject { Size = 120 }.GridSize2);
             Assert.Equal(37, new Seq2DirObject { Size = 120 }.SymbolSizeXY);
             Assert.Equal(62, new Seq2DirObject { Size = 120 }.GridSize2);
+        }
+
+        [Fact]
+        public void AnOutputSymbolHighlightsItsOwnManualMode()
+        {
+            var symbol = new ASigOutObject { HmiStatus = new ASigOut_Status { Man = true } };
+            Assert.True(symbol.ShowHighlightManualMode);
+
+            symbol.HighlightManualMode = false;
+            Assert.False(symbol.ShowHighlightManualMode);
         }
     }
 }
