@@ -1368,9 +1368,68 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // The clone shares the same Data instance and gets every other setting, including
-            // size, fonts, colours, step names and links, from the constructor defaults.
-            var clone = new Seq2DirObject { Data = this.Data };
+            // The clone shares the same Data instance and takes over every other setting,
+            // including size, fonts, colours, step names and links.
+            var clone = new Seq2DirObject
+            {
+                Data = this.Data,
+                ShowManualMode = this.ShowManualMode,
+                ShowAutoMode = this.ShowAutoMode,
+                Size = this.Size,
+                FontSizeTime = this.FontSizeTime,
+                FontweightTime = this.FontweightTime,
+                FontSizeTimeUnit = this.FontSizeTimeUnit,
+                FontweightTimeUnit = this.FontweightTimeUnit,
+                FontSizeStep = this.FontSizeStep,
+                FontweightStep = this.FontweightStep,
+                TimeInfoColor = this.TimeInfoColor,
+                StepInfoColor = this.StepInfoColor,
+                UseTranslations = this.UseTranslations,
+                StartStep1Text = this.StartStep1Text,
+                StartStep2Text = this.StartStep2Text,
+                StartStep3Text = this.StartStep3Text,
+                StartStep4Text = this.StartStep4Text,
+                StartStep5Text = this.StartStep5Text,
+                StartStep6Text = this.StartStep6Text,
+                StartStep7Text = this.StartStep7Text,
+                StartStep8Text = this.StartStep8Text,
+                StartStep9Text = this.StartStep9Text,
+                StartStep10Text = this.StartStep10Text,
+                StopStep1Text = this.StopStep1Text,
+                StopStep2Text = this.StopStep2Text,
+                StopStep3Text = this.StopStep3Text,
+                StopStep4Text = this.StopStep4Text,
+                StopStep5Text = this.StopStep5Text,
+                StopStep6Text = this.StopStep6Text,
+                StopStep7Text = this.StopStep7Text,
+                StopStep8Text = this.StopStep8Text,
+                StopStep9Text = this.StopStep9Text,
+                StopStep10Text = this.StopStep10Text,
+                Release_Start = this.Release_Start,
+                Release_Stop = this.Release_Stop,
+                Release_Hold = this.Release_Hold,
+                ConditionStartStep1 = this.ConditionStartStep1,
+                ConditionStartStep2 = this.ConditionStartStep2,
+                ConditionStartStep3 = this.ConditionStartStep3,
+                ConditionStartStep4 = this.ConditionStartStep4,
+                ConditionStartStep5 = this.ConditionStartStep5,
+                ConditionStartStep6 = this.ConditionStartStep6,
+                ConditionStartStep7 = this.ConditionStartStep7,
+                ConditionStartStep8 = this.ConditionStartStep8,
+                ConditionStartStep9 = this.ConditionStartStep9,
+                ConditionStartStep10 = this.ConditionStartStep10,
+                ConditionStopStep1 = this.ConditionStopStep1,
+                ConditionStopStep2 = this.ConditionStopStep2,
+                ConditionStopStep3 = this.ConditionStopStep3,
+                ConditionStopStep4 = this.ConditionStopStep4,
+                ConditionStopStep5 = this.ConditionStopStep5,
+                ConditionStopStep6 = this.ConditionStopStep6,
+                ConditionStopStep7 = this.ConditionStopStep7,
+                ConditionStopStep8 = this.ConditionStopStep8,
+                ConditionStopStep9 = this.ConditionStopStep9,
+                ConditionStopStep10 = this.ConditionStopStep10,
+                ShowAutoModeButton = this.ShowAutoModeButton,
+            };
             return clone;
         }
 

@@ -46,5 +46,20 @@ namespace Quaveno.Tests.ServiceShared
             tile.HighlightManualMode = false;
             Assert.False(tile.ShowHighlightManualMode);
         }
+
+        [Fact]
+        public void ASequenceCloneKeepsItsSettings()
+        {
+            var element = new Seq2DirObject { Size = 120, FontSizeStep = 16, StepInfoColor = "#FF00FF00", StartStep1Text = "fill", Release_Start = "B7" };
+
+            var copy = (Seq2DirObject)element.Clone();
+
+            Assert.Equal(120, copy.Size);
+            Assert.Equal(element.Height, copy.Height);
+            Assert.Equal(16, copy.FontSizeStep);
+            Assert.Equal("#FF00FF00", copy.StepInfoColor);
+            Assert.Equal("fill", copy.StartStep1Text);
+            Assert.Equal("B7", copy.Release_Start);
+        }
     }
 }
