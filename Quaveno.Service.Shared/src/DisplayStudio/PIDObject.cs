@@ -61,11 +61,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
         #region Implementation of IClone
 
         /// <summary>
-        /// Only Data is carried over. Limits and size are reset to the defaults.
+        /// Data is carried over, and the limits, set as they are, and the size are copied.
         /// </summary>
         public object Clone()
         {
-            return new PIDObject() { Data = this.Data };
+            return new PIDObject() { Data = this.Data, lowLimit = this.lowLimit, highLimit = this.highLimit, Height = this.Height, Width = this.Width };
         }
         #endregion
     }

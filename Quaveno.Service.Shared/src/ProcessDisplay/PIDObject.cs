@@ -82,10 +82,14 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// <returns>Object.</returns>
         public object Clone()
         {
-            // The copy shares Data and resets limits to 0..100 and size to the defaults.
+            // The copy shares Data and takes over the limits, set as they are, and the size.
             return new PIDObject
             {
-                Data = Data
+                Data = Data,
+                lowLimit = this.lowLimit,
+                highLimit = this.highLimit,
+                Height = Height,
+                Width = Width
             };
         }
     }

@@ -61,5 +61,18 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("fill", copy.StartStep1Text);
             Assert.Equal("B7", copy.Release_Start);
         }
+
+        [Fact]
+        public void APidCloneKeepsItsRangeAndSize()
+        {
+            var faceplate = new PIDObject { LowLimit = -50, HighLimit = -10, Width = 150 };
+
+            var copy = (PIDObject)faceplate.Clone();
+
+            Assert.Equal(-50, copy.LowLimit);
+            Assert.Equal(-10, copy.HighLimit);
+            Assert.Equal(150, copy.Width);
+            Assert.Equal(65, copy.Height);
+        }
     }
 }
