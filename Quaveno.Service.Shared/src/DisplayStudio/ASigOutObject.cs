@@ -378,12 +378,25 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         /// <summary>
-        /// Only Data is copied. Every other setting takes its default, and the Data instance is
-        /// shared with the source.
+        /// Every setting is copied, and the Data instance is shared with the source.
         /// </summary>
         public object Clone() => new ASigOutObject()
         {
-            Data = this.Data
+            Data = this.Data,
+            ShowManualMode = this.ShowManualMode,
+            HighlightManualMode = this.HighlightManualMode,
+            ShowAutoMode = this.ShowAutoMode,
+            ShowExtMode = this.ShowExtMode,
+            SizeW = this.SizeW,
+            SizeH = this.SizeH,
+            UnitTextSize = this.UnitTextSize,
+            FontSizeValue = this.FontSizeValue,
+            FontweightValue = this.FontweightValue,
+            FontSizeUnit = this.FontSizeUnit,
+            FontweightUnit = this.FontweightUnit,
+            DisplayUnit = this.DisplayUnit,
+            DecimalPlaces = this.DecimalPlaces,
+            Protection_Force = this.Protection_Force
         };
     }
 }

@@ -481,14 +481,27 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         #region Clone
 
         /// <summary>
-        /// Only Data is copied, and it is shared with the source. All other settings return to
-        /// their defaults.
+        /// Data is shared with the source, and every other setting is copied.
         /// </summary>
         public object Clone()
         {
             return new ASigOutObject
             {
-                Data = this.Data
+                Data = this.Data,
+                ShowManualMode = this.ShowManualMode,
+                HighlightManualMode = this.HighlightManualMode,
+                ShowAutoMode = this.ShowAutoMode,
+                ShowExtMode = this.ShowExtMode,
+                SizeW = this.SizeW,
+                SizeH = this.SizeH,
+                UnitTextSize = this.UnitTextSize,
+                FontSizeValue = this.FontSizeValue,
+                FontweightValue = this.FontweightValue,
+                FontSizeUnit = this.FontSizeUnit,
+                FontweightUnit = this.FontweightUnit,
+                DisplayUnit = this.DisplayUnit,
+                DecimalPlaces = this.DecimalPlaces,
+                Protection_Force = this.Protection_Force
             };
         }
 

@@ -74,5 +74,20 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(150, copy.Width);
             Assert.Equal(65, copy.Height);
         }
+
+        [Fact]
+        public void AnOutputCloneKeepsItsSettings()
+        {
+            var tile = new ASigOutObject { SizeW = 200, FontSizeValue = 24, DisplayUnit = "%", DecimalPlaces = 2, Protection_Force = "B3" };
+
+            var copy = (ASigOutObject)tile.Clone();
+
+            Assert.Equal(200, copy.SizeW);
+            Assert.Equal(200, copy.Width);
+            Assert.Equal(24, copy.FontSizeValue);
+            Assert.Equal("%", copy.DisplayUnit);
+            Assert.Equal(2, copy.DecimalPlaces);
+            Assert.Equal("B3", copy.Protection_Force);
+        }
     }
 }
