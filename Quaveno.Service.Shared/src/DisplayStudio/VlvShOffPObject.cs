@@ -4,6 +4,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
+    using Newtonsoft.Json;
     using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 
 
@@ -482,14 +483,14 @@ namespace Quaveno.Service.Shared.DisplayStudio
         #region Interfaces
 
         /// <summary>
-        /// Data is carried over as the same reference, and size, angles, mode flags and interlock
-        /// links are copied.
+        /// Size, angles, mode flags and interlock links are copied, and the copy gets its own copy
+        /// of Data.
         /// </summary>
         public object Clone()
         {
             return new VlvShOffPObject()
             {
-                Data = this.Data,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
                 Size = this.size,
                 ShowManualMode = this.showManualMode,
                 ShowAutoMode = this.showAutoMode,

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
 {
@@ -372,11 +373,11 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         #region IClone
         public object Clone()
         {
-            // The clone copies size, angles, view flags and interlock links, and the Data
-            // reference is carried over.
+            // The clone copies size, angles, view flags and interlock links, and gets its own copy
+            // of Data.
             return new VlvShOffPObject()
             {
-                Data = this.Data,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
                 Size = this.size,
                 ShowManualMode = this.showManualMode,
                 ShowAutoMode = this.showAutoMode,

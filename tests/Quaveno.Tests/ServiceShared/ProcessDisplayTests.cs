@@ -152,5 +152,18 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(2, copy.DecimalPlaces);
             Assert.Equal("B3", copy.Protection_Force);
         }
+
+        [Fact]
+        public void AValveCloneKeepsItsSettingsAndItsOwnBlock()
+        {
+            var valve = new VlvShOffPObject { Size = 120, Release_Open = "B5", Name = "V1" };
+
+            var copy = (VlvShOffPObject)valve.Clone();
+            copy.Name = "V2";
+
+            Assert.Equal(120, copy.Size);
+            Assert.Equal("B5", copy.Release_Open);
+            Assert.Equal("V1", valve.Name);
+        }
     }
 }
