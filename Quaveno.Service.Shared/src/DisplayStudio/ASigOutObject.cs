@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.DisplayStudio
 {
@@ -378,11 +379,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         /// <summary>
-        /// Every setting is copied, and the Data instance is shared with the source.
+        /// Every setting is copied, and the copy gets its own copy of Data.
         /// </summary>
         public object Clone() => new ASigOutObject()
         {
-            Data = this.Data,
+            Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
             ShowManualMode = this.ShowManualMode,
             HighlightManualMode = this.HighlightManualMode,
             ShowAutoMode = this.ShowAutoMode,

@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 using Quaveno.Service.Shared.DisplayStudio;
 
 namespace Quaveno.Service.Shared.DisplayStudio
@@ -61,11 +62,13 @@ namespace Quaveno.Service.Shared.DisplayStudio
         #region Implementation of IClone
 
         /// <summary>
-        /// Data is carried over, and the limits, set as they are, and the size are copied.
+        /// The limits, set as they are, and the size are copied, and the copy gets its own copy of
+        /// Data.
         /// </summary>
         public object Clone()
         {
-            return new PIDObject() { Data = this.Data, lowLimit = this.lowLimit, highLimit = this.highLimit, Height = this.Height, Width = this.Width };
+            return new PIDObject() { Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                lowLimit = this.lowLimit, highLimit = this.highLimit, Height = this.Height, Width = this.Width };
         }
         #endregion
     }

@@ -2,6 +2,7 @@ using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.DisplayStudio
 {
@@ -1368,11 +1369,11 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // The clone shares the same Data instance and takes over every other setting,
-            // including size, fonts, colours, step names and links.
+            // The clone gets its own copy of Data and takes over every other setting, including
+            // size, fonts, colours, step names and links.
             var clone = new Seq2DirObject
             {
-                Data = this.Data,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
                 ShowManualMode = this.ShowManualMode,
                 ShowAutoMode = this.ShowAutoMode,
                 Size = this.Size,

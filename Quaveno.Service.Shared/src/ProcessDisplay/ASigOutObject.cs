@@ -3,6 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
+using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
 {
@@ -481,13 +482,13 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         #region Clone
 
         /// <summary>
-        /// Data is shared with the source, and every other setting is copied.
+        /// The copy gets its own copy of Data, and every other setting is copied.
         /// </summary>
         public object Clone()
         {
             return new ASigOutObject
             {
-                Data = this.Data,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
                 ShowManualMode = this.ShowManualMode,
                 HighlightManualMode = this.HighlightManualMode,
                 ShowAutoMode = this.ShowAutoMode,

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
 {
@@ -82,10 +83,11 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         /// <returns>Object.</returns>
         public object Clone()
         {
-            // The copy shares Data and takes over the limits, set as they are, and the size.
+            // The copy gets its own copy of Data and takes over the limits, set as they are, and the
+            // size.
             return new PIDObject
             {
-                Data = Data,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
                 lowLimit = this.lowLimit,
                 highLimit = this.highLimit,
                 Height = Height,

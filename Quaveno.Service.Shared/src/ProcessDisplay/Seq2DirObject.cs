@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
@@ -1260,11 +1261,11 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
         public object Clone()
         {
-            // The clone shares the same Data reference and takes over every other setting,
-            // including size, fonts, colours, step names and links.
+            // The clone gets its own copy of Data and takes over every other setting, including
+            // size, fonts, colours, step names and links.
             return new Seq2DirObject
             {
-                Data = Data,
+                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
                 ShowManualMode = ShowManualMode,
                 ShowAutoMode = ShowAutoMode,
                 Size = Size,

@@ -111,11 +111,12 @@ namespace Quaveno.Tests.ServiceShared
         }
 
         [Fact]
-        public void ASequenceCloneKeepsItsSettings()
+        public void ASequenceCloneKeepsItsSettingsAndItsOwnBlock()
         {
-            var symbol = new Seq2DirObject { Size = 120, FontSizeStep = 16, StepInfoColor = "#FF00FF00", StartStep1Text = "fill", Release_Start = "B7" };
+            var symbol = new Seq2DirObject { Size = 120, FontSizeStep = 16, StepInfoColor = "#FF00FF00", StartStep1Text = "fill", Release_Start = "B7", Name = "S1" };
 
             var copy = (Seq2DirObject)symbol.Clone();
+            copy.Name = "S2";
 
             Assert.Equal(120, copy.Size);
             Assert.Equal(symbol.Height, copy.Height);
@@ -123,27 +124,31 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("#FF00FF00", copy.StepInfoColor);
             Assert.Equal("fill", copy.StartStep1Text);
             Assert.Equal("B7", copy.Release_Start);
+            Assert.Equal("S1", symbol.Name);
         }
 
         [Fact]
-        public void APidCloneKeepsItsRangeAndSize()
+        public void APidCloneKeepsItsRangeSizeAndOwnBlock()
         {
-            var faceplate = new PIDObject { LowLimit = -50, HighLimit = -10, Width = 150 };
+            var faceplate = new PIDObject { LowLimit = -50, HighLimit = -10, Width = 150, Name = "C1" };
 
             var copy = (PIDObject)faceplate.Clone();
+            copy.Name = "C2";
 
             Assert.Equal(-50, copy.LowLimit);
             Assert.Equal(-10, copy.HighLimit);
             Assert.Equal(150, copy.Width);
             Assert.Equal(65, copy.Height);
+            Assert.Equal("C1", faceplate.Name);
         }
 
         [Fact]
-        public void AnOutputCloneKeepsItsSettings()
+        public void AnOutputCloneKeepsItsSettingsAndItsOwnBlock()
         {
-            var symbol = new ASigOutObject { SizeW = 200, FontSizeValue = 24, DisplayUnit = "%", DecimalPlaces = 2, Protection_Force = "B3" };
+            var symbol = new ASigOutObject { SizeW = 200, FontSizeValue = 24, DisplayUnit = "%", DecimalPlaces = 2, Protection_Force = "B3", Name = "Y1" };
 
             var copy = (ASigOutObject)symbol.Clone();
+            copy.Name = "Y2";
 
             Assert.Equal(200, copy.SizeW);
             Assert.Equal(200, copy.Width);
@@ -151,6 +156,7 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("%", copy.DisplayUnit);
             Assert.Equal(2, copy.DecimalPlaces);
             Assert.Equal("B3", copy.Protection_Force);
+            Assert.Equal("Y1", symbol.Name);
         }
 
         [Fact]
