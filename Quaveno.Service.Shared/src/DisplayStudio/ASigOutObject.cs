@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.DisplayStudio
 {
@@ -383,7 +382,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         /// </summary>
         public object Clone() => new ASigOutObject()
         {
-            Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+            Data = CopyOfData(),
             ShowManualMode = this.ShowManualMode,
             HighlightManualMode = this.HighlightManualMode,
             ShowAutoMode = this.ShowAutoMode,

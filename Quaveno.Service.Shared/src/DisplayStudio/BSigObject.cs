@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Drawing;
 using System.Linq;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 
 
 namespace Quaveno.Service.Shared.DisplayStudio
@@ -641,7 +640,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
             // own copy of Data.
             return new BSigObject()
             {
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                Data = CopyOfData(),
                 ShowManualMode = this.ShowManualMode,
                 ShowAutoMode = this.ShowAutoMode,
                 HighlightManualMode = this.HighlightManualMode,

@@ -816,15 +816,8 @@ namespace Quaveno.Service.Shared.DisplayStudio
                 RecommendationText15 = RecommendationText15,
                 Threshold = Threshold,
                 MaxRecomandations = MaxRecomandations,
-                Data = DeepCopy(Data)
+                Data = CopyOfData()
             };
-        }
-
-        private static T DeepCopy<T>(T source)
-        {
-            if (source == null)
-                return source;
-            return (T)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(source), source.GetType());
         }
     }
 }

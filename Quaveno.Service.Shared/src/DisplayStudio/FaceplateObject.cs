@@ -1,5 +1,6 @@
 using Ralronix.Domain.Common.Entities;
 using Quaveno.Service.Shared.DisplayStudio;
+using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -72,6 +73,12 @@ namespace Quaveno.Service.Shared.DisplayStudio
         [DataMember]
         [Display(Name = "Block", GroupName = "Data", Order = -1)]
         public override Faceplate Data { get => base.Data; }
+
+        /// <summary>
+        /// A copy of Data of its own, for Clone, so renaming the copy leaves the original as it is;
+        /// null stays null.
+        /// </summary>
+        protected Faceplate CopyOfData() => Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(Data), Data.GetType());
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private BlockInfoObject blockInfo = new BlockInfoObject();

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 using Quaveno.Service.Shared.DisplayStudio;
 
 namespace Quaveno.Service.Shared.DisplayStudio
@@ -67,7 +66,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         /// </summary>
         public object Clone()
         {
-            return new PIDObject() { Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+            return new PIDObject() { Data = CopyOfData(),
                 lowLimit = this.lowLimit, highLimit = this.highLimit, Height = this.Height, Width = this.Width };
         }
         #endregion

@@ -2,7 +2,6 @@ using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.DisplayStudio
 {
@@ -1373,7 +1372,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
             // size, fonts, colours, step names and links.
             var clone = new Seq2DirObject
             {
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                Data = CopyOfData(),
                 ShowManualMode = this.ShowManualMode,
                 ShowAutoMode = this.ShowAutoMode,
                 Size = this.Size,

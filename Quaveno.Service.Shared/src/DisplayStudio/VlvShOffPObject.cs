@@ -4,7 +4,6 @@ namespace Quaveno.Service.Shared.DisplayStudio
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
-    using Newtonsoft.Json;
     using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 
 
@@ -490,7 +489,7 @@ namespace Quaveno.Service.Shared.DisplayStudio
         {
             return new VlvShOffPObject()
             {
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                Data = CopyOfData(),
                 Size = this.size,
                 ShowManualMode = this.showManualMode,
                 ShowAutoMode = this.showAutoMode,

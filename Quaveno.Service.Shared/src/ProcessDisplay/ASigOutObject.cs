@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Ralronix.Domain.Common;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
-using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
 {
@@ -488,7 +487,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             return new ASigOutObject
             {
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                Data = CopyOfData(),
                 ShowManualMode = this.ShowManualMode,
                 HighlightManualMode = this.HighlightManualMode,
                 ShowAutoMode = this.ShowAutoMode,

@@ -615,7 +615,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 Fontweight = Fontweight,
                 TextOff = TextOff,
                 TextOn = TextOn,
-                Data = Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(Data), Data.GetType())
+                Data = CopyOfData()
             };
         }
     }

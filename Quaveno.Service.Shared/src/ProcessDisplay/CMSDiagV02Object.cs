@@ -1016,7 +1016,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
                 RecommendationText15 = this.RecommendationText15,
                 Threshold = this.Threshold,
                 MaxRecomandations = this.MaxRecomandations,
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType())
+                Data = CopyOfData()
             };
 
             return result;

@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;
 using System.ComponentModel;
@@ -34,6 +35,12 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         [DataMember]
         [Display(Name = "Block", GroupName = "Data", Order = -1)]
         public override Faceplate Data => base.Data;
+
+        /// <summary>
+        /// A copy of Data of its own, for Clone, so renaming the copy leaves the original as it is;
+        /// null stays null.
+        /// </summary>
+        protected Faceplate CopyOfData() => Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(Data), Data.GetType());
 
         /// <summary>
         /// Starts as an empty object rather than null, so BlockInfoText reads a null Name, not a

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
 {
@@ -87,7 +86,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             // size.
             return new PIDObject
             {
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                Data = CopyOfData(),
                 lowLimit = this.lowLimit,
                 highLimit = this.highLimit,
                 Height = Height,

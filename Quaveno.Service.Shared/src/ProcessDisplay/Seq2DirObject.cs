@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 using Ralronix.Domain.Common.ProcessDisplay.xDCSGeneric;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
@@ -1265,7 +1264,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             // size, fonts, colours, step names and links.
             return new Seq2DirObject
             {
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                Data = CopyOfData(),
                 ShowManualMode = ShowManualMode,
                 ShowAutoMode = ShowAutoMode,
                 Size = Size,

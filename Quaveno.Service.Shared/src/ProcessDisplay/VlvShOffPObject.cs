@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 
 namespace Quaveno.Service.Shared.ProcessDisplay
 {
@@ -377,7 +376,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
             // of Data.
             return new VlvShOffPObject()
             {
-                Data = this.Data == null ? null : (Faceplate)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this.Data), this.Data.GetType()),
+                Data = CopyOfData(),
                 Size = this.size,
                 ShowManualMode = this.showManualMode,
                 ShowAutoMode = this.showAutoMode,
