@@ -680,9 +680,35 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         #region Implementation of IClone
 
+        /// <summary>
+        /// Every stored setting is copied, the text as stored, not upper-cased, and the copy gets
+        /// its own copy of Data.
+        /// </summary>
         public object Clone()
         {
-            return new TextObject() { Data = this.Data };
+            return new TextObject()
+            {
+                Data = CopyOfData(),
+                SizeW = this.SizeW,
+                SizeH = this.SizeH,
+                ViewText = this.viewText,
+                UseTranslations = this.UseTranslations,
+                CapitelLetters = this.CapitelLetters,
+                ForegroundColor = this.ForegroundColor,
+                BackgroundColor = this.BackgroundColor,
+                Horizontalalignment = this.Horizontalalignment,
+                Verticalalignment = this.Verticalalignment,
+                FontFamily = this.FontFamily,
+                FontSize = this.FontSize,
+                FontStyle = this.FontStyle,
+                Fontweight = this.Fontweight,
+                GraphicType = this.GraphicType,
+                BorderWidth = this.BorderWidth,
+                BorderColor = this.BorderColor,
+                GroupboxColor = this.GroupboxColor,
+                Groupbox_SplitPoint = this.Groupbox_SplitPoint,
+                LinkTarget = this.LinkTarget
+            };
         }
         #endregion
 

@@ -108,5 +108,23 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("B5", copy.Release_Open);
             Assert.Equal("V1", valve.Name);
         }
+
+        [Fact]
+        public void ATextCloneKeepsItsSettingsAndItsOwnBlock()
+        {
+            var text = new TextObject { SizeW = 120, ViewText = "Pump", CapitelLetters = true, ForegroundColor = "#FF00FF00", GraphicType = TextObjGraphicType.Groupbox, LinkTarget = "P2", Name = "T1" };
+
+            var copy = (TextObject)text.Clone();
+            copy.Name = "T2";
+
+            Assert.Equal(120, copy.Width);
+            Assert.Equal("PUMP", copy.ViewText);
+            Assert.Equal("#FF00FF00", copy.ForegroundColor);
+            Assert.True(copy.IsGroupBox);
+            Assert.Equal("P2", copy.LinkTarget);
+            copy.CapitelLetters = false;
+            Assert.Equal("Pump", copy.ViewText);
+            Assert.Equal("T1", text.Name);
+        }
     }
 }
