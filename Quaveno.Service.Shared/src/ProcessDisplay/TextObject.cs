@@ -481,15 +481,27 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         #endregion
         #region IClone support
         /// <summary>
-        /// CloneType: CopyOnlyData<br />
+        /// CloneType: CopyAll<br />
         /// Method support to Clone: TextObject<br />
         /// </summary>
         public object Clone()
         {
-            //Only copies data
+            // Copies every stored setting, and the copy gets its own copy of Data
             return new TextObject()
             {
-                Data = this.Data
+                Data = CopyOfData(),
+                SizeW = this.SizeW,
+                SizeH = this.SizeH,
+                Horizontalalignment = this.Horizontalalignment,
+                BorderWidth = this.BorderWidth,
+                FontSize = this.FontSize,
+                Fontweight = this.Fontweight,
+                ForegroundColor = this.ForegroundColor,
+                BackgroundColor = this.BackgroundColor,
+                GroupboxColor = this.GroupboxColor,
+                BorderColor = this.BorderColor,
+                UseTranslations = this.UseTranslations,
+                ViewText = this.ViewText
             };
         }
         #endregion

@@ -171,5 +171,20 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("B5", copy.Release_Open);
             Assert.Equal("V1", valve.Name);
         }
+
+        [Fact]
+        public void ATextCloneKeepsItsSettingsAndItsOwnBlock()
+        {
+            var text = new TextObject { SizeW = 120, ViewText = "Pump", ForegroundColor = "#FF00FF00", Horizontalalignment = Horizontal_Alignment.Right, Name = "T1" };
+
+            var copy = (TextObject)text.Clone();
+            copy.Name = "T2";
+
+            Assert.Equal(120, copy.Width);
+            Assert.Equal("Pump", copy.ViewText);
+            Assert.Equal("#FF00FF00", copy.ForegroundColor);
+            Assert.Equal(Horizontal_Alignment.Right, copy.Horizontalalignment);
+            Assert.Equal("T1", text.Name);
+        }
     }
 }
