@@ -781,11 +781,31 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
 		public object Clone()
         {
-            // Only the Data reference is carried over. All view, style, font, value and interlock
-            // settings in the copy start at their defaults.
+            // The view, style, font, value and interlock settings are carried over, and the copy
+            // gets its own copy of Data. ShowCurrent and GraphicPosition go before Size, so the
+            // Size setter lays out the frame for them.
             return new Mot1FObject()
             {
-                Data = this.Data,
+                Data = CopyOfData(),
+                ShowManualMode = this.showManualMode,
+                ShowAutoMode = this.showAutoMode,
+                ShowCurrent = this.showCurrent,
+                GraphicPosition = this.graphicPosition,
+                Size = this.size,
+                FontSizeValue = this.fontSizeValue,
+                FontweightValue = this.fontweightValue,
+                FontSizeUnit = this.fontSizeUnit,
+                FontweightUnit = this.fontweightUnit,
+                DisplayUnit = this.displayUnit,
+                DecimalPlaces = this.decimalPlaces,
+                GraphicType = this.graphicType,
+                RotaionAngleOff = this.rotaionAngleOff,
+                RotaionAngleOn = this.rotaionAngleOn,
+                Release_Start = this.linkBlockIDStr1,
+                Release_Stop = this.linkBlockIDStr2,
+                Protection_Start = this.linkBlockIDStr3,
+                Protection_Stop = this.linkBlockIDStr4,
+                ShowAutoModeButton = this.showAutoModeButton,
             };
         }
     }

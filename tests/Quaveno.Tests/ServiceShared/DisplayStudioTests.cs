@@ -126,5 +126,21 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("Pump", copy.ViewText);
             Assert.Equal("T1", text.Name);
         }
+
+        [Fact]
+        public void AMotorCloneKeepsItsSettingsAndItsOwnBlock()
+        {
+            var motor = new Mot1FObject { ShowCurrent = true, GraphicPosition = CurrentGraphicPosition.Right, Size = 120, FontSizeValue = 18, RotaionAngleOn = 90, Release_Start = "B2", Name = "M1" };
+
+            var copy = (Mot1FObject)motor.Clone();
+            copy.Name = "M2";
+
+            Assert.Equal(120, copy.Size);
+            Assert.Equal(190, copy.Width);
+            Assert.Equal(18, copy.FontSizeValue);
+            Assert.Equal(90, copy.RotaionAngleOn);
+            Assert.Equal("B2", copy.Release_Start);
+            Assert.Equal("M1", motor.Name);
+        }
     }
 }
