@@ -1665,12 +1665,12 @@ namespace Quaveno.Service.Shared.DisplayStudio
 
         public object Clone()
         {
-            // Data is carried over as the same reference, and the style, size, font, threshold,
-            // value, bar range and link settings are copied. GraphicType goes first, since the
-            // width minimum depends on it.
+            // The copy gets its own copy of Data, and the style, size, font, threshold, value, bar
+            // range and link settings are copied. GraphicType goes first, since the width minimum
+            // depends on it.
             var clonedObject = new PIDv2Object()
             {
-                Data = this.Data,
+                Data = CopyOfData(),
                 GraphicType = this.GraphicType,
                 GraphicPosition = this.GraphicPosition,
                 ShowSetPointValue = this.showSetPointValue,
