@@ -1402,7 +1402,7 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         {
             return new PIDv2Object
             {
-                Data = this.Data,
+                Data = CopyOfData(),
                 GraphicType = this.GraphicType,
                 GraphicPosition = this.GraphicPosition,
                 ShowSetPointValue = this.showSetPointValue,

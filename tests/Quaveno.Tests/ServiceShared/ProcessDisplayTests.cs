@@ -186,5 +186,18 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(Horizontal_Alignment.Right, copy.Horizontalalignment);
             Assert.Equal("T1", text.Name);
         }
+
+        [Fact]
+        public void APidV2CloneKeepsItsSettingsAndItsOwnBlock()
+        {
+            var faceplate = new PIDv2Object { GraphicType = PIDGraphicType.BarGraph, SizeW = 60, BarChartMax = 250, Name = "C1" };
+
+            var copy = (PIDv2Object)faceplate.Clone();
+            copy.Name = "C2";
+
+            Assert.Equal(60, copy.SizeW);
+            Assert.Equal(250, copy.BarChartMax);
+            Assert.Equal("C1", faceplate.Name);
+        }
     }
 }
