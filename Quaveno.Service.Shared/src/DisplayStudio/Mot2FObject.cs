@@ -896,9 +896,8 @@ namespace Quaveno.Service.Shared.DisplayStudio
         public object Clone()
         {
             Mot2FObject ret = new Mot2FObject();
-            // Data is passed on as the same reference. The settings below are copied field by
-            // field.
-            ret.Data = Data;
+            // The copy gets its own copy of Data. The settings below are copied field by field.
+            ret.Data = CopyOfData();
             ret.showManualMode = showManualMode;
             ret.showAutoMode = showAutoMode;
             ret.showCurrent = showCurrent;
