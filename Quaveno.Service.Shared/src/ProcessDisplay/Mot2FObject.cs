@@ -852,11 +852,11 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
         public object Clone()
         {
-            // Data is carried over, and the clone shares the same instance. The view, size, font,
-            // value, style and interlock settings are copied.
+            // The clone gets its own copy of Data. The view, size, font, value, style and
+            // interlock settings are copied.
             return new Mot2FObject()
             {
-                Data = Data,
+                Data = CopyOfData(),
                 ShowManualMode = ShowManualMode,
                 ShowAutoMode = ShowAutoMode,
                 ShowCurrent = ShowCurrent,

@@ -199,5 +199,17 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(250, copy.BarChartMax);
             Assert.Equal("C1", faceplate.Name);
         }
+
+        [Fact]
+        public void ATwoWayMotorCloneKeepsItsOwnBlock()
+        {
+            var motor = new Mot2FObject { Size = 120, Release_Reverse = "B4", Name = "M1" };
+
+            var copy = (Mot2FObject)motor.Clone();
+            copy.Name = "M2";
+
+            Assert.Equal("B4", copy.Release_Reverse);
+            Assert.Equal("M1", motor.Name);
+        }
     }
 }
