@@ -62,10 +62,10 @@ namespace Quaveno.Service.Shared.ProcessDisplay
         }
 
         /// <summary>
-        /// Only Data is passed on; size comes from the constructor defaults, and limits, releases
-        /// and visibility are not copied.
+        /// The copy gets its own copy of Data and takes over the limits, set as they are, and the
+        /// size; releases and visibility are not copied.
         /// </summary>
         public object Clone()
-            => new AnalogInObject {Data = Data };
+            => new AnalogInObject {Data = CopyOfData(), lowLimit = lowLimit, highLimit = highLimit, Height = Height, Width = Width };
     }
 }
