@@ -63,9 +63,10 @@ namespace Quaveno.Service.Shared.DisplayStudio
         }
 
         /// <summary>
-        /// Only Data is carried into the clone. Size, limits, visibility and releases come from the
-        /// constructor defaults.
+        /// The clone gets its own copy of Data and takes over the limits, set as they are, and the
+        /// size. Visibility and releases come from the constructor defaults.
         /// </summary>
-        public object Clone() => new AnalogInObject() { Data = this.Data };
+        public object Clone() => new AnalogInObject() { Data = CopyOfData(),
+            lowLimit = this.lowLimit, highLimit = this.highLimit, Height = this.Height, Width = this.Width };
     }
 }

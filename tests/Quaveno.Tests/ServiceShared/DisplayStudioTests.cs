@@ -168,5 +168,20 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal("B4", copy.Release_Reverse);
             Assert.Equal("M1", motor.Name);
         }
+
+        [Fact]
+        public void AnAnalogInputCloneKeepsItsRangeSizeAndOwnBlock()
+        {
+            var faceplate = new AnalogInObject { HighLimit = 200, LowLimit = 150, Width = 150, Name = "T1" };
+
+            var copy = (AnalogInObject)faceplate.Clone();
+            copy.Name = "T2";
+
+            Assert.Equal(150, copy.LowLimit);
+            Assert.Equal(200, copy.HighLimit);
+            Assert.Equal(150, copy.Width);
+            Assert.Equal(65, copy.Height);
+            Assert.Equal("T1", faceplate.Name);
+        }
     }
 }
