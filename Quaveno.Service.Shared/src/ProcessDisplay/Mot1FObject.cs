@@ -733,9 +733,32 @@ namespace Quaveno.Service.Shared.ProcessDisplay
 
         public object Clone()
         {
-            // Only Data is carried over, and it is the same instance, not a new Faceplate. Every
-            // display setting of the copy starts at its field default.
-            var newImage = new Mot1FObject {Data = Data};
+            // The copy gets its own copy of Data and takes over the view, size, font, value, style
+            // and interlock settings. The current readout is set before Size, so the box follows
+            // it.
+            var newImage = new Mot1FObject
+            {
+                Data = CopyOfData(),
+                ShowManualMode = ShowManualMode,
+                ShowAutoMode = ShowAutoMode,
+                ShowCurrent = ShowCurrent,
+                GraphicPosition = GraphicPosition,
+                Size = size,
+                FontSizeValue = FontSizeValue,
+                FontweightValue = FontweightValue,
+                FontSizeUnit = FontSizeUnit,
+                FontweightUnit = FontweightUnit,
+                DisplayUnit = DisplayUnit,
+                DecimalPlaces = DecimalPlaces,
+                GraphicType = GraphicType,
+                RotaionAngleOff = RotaionAngleOff,
+                RotaionAngleOn = RotaionAngleOn,
+                Release_Start = Release_Start,
+                Release_Stop = Release_Stop,
+                Protection_Start = Protection_Start,
+                Protection_Stop = Protection_Stop,
+                ShowAutoModeButton = ShowAutoModeButton
+            };
             return newImage;
         }
 

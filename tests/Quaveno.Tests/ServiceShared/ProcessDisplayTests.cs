@@ -226,5 +226,21 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(65, copy.Height);
             Assert.Equal("T1", faceplate.Name);
         }
+
+        [Fact]
+        public void AMotorCloneKeepsItsSettingsAndItsOwnBlock()
+        {
+            var motor = new Mot1FObject { ShowCurrent = true, Size = 120, DisplayUnit = "A", RotaionAngleOn = 90, Release_Start = "B9", Name = "M1" };
+
+            var copy = (Mot1FObject)motor.Clone();
+            copy.Name = "M2";
+
+            Assert.Equal(120, copy.Size);
+            Assert.Equal(motor.Height, copy.Height);
+            Assert.Equal("A", copy.DisplayUnit);
+            Assert.Equal(90, copy.RotaionAngleOn);
+            Assert.Equal("B9", copy.Release_Start);
+            Assert.Equal("M1", motor.Name);
+        }
     }
 }
