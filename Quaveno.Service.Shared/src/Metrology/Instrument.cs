@@ -497,7 +497,7 @@ namespace Quaveno.Service.Shared.Metrology
 			}
 		}
 		/// <summary>
-		/// Requests has no setter either and is exposed as a read-only sequence.
+		/// Requests is exposed as a read-only sequence; only a derived type or the serializer sets it.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private global::System.Collections.Generic.IEnumerable<InstrumentCalibrationRequest> requests;
@@ -507,6 +507,14 @@ namespace Quaveno.Service.Shared.Metrology
 			get
 			{
 				return this.requests;
+			}
+			protected set
+			{
+				if ((object.Equals(this.requests, value) != true))
+				{
+					this.requests = value;
+					this.OnPropertyChanged("Requests");
+				}
 			}
 		}
 		/// <summary>

@@ -1,4 +1,7 @@
+using System.Linq;
+using Newtonsoft.Json;
 using Quaveno.Service.Shared.MaintenancePlanning;
+using Quaveno.Service.Shared.Metrology;
 using Xunit;
 
 namespace Quaveno.Tests.ServiceShared
@@ -12,6 +15,15 @@ namespace Quaveno.Tests.ServiceShared
 
             Assert.True(node.IsTask);
             Assert.False(node.IsDirectory);
+        }
+
+        [Fact]
+        public void AnInstrumentReadFromJsonKeepsItsCalibrationRequests()
+        {
+            var instrument = JsonConvert.DeserializeObject<Instrument>(
+                "{\"ID\":1,\"Name\":\"PT-101\",\"Requests\":[{\"ID\":5,\"Number\":12}]}");
+
+            Assert.Equal(12, Assert.Single(instrument.Requests).Number);
         }
     }
 }
