@@ -483,8 +483,8 @@ namespace Quaveno.Service.Shared.Metrology
 			}
 		}
 		/// <summary>
-		/// Measurements has no setter, so outside code can only change the contents of whatever
-		/// collection the field already holds, and it stays null unless something sets the field.
+		/// Measurements has no public setter, so outside code can only change the contents of
+		/// whatever collection the field holds; only a derived type or the serializer replaces it.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private global::System.Collections.Generic.ICollection<InstrumentMeasurement> measurements;
@@ -494,6 +494,14 @@ namespace Quaveno.Service.Shared.Metrology
 			get
 			{
 				return this.measurements;
+			}
+			protected set
+			{
+				if ((object.Equals(this.measurements, value) != true))
+				{
+					this.measurements = value;
+					this.OnPropertyChanged("Measurements");
+				}
 			}
 		}
 		/// <summary>

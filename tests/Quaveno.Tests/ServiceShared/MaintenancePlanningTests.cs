@@ -18,12 +18,13 @@ namespace Quaveno.Tests.ServiceShared
         }
 
         [Fact]
-        public void AnInstrumentReadFromJsonKeepsItsCalibrationRequests()
+        public void AnInstrumentReadFromJsonKeepsItsCollections()
         {
             var instrument = JsonConvert.DeserializeObject<Instrument>(
-                "{\"ID\":1,\"Name\":\"PT-101\",\"Requests\":[{\"ID\":5,\"Number\":12}]}");
+                "{\"ID\":1,\"Name\":\"PT-101\",\"Requests\":[{\"ID\":5,\"Number\":12}],\"Measurements\":[{\"ID\":3}]}");
 
             Assert.Equal(12, Assert.Single(instrument.Requests).Number);
+            Assert.Equal(3, Assert.Single(instrument.Measurements).ID);
         }
     }
 }
