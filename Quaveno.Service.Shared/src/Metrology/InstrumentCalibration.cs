@@ -248,6 +248,13 @@ namespace Quaveno.Service.Shared.Metrology
       {
         return this.standards;
       }
+      protected set
+      {
+        if (object.Equals(this.standards, value))
+          return;
+        this.standards = value;
+        this.OnPropertyChanged("Standards");
+      }
     }
 
     /// <summary>Gets or sets the measurement identifier.</summary>

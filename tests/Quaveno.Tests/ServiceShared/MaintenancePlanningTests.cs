@@ -21,10 +21,11 @@ namespace Quaveno.Tests.ServiceShared
         public void AnInstrumentReadFromJsonKeepsItsCollections()
         {
             var instrument = JsonConvert.DeserializeObject<Instrument>(
-                "{\"ID\":1,\"Name\":\"PT-101\",\"Requests\":[{\"ID\":5,\"Number\":12}],\"Measurements\":[{\"ID\":3}]}");
+                "{\"ID\":1,\"Name\":\"PT-101\",\"Requests\":[{\"ID\":5,\"Number\":12,\"Calibrations\":[{\"Standards\":[{\"ID\":8}]}]}],\"Measurements\":[{\"ID\":3}]}");
 
             Assert.Equal(12, Assert.Single(instrument.Requests).Number);
             Assert.Equal(3, Assert.Single(instrument.Measurements).ID);
+            Assert.Equal(8, Assert.Single(instrument.Requests.Single().Calibrations.Single().Standards).ID);
         }
     }
 }
