@@ -29,7 +29,7 @@ namespace Quaveno.Tests.Foundation
             new SerializerRow { Name = "valve", Value = -2 },
         };
 
-        // Custom titles differ from the property names; the title row holds the property names.
+        // Custom titles differ from the property names; in CustomName mode the title row holds the custom titles.
         static SerializerSettings Settings(ColumnDefinitionType columnDefinition = ColumnDefinitionType.Auto) => new SerializerSettings
         {
             HasTitleRow = true,
@@ -53,7 +53,7 @@ namespace Quaveno.Tests.Foundation
             try
             {
                 new FileSerializer().Serialize(file, Rows, Settings(ColumnDefinitionType.CustomName));
-                var back = new FileSerializer().Deserialize<List<SerializerRow>>(file, Settings());
+                var back = new FileSerializer().Deserialize<List<SerializerRow>>(file, Settings(ColumnDefinitionType.CustomName));
                 Assert.Equal(Rows.Select(r => (r.Name, r.Value)), back.Select(r => (r.Name, r.Value)));
             }
             finally { file.Delete(); }
@@ -75,6 +75,19 @@ namespace Quaveno.Tests.Foundation
             var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes("Name\npump\n"));
             var error = Assert.Throws<RalronixSerializationException>(() => new StringSerializer().Deserialize<List<SerializerRow>>(stream, Settings()));
             Assert.Contains("Value", error.Message);
+        }
+
+        [Fact]
+        public void StringTitleRowReadsBackUnderCustomNamesAndOutOfIndexOrderMaps()
+        {
+            foreach (var settings in new[] { Settings(ColumnDefinitionType.CustomName), Settings() })
+            {
+                if (settings.ColumnDefinition == ColumnDefinitionType.Auto) settings.ColumnMap = settings.ColumnMap.Reverse().ToArray();
+                var stream = new MemoryStream();
+                new StringSerializer().Serialize(stream, Rows, settings);
+                var back = new StringSerializer().Deserialize<List<SerializerRow>>(new MemoryStream(stream.ToArray()), settings);
+                Assert.Equal(Rows.Select(r => (r.Name, r.Value)), back.Select(r => (r.Name, r.Value)));
+            }
         }
 
         [Fact]
