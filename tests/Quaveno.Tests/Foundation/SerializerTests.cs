@@ -91,6 +91,19 @@ namespace Quaveno.Tests.Foundation
         }
 
         [Fact]
+        public void SpreadSheetTitleRowReadsBackUnderCustomNamesAndOutOfIndexOrderMaps()
+        {
+            foreach (var settings in new[] { Settings(ColumnDefinitionType.CustomName), Settings() })
+            {
+                if (settings.ColumnDefinition == ColumnDefinitionType.Auto) settings.ColumnMap = settings.ColumnMap.Reverse().ToArray();
+                var stream = new MemoryStream();
+                new SpreadSheetSerializer().Serialize(stream, Rows, settings);
+                var back = new SpreadSheetSerializer().Deserialize<List<SerializerRow>>(new MemoryStream(stream.ToArray()), settings);
+                Assert.Equal(Rows.Select(r => (r.Name, r.Value)), back.Select(r => (r.Name, r.Value)));
+            }
+        }
+
+        [Fact]
         public void UnknownExtensionThrows()
         {
             Assert.Throws<ArgumentException>(() => new FileSerializer().Serialize(new FileInfo(TempFile(".bin")), Rows, Settings()));
