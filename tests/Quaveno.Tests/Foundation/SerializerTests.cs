@@ -93,12 +93,13 @@ namespace Quaveno.Tests.Foundation
         [Fact]
         public void SpreadSheetTitleRowReadsBackUnderCustomNamesAndOutOfIndexOrderMaps()
         {
+            foreach (var serializer in new ISerializer<Stream>[] { new SpreadSheetSerializer(), new XMLSpreadSheetSerializer() })
             foreach (var settings in new[] { Settings(ColumnDefinitionType.CustomName), Settings() })
             {
                 if (settings.ColumnDefinition == ColumnDefinitionType.Auto) settings.ColumnMap = settings.ColumnMap.Reverse().ToArray();
                 var stream = new MemoryStream();
-                new SpreadSheetSerializer().Serialize(stream, Rows, settings);
-                var back = new SpreadSheetSerializer().Deserialize<List<SerializerRow>>(new MemoryStream(stream.ToArray()), settings);
+                serializer.Serialize(stream, Rows, settings);
+                var back = serializer.Deserialize<List<SerializerRow>>(new MemoryStream(stream.ToArray()), settings);
                 Assert.Equal(Rows.Select(r => (r.Name, r.Value)), back.Select(r => (r.Name, r.Value)));
             }
         }
