@@ -11,7 +11,7 @@ namespace Quaveno.Service.Shared.Rezolve
     /// Machine configuration node. Parent and Children link configurations into a tree, and every
     /// setter raises PropertyChanged only when the value actually differs.
     /// </summary>
-    [DataContract]
+    [DataContract(IsReference = true)]
     public class Configuration : DataValidatingModel
     {
         private Int64 _ConfigurationId;

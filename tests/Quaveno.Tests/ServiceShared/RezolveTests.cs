@@ -1,3 +1,5 @@
+using System.Linq;
+using Newtonsoft.Json;
 using Quaveno.Service.Shared.Rezolve;
 using Quaveno.Service.Shared.Rezolve.Interfaces;
 using Xunit;
@@ -25,6 +27,18 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(20, nip.LineLoad);
             Assert.Equal(2, nip.MinThickness, 9);
             Assert.Equal(4, nip.MaxThickness, 9);
+        }
+
+        [Fact]
+        public void ConfigurationTreeWithParentLinksSurvivesAJsonRoundTrip()
+        {
+            var root = new Configuration { ConfigurationId = 1 };
+            root.Children.Add(new Configuration { ConfigurationId = 2, Parent = root });
+
+            var copy = JsonConvert.DeserializeObject<Configuration>(JsonConvert.SerializeObject(root));
+
+            Assert.Equal(2, copy.Children.Single().ConfigurationId);
+            Assert.Same(copy, copy.Children.Single().Parent);
         }
     }
 }
