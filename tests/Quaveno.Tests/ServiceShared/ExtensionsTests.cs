@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Quaveno.Service.Shared;
 using Quaveno.Service.Shared.CheckList;
 using Quaveno.Service.Shared.Common;
+using Quaveno.Service.Shared.Core.Common.Ranges;
 using Xunit;
 
 namespace Quaveno.Tests.ServiceShared
@@ -80,6 +82,17 @@ namespace Quaveno.Tests.ServiceShared
             Assert.Equal(2, readOnly["b"]);
             Assert.Same(readOnly, DictionaryExtensions.AsReadOnly(readOnly));
             Assert.Equal(1, DictionaryExtensions.AsReadOnly(new[] { new KeyValuePair<string, int>("x", 1) })["x"]);
+        }
+
+        [Fact]
+        public void RangeCollectionWithoutOverlapsKeepsItsRangesWhenAnOverlappingOneIsRefused()
+        {
+            var ranges = new RangeCollection<int, string>(allowOverlaps: false);
+            ranges.AddRange(1, 5, "a");
+
+            Assert.Throws<InvalidOperationException>(() => ranges.AddRange(3, 8, "b"));
+
+            Assert.Equal(new[] { "[1 - 5]" }, ranges.Ranges.Select(r => r.ToString()));
         }
     }
 }

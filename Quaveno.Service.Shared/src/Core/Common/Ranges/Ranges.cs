@@ -343,11 +343,10 @@ namespace Quaveno.Service.Shared.Core.Common.Ranges
 
         public override void AddRange(Range<KeyT, ValueT> newRange)
         {
-            Ranges.Add(newRange);
+            var ranges = new List<Range<KeyT, ValueT>>(Ranges) { newRange };
             // Rebuilds the whole list on every add, so cost grows with its size; with overlaps
-            // disallowed this throws and Ranges is not reassigned, but the new range was already
-            // added.
-            Ranges = Ranges.Coalesce(_allowOverlaps, _overwriteValues).ToList();
+            // disallowed this throws and Ranges keeps its old list, without the new range.
+            Ranges = ranges.Coalesce(_allowOverlaps, _overwriteValues).ToList();
         }
 
         public override Range<KeyT, ValueT> GetRangeContainingValue(KeyT value)
