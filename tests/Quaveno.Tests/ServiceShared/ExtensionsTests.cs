@@ -94,5 +94,16 @@ namespace Quaveno.Tests.ServiceShared
 
             Assert.Equal(new[] { "[1 - 5]" }, ranges.Ranges.Select(r => r.ToString()));
         }
+
+        [Fact]
+        public void TouchingRangesMergeOnlyWhenTheirValuesMatchEvenWhenOneIsNull()
+        {
+            var ranges = new RangeCollection<int, string>();
+            ranges.AddRange(1, 3, null);
+            ranges.AddRange(3, 5, null);
+            ranges.AddRange(5, 7, "b");
+
+            Assert.Equal(new[] { "[1 - 5]", "[5 - 7]" }, ranges.Ranges.Select(r => r.ToString()));
+        }
     }
 }

@@ -209,7 +209,7 @@ namespace Quaveno.Service.Shared.Core.Common.Ranges
                         //This will overwrite the range value
                         previous = previous.Union(range, overwriteValue);
                     }
-                    else if (previous.IsContiguousWith(range) && previous.Value.Equals(range.Value))
+                    else if (previous.IsContiguousWith(range) && Equals(previous.Value, range.Value))
                     {
                         previous = previous.Union(range, true);
                     }
