@@ -33,9 +33,9 @@ namespace Quaveno.Mobile.Platform.SQLite
     {
         private readonly IExternalFileSystem _fileSystem;
         /// <summary>
-        /// Volatile so a task replaced on one thread, or cleared by ResetAsync, is seen by readers
-        /// on other threads. Assigning it is not atomic with the null check in the property, so two
-        /// racing first reads can each start a prefetch.
+        /// Volatile so a task replaced on one thread, or cleared by ResetAsync or by a route feedback
+        /// save or delete, is seen by readers on other threads. Assigning it is not atomic with the
+        /// null check in the property, so two racing first reads can each start a prefetch.
         /// </summary>
         private volatile Task<List<RouteEquipmentFeedback>> _routeEquipmentFeedbacksCachePrefetchTask = null;
 
@@ -426,6 +426,9 @@ namespace Quaveno.Mobile.Platform.SQLite
                         foreach (var obj in items)
                             if (db.Delete<AUG_RouteFeedBackOffLine>(obj.ID) > 0)
                                 db.DeleteAll("AUG_ChecklistFeedbackOffLine", "RouteFeedbackID", obj.ID);
+                        // The equipment cache is built from the route feedbacks; the next read
+                        // builds it again.
+                        _routeEquipmentFeedbacksCachePrefetchTask = null;
                         break;
 
                     case nameof(RouteFeedbackDetail):
@@ -1175,6 +1178,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                                 db.Insert(offline);
                             }
                         }
+                        _routeEquipmentFeedbacksCachePrefetchTask = null;
                         break;
 
                     case IEnumerable<FeedbackComment> feedbackComments:

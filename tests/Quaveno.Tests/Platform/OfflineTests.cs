@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -78,6 +79,21 @@ namespace Quaveno.Tests.MobilePlatform
 
             Assert.Equal("Valve checked", (await store.GetAsync<FeedbackComment>(4))?.RouteFeedbackComment);
             Assert.Equal("Area", (await store.GetAsync<PlanningDimensionDescription>(2))?.Name);
+        }
+
+        [Fact]
+        public async Task OfflineStoreEquipmentsFollowSavedAndDeletedRouteFeedbacks()
+        {
+            Settings.UserSettings.ServerEndPoint = "http://127.0.0.1:5002/";
+            IChecklistOfflineDataContext store = new OfflineDataService(PlatformServicesTests.DiskProxy.For<IExternalFileSystem>(Root));
+            Assert.Empty(await store.GetAllAsync<RouteEquipmentFeedback>());
+
+            var feedback = new RouteFeedback { ID = 5, Equipments = { new RouteEquipmentFeedback { RouteFeedbackID = 5, InstallationLocal = "Pump 1" } } };
+            await store.SaveAsync(feedback);
+            Assert.Equal(new[] { "Pump 1" }, (await store.GetAllAsync<RouteEquipmentFeedback>()).Select(e => e.InstallationLocal));
+
+            await store.DeleteAllAsync(new[] { feedback });
+            Assert.Empty(await store.GetAllAsync<RouteEquipmentFeedback>());
         }
     }
 }
