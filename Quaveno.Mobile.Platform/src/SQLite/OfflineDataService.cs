@@ -370,6 +370,7 @@ namespace Quaveno.Mobile.Platform.SQLite
                         foreach (var obj in items)
                             if (db.Delete<AUG_RouteOffLine>(obj.ID) > 0)
                                 db.DeleteAll("AUG_RouteFeedBackOffLine", "ForeignId", obj.ID);
+                        _routeEquipmentFeedbacksCachePrefetchTask = null;
                         break;
 
                     case nameof(ScheduleDetail):

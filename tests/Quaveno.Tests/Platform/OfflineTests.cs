@@ -94,6 +94,13 @@ namespace Quaveno.Tests.MobilePlatform
 
             await store.DeleteAllAsync(new[] { feedback });
             Assert.Empty(await store.GetAllAsync<RouteEquipmentFeedback>());
+
+            // Deleting a route deletes its route feedbacks, and their equipments with them.
+            await store.SaveAsync(new Route { ID = 9 });
+            await store.SaveAsync(new RouteFeedback { ID = 6, ForeignID = 9, Equipments = { new RouteEquipmentFeedback { InstallationLocal = "Pump 2" } } });
+            Assert.Single(await store.GetAllAsync<RouteEquipmentFeedback>());
+            await store.DeleteAllAsync(new[] { new Route { ID = 9 } });
+            Assert.Empty(await store.GetAllAsync<RouteEquipmentFeedback>());
         }
     }
 }
