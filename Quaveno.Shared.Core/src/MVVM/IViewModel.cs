@@ -29,7 +29,7 @@ namespace Quaveno.Shared.Core.MVVM
         event EventHandler Exited;
 
         /// <summary>
-        /// The bool result reports whether the exit went ahead.
+        /// True when the view model keeps the screen, so the exit does not go ahead.
         /// </summary>
         Task<bool> Exit();
     }

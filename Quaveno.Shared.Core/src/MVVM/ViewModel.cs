@@ -281,10 +281,12 @@ namespace Quaveno.Shared.Core.MVVM
 
 		async Task<bool> IViewModel.Exit()
 		{
-			var canExit = await OnExit().IgnoreContext();
-			// Exited is raised whatever OnExit returns; the caller acts on the bool.
-			Exited?.Invoke(this, EventArgs.Empty);
-			return canExit;
+			var stays = await OnExit().IgnoreContext();
+			// True keeps the view model on screen (the navigator then pops nothing), so Exited is
+			// raised only when OnExit returns false and the exit goes ahead.
+			if (!stays)
+				Exited?.Invoke(this, EventArgs.Empty);
+			return stays;
 		}
 
 		protected virtual Task OnInit() =>CompletedTaskWithFalseResult;

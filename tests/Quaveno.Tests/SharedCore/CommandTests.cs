@@ -139,5 +139,28 @@ namespace Quaveno.Tests.SharedCore
             Assert.True(viewModel.IsInitialized);
             Assert.Equal(2, viewModel.Loads);
         }
+
+        sealed class EditorViewModel : Quaveno.Shared.Core.MVVM.ViewModel
+        {
+            public bool HasPendingChanges;
+            protected override Task<bool> OnExit() => Task.FromResult(HasPendingChanges);
+        }
+
+        /// <summary>A screen that keeps the user on back (pending changes) has not exited; once it lets the user go, it has.</summary>
+        [Fact]
+        public async Task ViewModel_RaisesExitedOnlyWhenTheExitGoesAhead()
+        {
+            var viewModel = new EditorViewModel { HasPendingChanges = true };
+            Quaveno.Shared.Core.MVVM.IViewModel screen = viewModel;
+            var exited = 0;
+            screen.Exited += (_, _) => exited++;
+
+            Assert.True(await screen.Exit());
+            Assert.Equal(0, exited);
+
+            viewModel.HasPendingChanges = false;
+            Assert.False(await screen.Exit());
+            Assert.Equal(1, exited);
+        }
     }
 }
