@@ -45,20 +45,20 @@ namespace Quaveno.Service.Shared.Functions
                     for (int n = 2; n < length + 2; n++)
                     {
                         // Output index n-2 draws on input at n, n-1 and n-2, and reads past the
-                        // end as 0. On this first pass output[n-1] and output[n-2] are still 0
-                        // when read, so only the three b terms contribute.
-                        output.Axial[n - 2] = b2 * (n < length ? waveform.Axial[n] : 0) + b1 * ((n - 1) < length ? waveform.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Axial[n - 2] : 0) - a1 * ((n - 1) < length ? output.Axial[n - 1] : 0) - a2 * ((n - 2) < length ? output.Axial[n - 2] : 0);
-                        output.Horizontal[n - 2] = b2 * (n < length ? waveform.Horizontal[n] : 0) + b1 * ((n - 1) < length ? waveform.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Horizontal[n - 2] : 0) - a1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) - a2 * ((n - 2) < length ? output.Horizontal[n - 2] : 0);
-                        output.Vertical[n - 2] = b2 * (n < length ? waveform.Vertical[n] : 0) + b1 * ((n - 1) < length ? waveform.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Vertical[n - 2] : 0) - a1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) - a2 * ((n - 2) < length ? output.Vertical[n - 2] : 0);
+                        // end as 0. The feedback reads the outputs written just before it, at
+                        // n-3 and n-4, and reads before the start as 0.
+                        output.Axial[n - 2] = b2 * (n < length ? waveform.Axial[n] : 0) + b1 * ((n - 1) < length ? waveform.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Axial[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Axial[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Axial[n - 4] : 0);
+                        output.Horizontal[n - 2] = b2 * (n < length ? waveform.Horizontal[n] : 0) + b1 * ((n - 1) < length ? waveform.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Horizontal[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Horizontal[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Horizontal[n - 4] : 0);
+                        output.Vertical[n - 2] = b2 * (n < length ? waveform.Vertical[n] : 0) + b1 * ((n - 1) < length ? waveform.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Vertical[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Vertical[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Vertical[n - 4] : 0);
                     }
                 else
                     for (int n = 2; n < length + 2; n++)
                     {
-                        // Input and feedback terms read the same slots here, so the weights at n-1
-                        // and n-2 act as (b1 - a1) and (b0 - a2).
-                        output.Axial[n - 2] = b2 * (n < length ? output.Axial[n] : 0) + b1 * ((n - 1) < length ? output.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? output.Axial[n - 2] : 0) - a1 * ((n - 1) < length ? output.Axial[n - 1] : 0) - a2 * ((n - 2) < length ? output.Axial[n - 2] : 0);
-                        output.Horizontal[n - 2] = b2 * (n < length ? output.Horizontal[n] : 0) + b1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? output.Horizontal[n - 2] : 0) - a1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) - a2 * ((n - 2) < length ? output.Horizontal[n - 2] : 0);
-                        output.Vertical[n - 2] = b2 * (n < length ? output.Vertical[n] : 0) + b1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? output.Vertical[n - 2] : 0) - a1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) - a2 * ((n - 2) < length ? output.Vertical[n - 2] : 0);
+                        // The input terms read slots n-2 to n, not yet rewritten on this pass;
+                        // the feedback reads n-3 and n-4, already rewritten by it.
+                        output.Axial[n - 2] = b2 * (n < length ? output.Axial[n] : 0) + b1 * ((n - 1) < length ? output.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? output.Axial[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Axial[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Axial[n - 4] : 0);
+                        output.Horizontal[n - 2] = b2 * (n < length ? output.Horizontal[n] : 0) + b1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? output.Horizontal[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Horizontal[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Horizontal[n - 4] : 0);
+                        output.Vertical[n - 2] = b2 * (n < length ? output.Vertical[n] : 0) + b1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? output.Vertical[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Vertical[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Vertical[n - 4] : 0);
                     }
             }
 
@@ -96,16 +96,16 @@ namespace Quaveno.Service.Shared.Functions
                 if (I == 1)
                     for (int n = 2; n < length + 2; n++)
                     {
-                        output.Axial[n - 2] = b2 * (n < length ? waveform.Axial[n] : 0) + b1 * ((n - 1) < length ? waveform.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Axial[n - 2] : 0) - a1 * ((n - 1) < length ? output.Axial[n - 1] : 0) - a2 * ((n - 2) < length ? output.Axial[n - 2] : 0);
-                        output.Horizontal[n - 2] = b2 * (n < length ? waveform.Horizontal[n] : 0) + b1 * ((n - 1) < length ? waveform.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Horizontal[n - 2] : 0) - a1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) - a2 * ((n - 2) < length ? output.Horizontal[n - 2] : 0);
-                        output.Vertical[n - 2] = b2 * (n < length ? waveform.Vertical[n] : 0) + b1 * ((n - 1) < length ? waveform.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Vertical[n - 2] : 0) - a1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) - a2 * ((n - 2) < length ? output.Vertical[n - 2] : 0);
+                        output.Axial[n - 2] = b2 * (n < length ? waveform.Axial[n] : 0) + b1 * ((n - 1) < length ? waveform.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Axial[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Axial[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Axial[n - 4] : 0);
+                        output.Horizontal[n - 2] = b2 * (n < length ? waveform.Horizontal[n] : 0) + b1 * ((n - 1) < length ? waveform.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Horizontal[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Horizontal[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Horizontal[n - 4] : 0);
+                        output.Vertical[n - 2] = b2 * (n < length ? waveform.Vertical[n] : 0) + b1 * ((n - 1) < length ? waveform.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? waveform.Vertical[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Vertical[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Vertical[n - 4] : 0);
                     }
                 else
                     for (int n = 2; n < length + 2; n++)
                     {
-                        output.Axial[n - 2] = b2 * (n < length ? output.Axial[n] : 0) + b1 * ((n - 1) < length ? output.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? output.Axial[n - 2] : 0) - a1 * ((n - 1) < length ? output.Axial[n - 1] : 0) - a2 * ((n - 2) < length ? output.Axial[n - 2] : 0);
-                        output.Horizontal[n - 2] = b2 * (n < length ? output.Horizontal[n] : 0) + b1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? output.Horizontal[n - 2] : 0) - a1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) - a2 * ((n - 2) < length ? output.Horizontal[n - 2] : 0);
-                        output.Vertical[n - 2] = b2 * (n < length ? output.Vertical[n] : 0) + b1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? output.Vertical[n - 2] : 0) - a1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) - a2 * ((n - 2) < length ? output.Vertical[n - 2] : 0);
+                        output.Axial[n - 2] = b2 * (n < length ? output.Axial[n] : 0) + b1 * ((n - 1) < length ? output.Axial[n - 1] : 0) + b0 * ((n - 2) < length ? output.Axial[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Axial[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Axial[n - 4] : 0);
+                        output.Horizontal[n - 2] = b2 * (n < length ? output.Horizontal[n] : 0) + b1 * ((n - 1) < length ? output.Horizontal[n - 1] : 0) + b0 * ((n - 2) < length ? output.Horizontal[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Horizontal[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Horizontal[n - 4] : 0);
+                        output.Vertical[n - 2] = b2 * (n < length ? output.Vertical[n] : 0) + b1 * ((n - 1) < length ? output.Vertical[n - 1] : 0) + b0 * ((n - 2) < length ? output.Vertical[n - 2] : 0) - a1 * ((n - 3) >= 0 ? output.Vertical[n - 3] : 0) - a2 * ((n - 4) >= 0 ? output.Vertical[n - 4] : 0);
                     }
             }
 

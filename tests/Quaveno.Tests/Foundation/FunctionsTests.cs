@@ -25,7 +25,20 @@ namespace Quaveno.Tests.Foundation
             var lowpass = CMSFunctions.ProcessLowPass(All(n => n % 2 == 0 ? 1 : -1, 32), 1000);
             Assert.All(highpass.Vertical.Take(16), v => Assert.Equal(0, v, 3));
             Assert.All(lowpass.Horizontal.Take(16), v => Assert.Equal(0, v, 3));
-            Assert.Equal(2.276, CMSFunctions.ProcessHighPass(All(n => n % 2 == 0 ? 1 : -1, 32), 1000).Axial[0], 3);
+            Assert.Equal(2.245, CMSFunctions.ProcessHighPass(All(n => n % 2 == 0 ? 1 : -1, 32), 1000).Axial[0], 3);
+        }
+
+        [Fact]
+        public void HighPassAndLowPassKeepTheirPassBandAtUnityGain()
+        {
+            // Once settled, eight passes of either biquad leave a signal in its pass band unchanged.
+            var highpass = CMSFunctions.ProcessHighPass(All(n => n % 2 == 0 ? 1 : -1, 64), 1000);
+            var lowpass = CMSFunctions.ProcessLowPass(All(n => 1, 64), 1000);
+            for (int n = 24; n < 32; n++)
+            {
+                Assert.Equal(n % 2 == 0 ? 1 : -1, highpass.Axial[n], 3);
+                Assert.Equal(1, lowpass.Vertical[n], 3);
+            }
         }
 
         [Fact]
