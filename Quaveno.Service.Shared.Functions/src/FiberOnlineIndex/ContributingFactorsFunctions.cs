@@ -449,9 +449,9 @@ namespace Quaveno.Service.Shared.Functions.FiberOnlineIndex
         {
             double dgs;
 
-            // Throws on an empty array; only the latest residual is used.
-            double res = residuals.Last();
-            res = MovingAverage(res, window);
+            // The series is averaged over the window, as FactorProcessor averages the other
+            // factors' series.
+            double res = MovingAverage(residuals, window);
 
             if (status == 0)
             {

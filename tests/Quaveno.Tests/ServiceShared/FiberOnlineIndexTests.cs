@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Quaveno.Service.Shared.Configuration;
 using Quaveno.Service.Shared.FiberOnlineIndex;
+using Quaveno.Service.Shared.Functions.FiberOnlineIndex;
 using Xunit;
 
 namespace Quaveno.Tests.ServiceShared
@@ -21,6 +22,14 @@ namespace Quaveno.Tests.ServiceShared
             copy = JsonConvert.DeserializeObject<FactorParameter>(JsonConvert.SerializeObject(parameter));
             Assert.Equal(2, copy.MinRange);
             Assert.Equal(10, copy.MaxRange);
+        }
+
+        [Fact]
+        public void ResidualAlkalineAveragesTheSeriesOverTheWindow()
+        {
+            // Six residuals of 8 average to 8: -0.2238 * 64 + 2.9167 * 8 - 9.5 = -0.4896.
+            var factor = ContributingFactorsFunctions.ResidualAlkaline(new[] { 8d, 8d, 8d, 8d, 8d, 8d }, 0, false, 6);
+            Assert.Equal(-0.4896, (double)factor.DeltaYield, 6);
         }
     }
 }
