@@ -92,6 +92,11 @@ namespace Quaveno.Service.Shared.Functions.FiberOnlineIndex
                 {
                     trend = Math.Max(0, ConstributionQuality);
                 }
+                else
+                {
+                    // '±' keeps the change with its sign.
+                    trend = ConstributionQuality;
+                }
                 // Scales the change by 1/0.12, e.g. a DeltaYield of -0.06 gives a trend of -0.5.
                 trend *= 1.0 / 0.12;
 
