@@ -26,7 +26,7 @@ namespace Quaveno.Shared.Serializers
             var contentLines = FileSystem.ParseObjectToStreamData<T>(values, settings);
             // write header in the beginning
             if (settings.HasTitleRow)
-                contentLines.Insert(0, settings.ColumnMap.OrderBy(cm => cm.Index).Select(cm => settings.ColumnDefinition == ColumnDefinitionType.CustomName ? cm.CustomName : cm.Name).ToArray());
+                contentLines.Insert(0, FileSystem.GetTitleRow(settings));
             // Save output
             FileSystem.SaveWorkbookLines<HSSFWorkbook>(to, contentLines, settings);
         }

@@ -331,6 +331,14 @@ namespace Quaveno.Shared.Serializers.Utils {
       return newParse;
     }
 
+    /// <summary>
+    /// The title row, in the order of the data columns, with the names that
+    /// LoadDeserializerParseMap looks for: the custom names in CustomName mode, else the property
+    /// names.
+    /// </summary>
+    internal static string[] GetTitleRow(SerializerSettings settings) =>
+      settings.ColumnMap.OrderBy(cm => cm.Index).Select(cm => settings.ColumnDefinition == ColumnDefinitionType.CustomName ? cm.CustomName : cm.Name).ToArray();
+
     private static List<string> GetMapProperties(SerializerSettings settings) {
       return settings.ColumnDefinition switch
       {
