@@ -192,7 +192,9 @@ namespace Quaveno.Tests.Logbook
         /// <summary>Bruno's own device, logged in.</summary>
         static async Task<HttpClient> Bruno()
         {
-            await Task.Delay(1000 - DateTime.Now.Millisecond);
+            // The timer may wake a few milliseconds before the second turns, so it waits again until it has.
+            for (var second = DateTime.Now.Second; DateTime.Now.Second == second;)
+                await Task.Delay(1000 - DateTime.Now.Millisecond);
             var http = new HttpClient { BaseAddress = new Uri(LogbookApp.ServerUrl) };
             var token = (await (await http.PostAsync("api/account/login", Json("{\"Username\":\"bruno\",\"Password\":\"bruno123\"}"))).Content.ReadAsStringAsync()).Trim('"');
             http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
